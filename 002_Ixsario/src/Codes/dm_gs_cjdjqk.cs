@@ -1,0 +1,24 @@
+using System;
+
+namespace Codes
+{
+    /// <summary>
+    /// Code table row for registration participation status, scoped by the owning tax office code.
+    /// </summary>
+    [Serializable]
+    class dm_gs_cjdjqk
+    {
+        //参加登记情况代码
+        public string cjdjqk_dm {  get; set; }
+        //参加登记情况名称
+        public string cjdjqkmc {  get; set; }
+        //同步时间
+        public string sjtb_sj {  get; set; }
+        //所属税务机关代码
+        public string ssswjg_dm {  get; set; }
+        //写标志
+        public string xybz {  get; set; }
+        //有效标志
+        public string yxbz {  get; set; }
+    }
+}

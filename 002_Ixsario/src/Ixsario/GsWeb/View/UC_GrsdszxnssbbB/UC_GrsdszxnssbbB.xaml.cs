@@ -1,0 +1,38 @@
+using System;
+using System.Windows;
+using System.Windows.Controls;
+using Ixsario.Core;
+using Ixsario.GsWeb.View.UC_Message;
+
+namespace Ixsario.GsWeb.View.UC_GrsdszxnssbbB
+{
+    /// <summary>
+    /// UC_GrsdszxnssbbB.xaml 的交互逻辑
+    /// </summary>
+    public partial class UC_GrsdszxnssbbB : UserControl, IFunctionElement
+    {
+        #region 构造函数
+        public UC_GrsdszxnssbbB()
+        {
+            InitializeComponent();
+        }
+        public event EventHandler Close;
+        /// <summary>
+        /// Passes the click arguments on, so subscribers receive the original routed event data.
+        /// </summary>
+        private void Close_Click(object sender, RoutedEventArgs e)
+        {
+            if (Close != null)
+                Close(this, e);
+        }
+
+        private void Help_Click(object sender, RoutedEventArgs e)
+        {
+            // Same help popup as the A form but with the B form help file type.
+            UC_HelpFile helpfile = new UC_HelpFile(FileType.ZxsbBb);
+            ShowPageWithTopBlank sip = new ShowPageWithTopBlank(helpfile);
+            sip.ShowDialog();
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.Windows;
+using Ixsario.Core;
+
+namespace Ixsario.GsWeb.View.UC_SbcxZf
+{
+    /// <summary>
+    /// 申报情况查询（作废）
+    /// </summary>
+
+
+    public partial class SbcxZf: IFunctionElement
+    {
+        #region 事件注册
+        public event EventHandler Close;
+        #endregion 
+
+        public SbcxZf()
+        {
+            InitializeComponent();
+        }
+       
+        private void BtnBack_Click(object sender, RoutedEventArgs e)
+        {
+            if (this.Close != null)
+            {
+                this.Close(this, e);
+            }
+        }
+    }
+}
