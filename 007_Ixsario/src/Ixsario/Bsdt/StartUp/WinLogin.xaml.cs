@@ -7,6 +7,7 @@ using System.Windows.Input;
 using Ixsario.SSO;
 using System.Collections.Generic;
 using Ixsario.Log;
+using LogHelper = Ixsario.Log.LogHelper;
 using Ixsario.Core;
 using Ixsario.Bsdt.TileComponent.Data;
 using System.Linq;
@@ -203,7 +204,7 @@ namespace Ixsario.Bsdt.StartUp
             {
                 SSOLoginController ssoLogin = new SSOLoginController();
                 object hxzgUserInfo = null;
-                ssoLogin.LoginGrsdsSSO(ref hxzgUserInfo, SSOServer, _xm, _sfzjlx, _sfzjhm, _password);
+                ssoLogin.LoginGrsdsSSO(out hxzgUserInfo, SSOServer, _xm, _sfzjlx, _sfzjhm, _password);
                 // A null user object is turned into an exception so RunWorkerCompleted reports it
                 // through e.Error and re-enables the button.
                 if (hxzgUserInfo == null) throw new Exception("未能获取到用户详细信息");
@@ -534,7 +535,7 @@ namespace Ixsario.Bsdt.StartUp
         {
             // The mode is set on every click, before validation, so DoWork always sees Server for
             // logins started here.
-            RuntimeEnvironment.Current.OperateModel = OperateModels.Server;
+            _loginType = RuntimeEnvironment.Current.OperateModel = OperateModels.Server;
             // A disabled button means a login is in progress; Enter can still call this handler,
             // so the check stops a second start.
             if (this.btnLogin.IsEnabled == false) return;

@@ -208,16 +208,11 @@ namespace Ixsario.Bsdt.TileComponent
             GetTiles(serverTileInfoList);
 
             
-            // The intermediate tables are dropped once the actual layout is built; calling
-            // LoadActualData again, or InitFunctionBlock, InitShortcutBlock or
-            // FindTileByModuleName, afterwards dereferences null.
+            // The user tables are dropped once the actual layout is built; the system tables
+            // are kept so that a later login can call LoadActualData again.
             UserModuleInfoList = null;
             
             UserTileInfoList = null;
-            
-            SystemConfigTiles = null;
-            
-            SystemConfigModules = null;
         }
         /// <summary>
         /// 根据功能全名获取功能信息
@@ -793,6 +788,7 @@ namespace Ixsario.Bsdt.TileComponent
                 {
                     itm.Value.Arg = serverTileInfoList[itm.Key].Arg;
                     itm.Value.DependFuncton = serverTileInfoList[itm.Key].DependFuncton;
+                    itm.Value.HasPermission = serverTileInfoList[itm.Key].HasPermission;
                 }
                 if (UserTileInfoList.ContainsKey(itm.Key))
                 {

@@ -1,4 +1,3 @@
-using Ixsario.Bsdt.Service;
 using Ixsario.Core;
 using Ixsario.Bsdt.TileComponent.Data;
 using Jalbeza.CustomControls.WPF.Metro;
@@ -69,7 +68,7 @@ namespace Ixsario.Bsdt.TileComponent
             {
                 // H runs the gradient left to right, (0,0) to (1,0); any other mode runs it top to
                 // bottom.
-                if (style.GradientMode == GradientModes.H)
+                if (style.GradientMode == GradientModes.Horizontal)
                 {
                     tile.Background = new LinearGradientBrush(style.Color1.Color, style.Color2.Color, new Point(0, 0), new Point(1, 0));
                 }

@@ -141,6 +141,10 @@ namespace Ixsario.Bsdt.TileComponent.Data
         /// <summary>
         /// 内嵌菜单项选择项。
         /// </summary>
-        InnerMenuItem
+        InnerMenuItem,
+        /// <summary>
+        /// 单点登录（未配置或无法识别时的缺省值）。
+        /// </summary>
+        SSO
     }
 }
