@@ -11,6 +11,9 @@ namespace Ixsario.Core
         /// </summary>
         Common,
         CA,
-        Clf
+        Clf,
+        Server,
+        Exclusive,
+        ExclusiveObjectState
     }
 }

@@ -18,6 +18,16 @@ namespace Ixsario.Core
         /// <summary>
         /// 个人处理服务
         /// </summary>
-        Grclf
+        Grclf,
+
+        /// <summary>
+        /// 金三国税个税
+        /// </summary>
+        Gt3Gs,
+
+        /// <summary>
+        /// 开发环境：与Gt3Gs同值，登录时设置Dev，个税模块按Gt3Gs生成菜单
+        /// </summary>
+        Dev = Gt3Gs
     }
 }

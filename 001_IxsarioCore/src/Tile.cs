@@ -497,6 +497,21 @@ namespace Ixsario.Core
         /// <summary>
         /// 快捷方式
         /// </summary>
-        Shortcut
+        Shortcut,
+
+        /// <summary>
+        /// 普通（配置文件中未写Type时的默认值）
+        /// </summary>
+        Nomal,
+
+        /// <summary>
+        /// 用户创建的快捷方式
+        /// </summary>
+        UserShortcut,
+
+        /// <summary>
+        /// 功能（可被搜索到）
+        /// </summary>
+        Function
     }
 }
