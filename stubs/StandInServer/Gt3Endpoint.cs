@@ -33,7 +33,8 @@ namespace StandInServer
                 XElement packed = msg.Descendants().FirstOrDefault(e => e.Name.LocalName == "body") ?? msg.Descendants().First(e => e.Name.LocalName == "BODY");
                 XElement service = XElement.Parse(Encoding.UTF8.GetString(Wire.Unbase64(packed.Value)).TrimStart('\uFEFF'));
                 head = service.Elements().First(e => e.Name.LocalName == "head");
-                XElement tax = XElement.Parse(service.Elements().First(e => e.Name.LocalName == "body").Value.Trim().TrimStart('\uFEFF'));
+                XElement inner = service.Elements().First(e => e.Name.LocalName == "body");
+                XElement tax = inner.HasElements ? inner.Elements().First() : XElement.Parse(inner.Value.Trim().TrimStart('\uFEFF'));
                 lock (store.Lock) error = Route(store, Wire.Val("tran_id", head), head, tax, answer);
             }
             catch (Exception ex)
