@@ -245,5 +245,11 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GrsdsSew
             XmlNode rootNode = taxXml.DocumentElement;
             xmlVoConverter.ConvertVoToXml(this, rootNode, "1");
         }
+
+        public override void document2Field()
+        {
+            // Parsing is not supported, so any call to read a document into this type throws.
+            throw new System.NotSupportedException();
+        }
     }
 }

@@ -67,6 +67,12 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GrsdssbbCb
 			// property supplies it.
 			XmlDocTools.CreateXmlNode(node, "hjje", "0");
         }
+
+        public override void document2Field()
+        {
+            // Parsing is not supported, so any call to read a document into this type throws.
+            throw new System.NotSupportedException();
+        }
 		
 		
 		

@@ -46,5 +46,11 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.PersonalTax.IncomeT
             XmlNode _root = this.taxXml.DocumentElement;
             xmlVoConverter.ConvertVoToXml(this, _root,"0");
         }
+
+        public override void document2Field()
+        {
+            // Parsing is not supported, so any call to read a document into this type throws.
+            throw new System.NotSupportedException();
+        }
     }
 }

@@ -5,7 +5,7 @@ using System.Xml.Serialization;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.MessageBase;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Exceptions;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Common.DeclarationTax.Declaration;
-using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.PropertyTaxSubmission;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_SB_01629;
 namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_SB_01626
 {
     /// <summary>

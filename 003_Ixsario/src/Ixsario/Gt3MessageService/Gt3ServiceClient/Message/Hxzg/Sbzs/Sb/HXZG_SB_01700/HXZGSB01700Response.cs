@@ -1,7 +1,7 @@
 using System.Xml;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Exceptions;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Common.DeclarationTax.Declaration;
-using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_SB_01701;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HouseTaxQuery;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.MessageBase;
 
 namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_SB_01700

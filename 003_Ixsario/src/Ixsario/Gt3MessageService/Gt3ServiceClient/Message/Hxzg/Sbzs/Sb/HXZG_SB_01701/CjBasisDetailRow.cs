@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_SB_01701
+namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HouseTaxQuery
 {
     /// <summary>
     /// Value-based basis row; unlike CjDetailForm it carries Fybh and its own relief list, and has

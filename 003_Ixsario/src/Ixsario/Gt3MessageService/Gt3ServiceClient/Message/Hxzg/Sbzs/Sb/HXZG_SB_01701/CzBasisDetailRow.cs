@@ -1,6 +1,6 @@
 using System.Collections.Generic;
 
-namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_SB_01701
+namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HouseTaxQuery
 {
     /// <summary>
     /// Rent-based basis row; it mirrors CzDetailForm but adds its own relief list and drops Bgyxqq.

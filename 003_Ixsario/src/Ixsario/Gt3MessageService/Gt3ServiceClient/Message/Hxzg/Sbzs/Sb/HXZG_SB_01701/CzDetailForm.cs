@@ -1,4 +1,4 @@
-namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_SB_01701
+namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HouseTaxQuery
 {
     /// <summary>
     /// Single rent-based detail form; same fields as CzBasisDetailRow plus Bgyxqq, with no relief

@@ -1,4 +1,4 @@
-namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_SB_01701
+namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HouseTaxQuery
 {
     /// <summary>
     /// House record used by the save request and response and by the sheet's FwxxGrid; its fields

@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Common.DeclarationTax.Declaration;
 
-namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_SB_01701
+namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HouseTaxQuery
 {
     /// <summary>
     /// Combined source sheet; every member is created non-null up front so the converter and

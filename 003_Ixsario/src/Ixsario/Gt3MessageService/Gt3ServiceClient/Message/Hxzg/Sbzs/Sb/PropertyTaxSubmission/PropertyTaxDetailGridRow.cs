@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.PropertyTaxSubmission
+namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_SB_01629
 {
     /// <summary>
     /// One detail row of a property-tax submission. It is a plain holder with no change notices,

@@ -1,0 +1,9 @@
+namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Common.DeclarationTax.Declaration
+{
+    /// <summary>
+    /// 申报预缴信息（提交）
+    /// </summary>
+    public class SBSbyjTjVO
+    {
+    }
+}
