@@ -1,7 +1,5 @@
 // 报文文件中引用了以下命名空间，但并未使用其中任何类型（代码生成遗留的 using）。
 // 此处声明为空命名空间，使这些 using 能够解析。
-namespace Ixsario.Util.Xml.Serialization.Support { }
-namespace Ixsario.Util.Codec { }
 namespace Ixsario.Gt3MessageService.Util { }
 namespace Ixsario.Gt3MessageService.Gt3ServiceClient.XMLTypeAdapter.Base { }
 namespace Ixsario.Gt3MessageService.Gt3ServiceClient.validate.vo.bo { }
