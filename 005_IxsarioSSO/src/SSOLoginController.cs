@@ -251,7 +251,7 @@ namespace Ixsario.SSO
             }
         }
 
-        public SSOLoginResults LoginGrsdsSSO(out object hxzgUserInfo, string server, string xm, string sfzjlx, string sfzjhm, string password)
+        public SSOLoginResults LoginGrsdsSSO(ref object hxzgUserInfo, string server, string xm, string sfzjlx, string sfzjhm, string password)
         {
             hxzgUserInfo = null;
             try

@@ -136,7 +136,7 @@ namespace MessageService.CommmonUc
 }
 namespace MessageService.CommmonUc
 {
-    public class PageInfoIsDelete
+    public class PageInfo
     {
         private int curPage = 1;
         private int pageSize = 20;

@@ -198,7 +198,7 @@ namespace MessageService.MessageClent
 
                 if (validateResult != null && this.ShowWarningMessage)
                 {
-                    System.Windows.Forms.MessageBox.Show(validateResult.WarningMessage, "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    ShowWarning(validateResult.WarningMessage);
                 }
 
                 // These checks only record an error code and message; sending still goes ahead
@@ -302,6 +302,14 @@ namespace MessageService.MessageClent
                 response.RtnBizMessage = response.ErrorMessage;
                 return response;
             }
+        }
+
+        /// <summary>
+        /// 显示业务警告：单独成方法，不显示时发送请求无需载入 Windows Forms
+        /// </summary>
+        private static void ShowWarning(string message)
+        {
+            System.Windows.Forms.MessageBox.Show(message, "警告", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 
         #endregion

@@ -63,6 +63,14 @@ namespace MessageService.CaLogin.UC
         }
         #endregion
 
+        public CaLoginUc()
+        {
+            InitializeComponent();
+            _axXtxApp_OnUsbkeyChange();
+            _axXtxApp = CaXtxAppUtil._caXTXApp;
+            _verifyCaLoginRes.DoServiceSyncCompleted += _verifyCaLoginRes_DoServiceSyncCompleted;
+        }
+
         //当usbkey变化时
         void _axXtxApp_OnUsbkeyChange()
         {

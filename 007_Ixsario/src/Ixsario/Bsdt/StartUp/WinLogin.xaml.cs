@@ -7,6 +7,7 @@ using System.Windows.Input;
 using Ixsario.SSO;
 using System.Collections.Generic;
 using Ixsario.Log;
+using LogHelper = Ixsario.Log.LogHelper;
 using Ixsario.Core;
 using Ixsario.Bsdt.TileComponent.Data;
 using System.Linq;
