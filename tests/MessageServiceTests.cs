@@ -5,6 +5,7 @@ using Ixsario.Log;
 using Ixsario.SSO;
 using JALBEZA.Util;
 using MessageService.CommonLogin;
+using MessageService.MessageClent;
 using StandInServer;
 using Xunit;
 
@@ -18,6 +19,29 @@ namespace Ixsario.Tests
         public MessageServiceTests(ServerFixture fx)
         {
             _fx = fx;
+        }
+
+        /// <summary>A YhglHandler request (no 002 request is in the build yet); Method and URL are fields, so they stay out of the BODY.</summary>
+        private class YhglRequest : MessageRequestBase
+        {
+            private readonly string _method, _url;
+            public YhglRequest(string method, string url) { _method = method; _url = url; }
+            protected override string Target { get { return "com.jalbeza.grsds.application.yhgl.handler.YhglHandler"; } }
+            protected override string Method { get { return _method; } }
+            protected override string ServersUrl { get { return _url; } }
+            protected override Type BindResponse { get { return typeof(YhglInitResponse); } }
+        }
+
+        public class IdCardTypeCode
+        {
+            public string IdCardTypeName { get; set; }
+            public string IdCardTypeValue { get; set; }
+        }
+
+        private class YhglInitResponse : MessageResponseBase
+        {
+            public List<IdCardTypeCode> ZjlxList { get; set; }
+            public DateTime DbTime { get; set; }
         }
 
         private Store Store
@@ -61,6 +85,25 @@ namespace Ixsario.Tests
             Exception ex = Assert.Throws<Exception>(() => new SSOLoginController().LoginGrsdsSSO(ref info, _fx.BaseUrl, "张三", "201", "110101199001010022", "654321"));
             Assert.Contains("密码错误", ex.Message);
             Assert.Null(info);
+        }
+
+        [Fact]
+        public void ClientMsgRoundTrip()
+        {
+            string url = _fx.BaseUrl + "Gt3Gszxnssb/ClientActionServlet";
+            YhglInitResponse init = (YhglInitResponse)new YhglRequest("Init", url).DoServiceWithoutMsg();
+            Assert.True(init.Success);
+            Assert.Equal(eResponseResult.成功, init.RtnBizCode);
+            Assert.Contains(init.ZjlxList, c => c.IdCardTypeValue == "201" && c.IdCardTypeName == "居民身份证");
+            Assert.NotEqual(default(DateTime), init.DbTime);
+
+            MessageResponseBase refused = new YhglRequest("Register", url).DoServiceWithoutMsg();
+            Assert.Equal(eResponseResult.ValidateFail, refused.RtnBizCode);
+            Assert.Contains("不能为空", refused.RtnBizMessage);
+
+            MessageResponseBase noServer = new YhglRequest("Init", "").DoServiceWithoutMsg();
+            Assert.False(noServer.Success);
+            Assert.Equal(eLocalCode.Fail, noServer.LocalCode);
         }
 
         [Fact]

@@ -5,10 +5,11 @@
 using System;
 using System.Collections.Generic;
 using System.Collections.Specialized;
+using System.Linq;
 using System.Net;
-using System.Security;
 using System.Text;
 using System.Web;
+using System.Xml.Linq;
 
 namespace StandInServer
 {
@@ -70,14 +71,10 @@ namespace StandInServer
             }
             if (form["loginType"] != "1001")
                 return Reply(null, "不支持的登录方式");
-            foreach (Dictionary<string, string> u in store.Users)
-            {
-                if (Value(u, "Xm") == form["gs_xm"] && Value(u, "Sfzjlx_dm") == form["gs_sfzjlx"] && Value(u, "Sfzjhm") == form["gs_sfzjhm"])
-                    user = u;
-            }
-            if (user == null)
+            user = store.FindUser(form["gs_sfzjlx"], form["gs_sfzjhm"]);
+            if (user == null || user.Get("Xm") != form["gs_xm"])
                 return Reply(null, "该用户不存在，请先注册");
-            if (!string.Equals(Value(user, "Cxmm"), form["gs_pwd"], StringComparison.OrdinalIgnoreCase))
+            if (!string.Equals(user.Get("Cxmm"), form["gs_pwd"], StringComparison.OrdinalIgnoreCase))
                 return Reply(null, "密码错误");
             session = Guid.NewGuid().ToString("N");
             Sessions[session] = user;
@@ -111,34 +108,17 @@ namespace StandInServer
         /// <summary>ServerMsg with ReturnMsgCode/ReturnErrMsg and a BODY holding the UserInfo.</summary>
         private static string Reply(Dictionary<string, string> user, string error)
         {
-            var sb = new StringBuilder("<?xml version=\"1.0\" encoding=\"UTF-8\"?><ServerMsg>");
-            sb.Append("<ReturnMsgCode>").Append(error == null ? "0" : "1").Append("</ReturnMsgCode>");
-            sb.Append("<ReturnErrMsg>").Append(SecurityElement.Escape(error ?? "")).Append("</ReturnErrMsg><BODY>");
+            var body = new XElement("BODY");
             if (user != null)
-            {
-                sb.Append("<SysDateTime>").Append(DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss")).Append("</SysDateTime>");
-                sb.Append("<UserData>").Append(Element("Yhid", Value(user, "Id"))).Append(Element("Ssdwdm", ""))
-                  .Append(Element("Xtsbm1", Value(user, "Xm"))).Append(Element("Xtsbm2", Value(user, "Sfzjlx_dm")))
-                  .Append(Element("Xtsbm3", Value(user, "Sfzjhm"))).Append(Element("Gt3SwjgDm", "")).Append("</UserData>");
-                sb.Append("<DicPrivilegeList>");
-                foreach (string key in Privileges)
-                    sb.Append("<ClientBusinessPrivilege>").Append(Element("BussinessKey", key)).Append(Element("Action", "")).Append("</ClientBusinessPrivilege>");
-                sb.Append("</DicPrivilegeList>");
-                // A natural person's taxpayer number is the ID number.
-                sb.Append("<Gt3Nsrxx>").Append(Element("Nsrsbh", Value(user, "Sfzjhm"))).Append(Element("Nsrmc", Value(user, "Xm"))).Append("</Gt3Nsrxx>");
-            }
-            return sb.Append("</BODY></ServerMsg>").ToString();
-        }
-
-        private static string Element(string name, string value)
-        {
-            return "<" + name + ">" + SecurityElement.Escape(value) + "</" + name + ">";
-        }
-
-        private static string Value(Dictionary<string, string> user, string key)
-        {
-            string v;
-            return user.TryGetValue(key, out v) && v != null ? v : "";
+                body.Add(new XElement("SysDateTime", DateTime.Now.ToString(Wire.DateTimeFormat)),
+                    new XElement("UserData", new XElement("Yhid", user.Get("Id")), new XElement("Ssdwdm", ""), new XElement("Xtsbm1", user.Get("Xm")),
+                        new XElement("Xtsbm2", user.Get("Sfzjlx_dm")), new XElement("Xtsbm3", user.Get("Sfzjhm")), new XElement("Gt3SwjgDm", "")),
+                    new XElement("DicPrivilegeList", Privileges.Select(key =>
+                        new XElement("ClientBusinessPrivilege", new XElement("BussinessKey", key), new XElement("Action", "")))),
+                    // A natural person's taxpayer number is the ID number.
+                    new XElement("Gt3Nsrxx", new XElement("Nsrsbh", user.Get("Sfzjhm")), new XElement("Nsrmc", user.Get("Xm"))));
+            var doc = new XElement("ServerMsg", new XElement("ReturnMsgCode", error == null ? "0" : "1"), new XElement("ReturnErrMsg", error ?? ""), body);
+            return "<?xml version=\"1.0\" encoding=\"UTF-8\"?>" + doc.ToString(SaveOptions.DisableFormatting);
         }
     }
 }

@@ -134,7 +134,6 @@ namespace MessageService.MessageClent
         Success = 0,
         SUCCESS = Success,
         成功 = Success,
-        Fail,
         ValidateFail
     }
 
