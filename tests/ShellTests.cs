@@ -79,7 +79,7 @@ namespace Ixsario.Tests
         }
 
         /// <summary>A module offering one tile the user has no permission for.</summary>
-        public class OfferingFunction : IFunction
+        internal class OfferingFunction : IFunction
         {
             public List<TileInfo> GetFunctions() =>
                 new List<TileInfo> { new TileInfo { Name = "offered", Arg = "arg", HasPermission = false, DependFuncton = this } };

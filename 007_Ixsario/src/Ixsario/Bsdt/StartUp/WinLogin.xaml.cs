@@ -204,7 +204,7 @@ namespace Ixsario.Bsdt.StartUp
             {
                 SSOLoginController ssoLogin = new SSOLoginController();
                 object hxzgUserInfo = null;
-                ssoLogin.LoginGrsdsSSO(out hxzgUserInfo, SSOServer, _xm, _sfzjlx, _sfzjhm, _password);
+                ssoLogin.LoginGrsdsSSO(ref hxzgUserInfo, SSOServer, _xm, _sfzjlx, _sfzjhm, _password);
                 // A null user object is turned into an exception so RunWorkerCompleted reports it
                 // through e.Error and re-enables the button.
                 if (hxzgUserInfo == null) throw new Exception("未能获取到用户详细信息");
