@@ -1,6 +1,6 @@
 using System;
 
-namespace Codes
+namespace Ixsario.GsWeb.Model.Codes
 {
     /// <summary>
     /// Flat code-table row linking an income item to its parent item and collection category.

@@ -1,6 +1,6 @@
 using System;
 
-namespace Codes
+namespace Ixsario.GsWeb.Model.Codes
 {
     /// <summary>
     /// Tax rate row for one collection item, holding the rate band limits and the quick deduction

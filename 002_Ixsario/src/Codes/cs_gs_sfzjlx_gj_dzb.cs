@@ -1,6 +1,6 @@
 using System;
 
-namespace Codes
+namespace Ixsario.GsWeb.Model.Codes
 {
     /// <summary>
     /// Mapping row from ID document type to country; the flags and sync time are kept as raw

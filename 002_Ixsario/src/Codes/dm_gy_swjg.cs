@@ -1,6 +1,6 @@
 using System;
 
-namespace Codes
+namespace Ixsario.GsWeb.Model.Codes
 {
     /// <summary>
     /// Tax office row; sjswjg_dm links to the parent office, and the ordinals in the field comments

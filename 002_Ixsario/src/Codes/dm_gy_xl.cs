@@ -1,6 +1,6 @@
 using System;
 
-namespace Codes
+namespace Ixsario.GsWeb.Model.Codes
 {
     /// <summary>
     /// Education level code row; sjxl_dm points to the parent level.

@@ -1,6 +1,6 @@
 using System;
 
-namespace Codes
+namespace Ixsario.GsWeb.Model.Codes
 {
     /// <summary>
     /// Administrative division row; sjxzqhsz_dm links to the parent division and swj_dm ties it to

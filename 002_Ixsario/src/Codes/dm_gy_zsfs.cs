@@ -1,6 +1,6 @@
 using System;
 
-namespace Codes
+namespace Ixsario.GsWeb.Model.Codes
 {
     /// <summary>
     /// Collection method code row; sjzsfs_dm points to the parent method.

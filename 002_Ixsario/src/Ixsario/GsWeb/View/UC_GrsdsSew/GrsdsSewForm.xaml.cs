@@ -5,7 +5,7 @@ using Ixsario.Core;
 using Ixsario.Util.CbxTreeView;
 using Ixsario.GsWeb.Common;
 using Ixsario.GsWeb.Manager;
-using Ixsario.GsWeb.Model.Dm;
+using Ixsario.GsWeb.Model.Codes;
 using Ixsario.GsWeb.Model.Rpt;
 using Ixsario.GsWeb.View.UC_GrsdsSew.VO.Request;
 using Ixsario.Gt3MessageService.gt3message;

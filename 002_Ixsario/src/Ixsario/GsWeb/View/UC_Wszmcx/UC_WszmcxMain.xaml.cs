@@ -8,6 +8,7 @@ using Ixsario.GsWeb.View.UC_Wszmcx.VO.Request;
 using Ixsario.GsWeb.View.UC_Wszmcx.VO.Response;
 using MessageService.MessageClent;
 using Ixsario.GsWeb.Model;
+using Codes = Ixsario.GsWeb.Model.Codes;
 using Ixsario.GsWeb.Model.Wszm;
 
 namespace Ixsario.GsWeb.View.UC_Wszmcx

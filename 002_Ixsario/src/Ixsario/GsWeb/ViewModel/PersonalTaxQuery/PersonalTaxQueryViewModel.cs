@@ -6,6 +6,7 @@ using System.Collections.ObjectModel;
 using System.IO;
 using Ixsario.GsWeb.Common;
 using Ixsario.GsWeb.Model;
+using Codes = Ixsario.GsWeb.Model.Codes;
 using Ixsario.GsWeb.Model.Grnsxxcx;
 using Ixsario.GsWeb.Model.Grnsxxcx.DataMxEntity;
 using Ixsario.GsWeb.View.UC_GrnsxxCx.UC_DataMx;

@@ -1,7 +1,7 @@
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using Ixsario.Core;
-using Ixsario.GsWeb.Model.Dm;
+using Ixsario.GsWeb.Model.Codes;
 using Ixsario.GsWeb.Model.GrsdsSew;
 using Ixsario.GsWeb.View.UC_GrsdsSew.VO.Request;
 using Ixsario.GsWeb.View.UC_GrsdsSew.VO.Response;

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.Linq;
 using Ixsario.GsWeb.Common;
-using Codes;
+using Ixsario.GsWeb.Model.Codes;
 using GsWeb.Model.PersonalTaxReturn;
 using Ixsario.GsWeb.View.UC_SbbC.VO.Request;
 using Ixsario.GsWeb.View.UC_SbbC.VO.Response;

@@ -4,7 +4,7 @@ using System.Collections.ObjectModel;
 using System.Linq;
 using System.Windows;
 using Ixsario.GsWeb.Common;
-using Codes;
+using Ixsario.GsWeb.Model.Codes;
 using Ixsario.GsWeb.Model.ZxnssbAb;
 using Ixsario.GsWeb.View.UC_GrsdszxnssbbA.VO.Request;
 using Ixsario.GsWeb.View.UC_GrsdszxnssbbA.VO.Response;

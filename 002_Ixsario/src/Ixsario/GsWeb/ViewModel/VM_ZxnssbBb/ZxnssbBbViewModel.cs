@@ -7,7 +7,7 @@ using GalaSoft.MvvmLight.Command;
 using Ixsario.Core;
 using Ixsario.GsWeb.Common;
 using Ixsario.GsWeb.Model.ZxnssbBb;
-using Ixsario.GsWeb.Model.Dm;
+using Ixsario.GsWeb.Model.Codes;
 using Ixsario.GsWeb.View.UC_GrsdszxnssbbB.VO.Response;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.MessageBase;
 using Ixsario.GsWeb.View.UC_GrsdszxnssbbB.VO.Request;

@@ -1,4 +1,4 @@
-namespace Ixsario.GsWeb.TaxReporting.Model.Codes
+namespace Ixsario.GsWeb.Model.Codes
 {
     /// <summary>
     /// One entry of a system code table. Dm, Dmmc and Sjdm start as empty strings rather than null,

@@ -1,6 +1,6 @@
 using Ixsario.GsWeb.Common;
 
-namespace Ixsario.GsWeb.TaxReporting.Model.Sbxxzf
+namespace Ixsario.GsWeb.Model.Sbxxzf
 {
     /// <summary>
     /// Names the server-side handler class that the base GsWebGt3Service uses; the subclass changes

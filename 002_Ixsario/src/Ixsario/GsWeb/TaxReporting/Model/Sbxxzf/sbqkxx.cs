@@ -1,6 +1,6 @@
 using Ixsario.Util;
 
-namespace Ixsario.GsWeb.TaxReporting.Model.Sbxxzf
+namespace Ixsario.GsWeb.Model.Sbxxzf
 {
     /**
      * 申报情况信息

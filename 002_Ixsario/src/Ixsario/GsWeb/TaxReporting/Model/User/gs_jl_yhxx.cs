@@ -1,6 +1,6 @@
 using System;
 
-namespace Ixsario.GsWeb.TaxReporting.Model.User
+namespace Ixsario.GsWeb.Model.User
 {
     /// <summary>
     /// Plain data holder for a registered user with no validation. Strings stay null until set, and

@@ -1,6 +1,6 @@
 using Ixsario.GsWeb.Common;
 
-namespace Ixsario.GsWeb.TaxReporting.Model.ZxnssbAb
+namespace Ixsario.GsWeb.Model.ZxnssbAb
 {
     public class ZxnssbAbGt3Service : GsWebGt3Service
     {

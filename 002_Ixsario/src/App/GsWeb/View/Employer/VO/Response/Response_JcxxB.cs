@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using Ixsario.GsWeb.TaxReporting.Model.Codes;
-using Ixsario.GsWeb.TaxReporting.Model.GrjcxxBb;
+using Ixsario.GsWeb.Model.Codes;
+using Ixsario.GsWeb.Model.GrjcxxBb;
 using MessageService.MessageClent;
 
 namespace App.GsWeb.View.Employer.VO.Response

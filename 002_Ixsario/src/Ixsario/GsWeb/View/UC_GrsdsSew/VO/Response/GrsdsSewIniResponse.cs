@@ -1,5 +1,5 @@
 using System.Collections.Generic;
-using Ixsario.GsWeb.Model.Dm;
+using Ixsario.GsWeb.Model.Codes;
 using MessageService.MessageClent;
 
 namespace Ixsario.GsWeb.View.UC_GrsdsSew.VO.Response
@@ -12,7 +12,7 @@ namespace Ixsario.GsWeb.View.UC_GrsdsSew.VO.Response
         /// <summary>
         /// 税款所属年度列表
         /// </summary>
-        public List<Model.Dm.SystemCodeItem> skssqndList { get; set; }
+        public List<Model.Codes.SystemCodeItem> skssqndList { get; set; }
 
         /// <summary>
         /// 主管税务机关列表
@@ -32,11 +32,11 @@ namespace Ixsario.GsWeb.View.UC_GrsdsSew.VO.Response
         /// <summary>
         /// 行业列表
         /// </summary>
-        public List<Model.Dm.dm_gy_hy> hyList { get; set; }
+        public List<Model.Codes.dm_gy_hy> hyList { get; set; }
         /// <summary>
         /// 职位列表
         /// </summary>
-        public List<Model.Dm.dm_gy_zy> zyList { get; set; }
+        public List<Model.Codes.dm_gy_zy> zyList { get; set; }
         /// <summary>
         /// 任职情况字典表
         /// </summary>

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using MessageService.MessageClent;
 using Ixsario.GsWeb.Model;
+using Codes = Ixsario.GsWeb.Model.Codes;
 using Ixsario.GsWeb.Model.Wszm;
 
 namespace Ixsario.GsWeb.View.UC_Wszmcx.VO.Response

@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using MessageService.MessageClent;
 using Ixsario.GsWeb.Model;
+using Codes = Ixsario.GsWeb.Model.Codes;
 
 
 namespace Ixsario.GsWeb.View.UC_Xsgzrsd.VO.Response
