@@ -1,7 +1,6 @@
 namespace Ixsario.Uc.XCNsrxx.View
 {
-    using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Common.Nsrgl;
-    using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Common.Nsrgl.Dj;
+    using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Common.Taxpayer.Registration;
     using Ixsario.Util;
     using System.Collections.Generic;
     using System.Runtime.CompilerServices;

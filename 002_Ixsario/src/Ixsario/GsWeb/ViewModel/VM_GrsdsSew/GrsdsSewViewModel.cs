@@ -6,7 +6,12 @@ using Ixsario.GsWeb.Model.GrsdsSew;
 using Ixsario.GsWeb.View.UC_GrsdsSew.VO.Request;
 using Ixsario.GsWeb.View.UC_GrsdsSew.VO.Response;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common;
+using DeclarationSubmitRequest = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common.sbxxbcrequest;
+using DeclarationSubmitResponse = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common.sbxxbcresponse;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GrsdsSew;
+using nsdsewysnsrgrsdssbYwbw = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GrsdsSew.PersonalTaxDeclarationMessage;
+using Nsdsewysnsrgrsdssb = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GrsdsSew.PersonalTaxDeclarationHead;
+using TaxRegistrationVO = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Common.Taxpayer.Registration.DJSwdjbxxVO;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.MessageBase;
 using Ixsario.Util.CbxTreeView;
 using MessageService.CommonLogin;
@@ -1197,7 +1202,7 @@ namespace Ixsario.GsWeb.ViewModel.VM_GrsdsSew
         /// Only a found record fills the employer name and industry and locks the name box. A null
         /// result leaves the fields cleared and editable.
         /// </summary>
-        private void NsrxxGt3_DoGt3ServiceSyncCompleted(Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Common.Nsrgl.Dj.TaxRegistrationVO obj)
+        private void NsrxxGt3_DoGt3ServiceSyncCompleted(TaxRegistrationVO obj)
         {
             if (null != obj)
             {
@@ -1233,7 +1238,7 @@ namespace Ixsario.GsWeb.ViewModel.VM_GrsdsSew
                 gt3.GetNsrxxByNsrsbh(nsrsbh);
             }
         }
-        private void NsrxxGt3_DoGt3ServiceSyncCompleted2(Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Common.Nsrgl.Dj.TaxRegistrationVO obj)
+        private void NsrxxGt3_DoGt3ServiceSyncCompleted2(TaxRegistrationVO obj)
         {
             if (null != obj)
             {

@@ -9,8 +9,10 @@ using Ixsario.GsWeb.View.UC_SbbC.VO.Request;
 using Ixsario.GsWeb.View.UC_SbbC.VO.Response;
 using GalaSoft.MvvmLight.Command;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common;
+using DeclarationSubmitRequest = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common.sbxxbcrequest;
+using DeclarationSubmitResponse = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common.sbxxbcresponse;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.MessageBase;
-using Ixsario.Gt3MessageService.Gt3ServiceClient.Service.Gt3ServiceBase;
+using static Ixsario.Gt3MessageService.Gt3ServiceClient.Service.Gt3ServiceBase;
 using Ixsario.Util.Common;
 using Ixsario.Util.Common.ServiceConfig;
 using MessageService.MessageClent;
@@ -21,7 +23,7 @@ using Ixsario.Core;
 using Ixsario.Core.Transcation;
 using Ixsario.Core.Config;
 using JALBEZA.Util.Http;
-using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Common.Nsrgl.Dj;
+using TaxRegistrationVO = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Common.Taxpayer.Registration.DJSwdjbxxVO;
 
 namespace Ixsario.GsWeb.ViewModel.VM_SbbC
 {
