@@ -36,13 +36,13 @@ namespace Ixsario.GsWeb.ViewModel.DeclarationVoid
         /// <summary>
         /// 查询纳税人信息请求
         /// </summary>
-        private Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx.Zrrxxcxrequest _searchGrxxRequest 
-            = new Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx.Zrrxxcxrequest();
+        private Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx.NaturalPersonInfoQueryRequest _searchGrxxRequest 
+            = new Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx.NaturalPersonInfoQueryRequest();
 
         /// <summary>
         /// 查询纳税人信息响应
         /// </summary>
-        private Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx.Zrrxxcxresponse _searchGrxxResponse;
+        private Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx.NaturalPersonInfoQueryResponse _searchGrxxResponse;
 
         /// <summary>
         /// Captured once when the view model is created. The lookup callback later overwrites it
@@ -383,7 +383,7 @@ namespace Ixsario.GsWeb.ViewModel.DeclarationVoid
         }
 
         //纳税人注册管理（自然人）个人扣缴申报情况查询
-        private Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx.zrrxxlb zrrxx;
+        private Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx.NaturalPersonInfoItem zrrxx;
         private void Query()
         {
             // zrrxx is set only by the natural-person lookup callback, and only when it returns at
@@ -531,7 +531,7 @@ namespace Ixsario.GsWeb.ViewModel.DeclarationVoid
             {
                 if (response.RtnCode.Equals("0000"))
                 {
-                    _searchGrxxResponse = response as Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx.Zrrxxcxresponse;
+                    _searchGrxxResponse = response as Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx.NaturalPersonInfoQueryResponse;
                     // With an empty grid, zrrxx stays null, and a later search reports that no
                     // natural-person information was found.
                     if(_searchGrxxResponse.ZrrxxGrid.Count>0)
