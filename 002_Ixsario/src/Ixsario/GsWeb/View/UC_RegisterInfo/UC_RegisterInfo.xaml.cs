@@ -5,6 +5,7 @@ using System.Windows.Controls;
 using System.Windows.Documents;
 using MessageService.MessageClent;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrjjdj;
+using Zrrxx = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrjjdj.NaturalPersonInfo;
 using Ixsario.GsWeb.View.UC_RegisterInfo.VO.Request;
 using Ixsario.GsWeb.View.UC_RegisterInfo.VO.Response;
 using Ixsario.GsWeb.Common;

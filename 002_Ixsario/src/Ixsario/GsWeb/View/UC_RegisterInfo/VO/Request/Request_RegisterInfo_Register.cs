@@ -1,6 +1,7 @@
 using System.Collections.Generic;
 using System;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrjjdj;
+using Zrrxx = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrjjdj.NaturalPersonInfo;
 using Ixsario.GsWeb.Model.User;
 using Ixsario.GsWeb.Common;
 using Ixsario.GsWeb.View.UC_RegisterInfo.VO.Response;
