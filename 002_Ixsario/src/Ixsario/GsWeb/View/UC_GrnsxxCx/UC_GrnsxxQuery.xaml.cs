@@ -17,7 +17,7 @@ namespace Ixsario.GsWeb.View.UC_GrnsxxCx
 
             // The flag is read once here, so a later change to it in the view model does not
             // affect this control.
-            hzbz = Ixsario.GsWeb.ViewModel.ViewModelLocator.Instance.PersonalInfoQuery._hzbz;
+            hzbz = Ixsario.GsWeb.ViewModel.ViewModelLocator.Instance.PersonalInfoQuery.HzFlag;
             // Only the exact value "N" counts as not enabled; any other value, including empty,
             // shows the lookup notice instead.
             if (hzbz == "N")

@@ -36,9 +36,9 @@ namespace Ixsario.GsWeb.View.UC_GrsdsSew
         {
             if (null != Close)
                 Close(this, e);
-            if (ViewModelLocator.Instance.DeclarationQuery._dia != null)
+            if (ViewModelLocator.Instance.DeclarationQuery.Dialog != null)
             {
-                ViewModelLocator.Instance.DeclarationQuery._dia.Close();
+                ViewModelLocator.Instance.DeclarationQuery.Dialog.Close();
             }
         }
 

@@ -600,7 +600,7 @@ namespace Ixsario.GsWeb.ViewModel.DeclarationVoid
                         // The flag is set on the shared PersonalInfoQuery before branching, so the
                         // detail controls opened from here see void mode even if no dialog
                         // follows.
-                        ViewModelLocator.Instance.PersonalInfoQuery._iszf = true;
+                        ViewModelLocator.Instance.PersonalInfoQuery.IsZf = true;
                         // Each supported return type code chooses its own detail control and data
                         // shape. Any other code shows a retry message and opens nothing.
                         if (CxResSszm.YzpzzlDm == "BDA0610350")
@@ -718,18 +718,18 @@ namespace Ixsario.GsWeb.ViewModel.DeclarationVoid
                             #region 生产经营所得个人所得税年度申报（B表）
                             //View02 一致性衣章
                             ViewModelLocator.Instance.PersonalInfoQuery.ScjyCbEntity1 = CxResSszm.ScjyCList[0];
-                            ViewModelLocator.Instance.PersonalInfoQuery.ScjyCbEntity1.Xm = Gt3GsFunction.CurrentUserInfo.UserData.Xtsbm1;
-                            ViewModelLocator.Instance.PersonalInfoQuery.ScjyCbEntity1.Sfzjhm = Gt3GsFunction.CurrentUserInfo.UserData.Xtsbm3;
+                            ViewModelLocator.Instance.PersonalInfoQuery.ScjyCbEntity1.PersonName = Gt3GsFunction.CurrentUserInfo.UserData.Xtsbm1;
+                            ViewModelLocator.Instance.PersonalInfoQuery.ScjyCbEntity1.IdNumber = Gt3GsFunction.CurrentUserInfo.UserData.Xtsbm3;
                             if (!string.IsNullOrWhiteSpace(Gt3GsFunction.CurrentUserInfo.UserData.Xtsbm2))
                             {
-                                ViewModelLocator.Instance.PersonalInfoQuery.ScjyCbEntity1.Sfzjlxmc = ZjlxDataList.Find(p => p.IdCardTypeValue == Gt3GsFunction.CurrentUserInfo.UserData.Xtsbm2).IdCardTypeName;
+                                ViewModelLocator.Instance.PersonalInfoQuery.ScjyCbEntity1.IdTypeName = ZjlxDataList.Find(p => p.IdCardTypeValue == Gt3GsFunction.CurrentUserInfo.UserData.Xtsbm2).IdCardTypeName;
                             }
                             if (!string.IsNullOrWhiteSpace(Common.QueryZrrGt3Service.ZrrdjxxList[0].GjDm))
                             {
-                                ViewModelLocator.Instance.PersonalInfoQuery.ScjyCbEntity1.Gjmc = GjdqDataList.Find(p => p.gjhdqsz_dm == Common.QueryZrrGt3Service.ZrrdjxxList[0].GjDm).gjhdqjc;
+                                ViewModelLocator.Instance.PersonalInfoQuery.ScjyCbEntity1.CountryName = GjdqDataList.Find(p => p.gjhdqsz_dm == Common.QueryZrrGt3Service.ZrrdjxxList[0].GjDm).gjhdqjc;
                             }
                             //View03   表体
-                            if (CxResSszm.ScjyCList[0].BtzdwxxList!=null&&CxResSszm.ScjyCList[0].BtzdwxxList.Count>0)
+                            if (CxResSszm.ScjyCList[0].InvestedEntityList!=null&&CxResSszm.ScjyCList[0].InvestedEntityList.Count>0)
                             {                               
                                 // When there are several invested entities, the entry with
                                 // IsConsolidated "Y" is moved to the front and labelled "1.汇缴地".
@@ -737,7 +737,7 @@ namespace Ixsario.GsWeb.ViewModel.DeclarationVoid
                                 // with three entries and the "Y" entry at index 1, the result is
                                 // "1.汇缴地", then the former index 0 as "2.其他", then the former
                                 // index 2 as "3.其他".
-                                if (CxResSszm.ScjyCList[0].BtzdwxxList.Count>1)
+                                if (CxResSszm.ScjyCList[0].InvestedEntityList.Count>1)
                                 {
                                     // If no entry is marked "Y", this new empty entity is still
                                     // inserted at index 0 as the first row, and the others are
@@ -746,34 +746,34 @@ namespace Ixsario.GsWeb.ViewModel.DeclarationVoid
                                     // Scans from the end and stops at the first hit, so if several
                                     // entries are marked "Y", only the last of them is moved to
                                     // the front.
-                                    for (int i = CxResSszm.ScjyCList[0].BtzdwxxList.Count - 1; i >= 0; i--)
+                                    for (int i = CxResSszm.ScjyCList[0].InvestedEntityList.Count - 1; i >= 0; i--)
                                     {
-                                        if (CxResSszm.ScjyCList[0].BtzdwxxList[i].IsConsolidated == "Y")
+                                        if (CxResSszm.ScjyCList[0].InvestedEntityList[i].IsConsolidated == "Y")
                                         {
-                                            ss = CxResSszm.ScjyCList[0].BtzdwxxList[i];
+                                            ss = CxResSszm.ScjyCList[0].InvestedEntityList[i];
                                             ss.InvestedEntityCode = "1.汇缴地";
-                                            CxResSszm.ScjyCList[0].BtzdwxxList.Remove(CxResSszm.ScjyCList[0].BtzdwxxList[i]);
+                                            CxResSszm.ScjyCList[0].InvestedEntityList.Remove(CxResSszm.ScjyCList[0].InvestedEntityList[i]);
                                             break;
                                         }
                                     }
                                     // Numbering runs after the Remove, so indexes are already
                                     // closed up. Index i gets label i + 2, which leaves slot 1 for
                                     // the entry moved to the front.
-                                    for (int i = 0; i < CxResSszm.ScjyCList[0].BtzdwxxList.Count; i++)
+                                    for (int i = 0; i < CxResSszm.ScjyCList[0].InvestedEntityList.Count; i++)
                                     {
-                                        CxResSszm.ScjyCList[0].BtzdwxxList[i].InvestedEntityCode = (i + 2) + ".其他";
+                                        CxResSszm.ScjyCList[0].InvestedEntityList[i].InvestedEntityCode = (i + 2) + ".其他";
                                     }
-                                    CxResSszm.ScjyCList[0].BtzdwxxList.Insert(0, ss);
+                                    CxResSszm.ScjyCList[0].InvestedEntityList.Insert(0, ss);
                                 }
                                 else
                                 {
                                     // A single entity is always labelled as the settlement place,
                                     // whatever its IsConsolidated value.
-                                    CxResSszm.ScjyCList[0].BtzdwxxList[0].InvestedEntityCode = "1.汇缴地";
+                                    CxResSszm.ScjyCList[0].InvestedEntityList[0].InvestedEntityCode = "1.汇缴地";
                                 }
 
                             }
-                            ViewModelLocator.Instance.PersonalInfoQuery.ScjyCbTzxxDataList = new System.Collections.ObjectModel.ObservableCollection<Model.Grnsxxcx.DataMxEntity.ScjyCbTzxxEntity>(CxResSszm.ScjyCList[0].BtzdwxxList);
+                            ViewModelLocator.Instance.PersonalInfoQuery.ScjyCbTzxxDataList = new System.Collections.ObjectModel.ObservableCollection<Model.Grnsxxcx.DataMxEntity.ScjyCbTzxxEntity>(CxResSszm.ScjyCList[0].InvestedEntityList);
 
                             //展示页面
                             BusinessIncomeTaxReturnControl zs = new BusinessIncomeTaxReturnControl("");

@@ -1755,7 +1755,7 @@ namespace Ixsario.GsWeb.ViewModel.PersonalTaxQuery
             // exist, or this throws.
             if(IsZf)
             {
-                ViewModelLocator.Instance.DeclarationQuery._dia.Close();
+                ViewModelLocator.Instance.DeclarationQuery.Dialog.Close();
             }
         }
         #endregion
