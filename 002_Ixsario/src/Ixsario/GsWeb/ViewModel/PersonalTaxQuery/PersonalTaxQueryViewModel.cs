@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using Ixsario.GsWeb.Common;
+using Ixsario.GsWeb.Message;
 using Ixsario.GsWeb.Model;
 using Codes = Ixsario.GsWeb.Model.Codes;
 using Ixsario.GsWeb.Model.Grnsxxcx;

@@ -1,5 +1,4 @@
 using System.Windows.Controls;
-using Ixsario.GsWeb.ViewModel.UC_GrnsxxCx;
 
 namespace Ixsario.GsWeb.View.UC_GrnsxxCx.UC_DataMx
 {

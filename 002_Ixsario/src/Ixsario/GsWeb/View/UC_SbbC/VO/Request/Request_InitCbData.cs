@@ -2,9 +2,6 @@ using System;
 using Ixsario.GsWeb.View.UC_SbbC.VO.Response;
 using MessageService.MessageClent;
 using Ixsario.GsWeb.Common;
-using Ixsario.GsWeb.Model.Sbxx;
-using Ixsario.GsWeb.Model.Rpt;
-using Ixsario.GsWeb.Manager;
 
 namespace Ixsario.GsWeb.View.UC_SbbC.VO.Request
 {

@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using MessageService.MessageClent;
 using Ixsario.GsWeb.Model.Codes;
-using Ixsario.GsWeb.Model.Rpt;
 
 namespace Ixsario.GsWeb.View.UC_SbbC.VO.Response
 {
