@@ -235,6 +235,23 @@ namespace Ixsario.GsWeb
             get { return true; }
         }
 
+        /// <summary>
+        /// 当前功能是否已经登录过
+        /// </summary>
+        public bool HasLogin { get; set; }
+
+        /// <summary>
+        /// 不需要预读
+        /// </summary>
+        public bool IsNeedPreread
+        {
+            get { return false; }
+        }
+
+        public void Preread()
+        {
+        }
+
         #endregion
 
         public event EventHandler Logon;

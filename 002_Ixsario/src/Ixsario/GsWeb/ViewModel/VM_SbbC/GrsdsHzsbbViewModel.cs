@@ -20,8 +20,6 @@ using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GrsdssbbCb;
 using Ixsario.Uc.XCNsrxx;
 using JALBEZA.Util;
 using Ixsario.Core;
-using Ixsario.Core.Transcation;
-using Ixsario.Core.Config;
 using JALBEZA.Util.Http;
 using TaxRegistrationVO = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Common.Taxpayer.Registration.DJSwdjbxxVO;
 
