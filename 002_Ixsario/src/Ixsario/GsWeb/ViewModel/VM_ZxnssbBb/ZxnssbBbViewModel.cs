@@ -12,7 +12,12 @@ using Ixsario.GsWeb.View.UC_GrsdszxnssbbB.VO.Response;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.MessageBase;
 using Ixsario.GsWeb.View.UC_GrsdszxnssbbB.VO.Request;
 using System.Collections.ObjectModel;
-using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.ZxnssbBb;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.PersonalTax.IncomeTaxFormB;
+using grsdszxsbBYwbw = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.PersonalTax.IncomeTaxFormB.PersonalTaxBusinessMessage;
+using grsdszxsbBbSbMx = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.PersonalTax.IncomeTaxFormB.DeclarationDetail;
+using grsdszxsbBbJsMx = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.PersonalTax.IncomeTaxFormB.TaxDeductionDetail;
+using GrsdszxsbBbHead = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.PersonalTax.IncomeTaxFormB.PersonalTaxFormBHead;
+using GrsdszxsbBbSbHj = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.PersonalTax.IncomeTaxFormB.DeclarationSummary;
 using JALBEZA.Util;
 using JALBEZA.Util.Http;
 
@@ -460,7 +465,7 @@ namespace Ixsario.GsWeb.ViewModel.VM_ZxnssbBb
                 Logger.Output(this, "BEGIN 执行自行申报A表金三版调用报文");
                 ZxnssbBbGt3Service req = new ZxnssbBbGt3Service();
                 req.DoGt3ServiceSyncCompleted += new Gt3MessageService.Gt3ServiceClient.Service.Gt3ServiceBase.ServiceSyncCompletedEventHandler(ZxsbBbGt3_DoGt3ServiceSyncCompleted);
-                Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common.DeclarationSubmitRequest msg = new Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common.DeclarationSubmitRequest();
+                Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common.sbxxbcrequest msg = new Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common.sbxxbcrequest();
                 msg.Jywysbh = "";
                 msg.Djxh = Nsrxx.Djxh;
                 msg.SblxDm = "0";
@@ -477,10 +482,10 @@ namespace Ixsario.GsWeb.ViewModel.VM_ZxnssbBb
                 grsdszxsbBYwbw ywbw = new grsdszxsbBYwbw();
                 //拼接应补退税额
                 IniYbtse();
-                ywbw.GrsdszxsbBb.Body.GrsdszxsbBbSbLb = GetGrsdszxsbAbMxList();
-                ywbw.GrsdszxsbBb.Body.GrsdszxsbBbNsJs = GetGrsdszxsbBbJsMxList();
+                ywbw.GrsdszxsbBb.Body.DeclarationItems = GetGrsdszxsbAbMxList();
+                ywbw.GrsdszxsbBb.Body.TaxDeductionItems = GetGrsdszxsbBbJsMxList();
                 ywbw.GrsdszxsbBb.Head = GetGrsdszxsbBbHead();
-                ywbw.GrsdszxsbBb.Body.GrsdszxsbBbSbHj = GetGrsdszxsbBbSbHj();
+                ywbw.GrsdszxsbBb.Body.Summary = GetGrsdszxsbBbSbHj();
                 
                 //转换对象到字典
                 ywbw.Gt3GsYwbwDic(ywbwDic);
@@ -639,13 +644,13 @@ namespace Ixsario.GsWeb.ViewModel.VM_ZxnssbBb
             foreach (GrsdszxsbBbJsMxVo it in SbjkList)
             {
                 js = new grsdszxsbBbJsMx();
-                js.Bqybjse = it.Bqybjse;
-                js.GbdqDm = it.GbdqDm;
-                js.GbdqMc = it.GbdqMc;
+                js.CurrentPeriodTaxDue = it.Bqybjse;
+                js.RegionCode = it.GbdqDm;
+                js.RegionName = it.GbdqMc;
                 js.Jwynse = it.Jwynse;
-                js.Kcxe = it.Kcxe;
-                js.Wkcye = it.Wkcye;
-                js.Wnbkye = it.Wnbkye;
+                js.DeductionAmount = it.Kcxe;
+                js.UndeductedAmount = it.Wkcye;
+                js.RemainingBalance = it.Wnbkye;
                 JsList.Add(js);
             }
             return JsList;
@@ -657,29 +662,29 @@ namespace Ixsario.GsWeb.ViewModel.VM_ZxnssbBb
         {
             return new GrsdszxsbBbHead
             {
-                Djxh = Nsrxx.Djxh,
-                Dljg = Nsrxx.Dljg,
-                Dlsbrq = Nsrxx.Dlsbrq,
-                GjDm = Nsrxx.GjDm,
-                GjMc = Nsrxx.GjMc,
-                Jbrmc = Nsrxx.Jbrmc,
-                Jbrzjhm = Nsrxx.Jbrzjhm,
-                JdxzDm = Nsrxx.JdxzDm,
-                Lygnsndycy = "Y",
-                Nsrsbh = Nsrxx.Nsrsbh,
-                Nsrxm = Nsrxx.Nsrxm,
-                SblxDm = "0",
-                Sfzjhm = Nsrxx.Sfzjhm,
-                SfzjlxDm = Nsrxx.SfzjlxDm,
-                SfzjlxMc = Nsrxx.SfzjlxMc,
-                Skssqq = Nsrxx.Skssqq,
-                Skssqz = Nsrxx.Skssqz,
-                SlrDm = "21100WSBS00",
-                Slrq = Nsrxx.Slrq,
-                Slrxm = "示例税务机关网上服务平台",
-                SlswjgDm = Nsrxx.SlswjgDm,
-                SlswjgMc = Nsrxx.SlswjgMc,
-                Tbrq = Nsrxx.Tbrq
+                RegistrationNumber = Nsrxx.Djxh,
+                AgentOrganization = Nsrxx.Dljg,
+                AgentDeclarationDate = Nsrxx.Dlsbrq,
+                CountryCode = Nsrxx.GjDm,
+                CountryName = Nsrxx.GjMc,
+                HandlerName = Nsrxx.Jbrmc,
+                HandlerIdNumber = Nsrxx.Jbrzjhm,
+                StreetCode = Nsrxx.JdxzDm,
+                SpecialNoteText = "Y",
+                TaxpayerId = Nsrxx.Nsrsbh,
+                TaxpayerName = Nsrxx.Nsrxm,
+                DeclarationTypeCode = "0",
+                IdNumber = Nsrxx.Sfzjhm,
+                IdTypeCode = Nsrxx.SfzjlxDm,
+                IdTypeName = Nsrxx.SfzjlxMc,
+                TaxPeriodStart = Nsrxx.Skssqq,
+                TaxPeriodEnd = Nsrxx.Skssqz,
+                AcceptorCode = "21100WSBS00",
+                AcceptanceDate = Nsrxx.Slrq,
+                AcceptorName = "示例税务机关网上服务平台",
+                AcceptingOfficeCode = Nsrxx.SlswjgDm,
+                AcceptingOfficeName = Nsrxx.SlswjgMc,
+                DeclarationDate = Nsrxx.Tbrq
             };
         }
         /// <summary>
@@ -722,7 +727,7 @@ namespace Ixsario.GsWeb.ViewModel.VM_ZxnssbBb
                 // return cannot be sent twice from this screen.
                 if (response.RtnCode.Equals("0000"))
                 {
-                    Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common.DeclarationSubmitResponse msg = response as Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common.DeclarationSubmitResponse;
+                    Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common.sbxxbcresponse msg = response as Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common.sbxxbcresponse;
                     CMessageBox.ShowInfoMessage("应征凭证序号为："+msg.Yzpzxh, "提交成功");
                     IsEnabled_Submit = false;
                 }
