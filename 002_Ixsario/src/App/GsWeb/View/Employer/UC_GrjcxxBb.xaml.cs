@@ -16,14 +16,21 @@ using Ixsario.GsWeb.View.UC_Message;
 using App.GsWeb.View.Employer.VO.Request;
 using App.GsWeb.View.Employer.VO.Response;
 using Ixsario.GsWeb;
-using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GSGL_DJ_00006;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GSGL_DJ_00006.Request;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GSGL_DJ_00006.Response;
+using zrrjcxxbbdjRequest = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GSGL_DJ_00006.Request.NaturalPersonInfoRequest;
+using zrrjcxxbbdjResponse = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GSGL_DJ_00006.Response.NaturalPersonInfoResponse;
+using Zrrxxgrid = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GSGL_DJ_00006.Request.NaturalPersonInfoGrid;
+using Zrrxx = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GSGL_DJ_00006.Request.NaturalPersonInfo;
+using zrrrzdwxx = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GSGL_DJ_00006.Request.EmploymentEmployerInfo;
+using zrrtzqkxx = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GSGL_DJ_00006.Request.InvestmentInfo;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.MessageBase;
 using Ixsario.Util.CbxTreeView;
 using JALBEZA.Util;
 using System.IO;
-using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GSGL_SB_00001;
+using zrrxxcxrequest = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx.NaturalPersonInfoQueryRequest;
+using zrrxxcxresponse = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx.NaturalPersonInfoQueryResponse;
+using Grjcxx_Rzspdw = Ixsario.GsWeb.TaxReporting.Model.GrjcxxBb.EmployerCertificationUnit;
 using Codes = Ixsario.GsWeb.Model.Codes;
 
 namespace App.GsWeb.View.Employer
@@ -145,35 +152,35 @@ namespace App.GsWeb.View.Employer
 
         #region 组装提交数据
         /// <summary>
-        /// Copies every input control into grid.Zrrxx. Returns false after showing the exception
+        /// Copies every input control into grid.NaturalPerson. Returns false after showing the exception
         /// when any lookup or parse fails, and the caller then skips validation and submission.
         /// </summary>
         private bool SetData(Zrrxxgrid grid)
         {
             try
             {
-                grid.Zrrxx = new Zrrxx();
-                grid.Zrrxx.Zwxm = tb_xm.Text;
-                grid.Zrrxx.Ywxm = tb_xm.Text;
-                grid.Zrrxx.SfzjlxDm = Gt3GsFunction.CurrentUserInfo.UserData.Xtsbm2;
-                grid.Zrrxx.SfzjlxMc = txtSfzjlx.Text;
-                grid.Zrrxx.Sfzjhm = tb_sfzjhm.Text;
+                grid.NaturalPerson = new Zrrxx();
+                grid.NaturalPerson.ChineseName = tb_xm.Text;
+                grid.NaturalPerson.EnglishName = tb_xm.Text;
+                grid.NaturalPerson.SfzjlxDm = Gt3GsFunction.CurrentUserInfo.UserData.Xtsbm2;
+                grid.NaturalPerson.SfzjlxMc = txtSfzjlx.Text;
+                grid.NaturalPerson.IdentityCardNumber = tb_sfzjhm.Text;
                 // These identity document types always force the nationality code and its name and
                 // lock the nationality box, whatever the box shows. UC_GrjcxxBb_Loaded applies the
                 // same list.
-                if (grid.Zrrxx.SfzjlxDm == "201" || grid.Zrrxx.SfzjlxDm == "202" || grid.Zrrxx.SfzjlxDm == "203" || grid.Zrrxx.SfzjlxDm == "204" || grid.Zrrxx.SfzjlxDm == "227")
+                if (grid.NaturalPerson.SfzjlxDm == "201" || grid.NaturalPerson.SfzjlxDm == "202" || grid.NaturalPerson.SfzjlxDm == "203" || grid.NaturalPerson.SfzjlxDm == "204" || grid.NaturalPerson.SfzjlxDm == "227")
                 {
-                    grid.Zrrxx.Gjdq = "156";
-                    grid.Zrrxx.GjdqMc = "中华人民共和国";
+                    grid.NaturalPerson.Gjdq = "156";
+                    grid.NaturalPerson.GjdqMc = "中华人民共和国";
                     cmb_nsrgj.IsEnabled = false;
                 }
                 else
                 {
-                    grid.Zrrxx.Gjdq = cmb_nsrgj.SelectedValue == null ? string.Empty : cmb_nsrgj.SelectedValue.ToString();
-                    grid.Zrrxx.GjdqMc = cmb_nsrgj.Text;
+                    grid.NaturalPerson.Gjdq = cmb_nsrgj.SelectedValue == null ? string.Empty : cmb_nsrgj.SelectedValue.ToString();
+                    grid.NaturalPerson.GjdqMc = cmb_nsrgj.Text;
                 }
-                grid.Zrrxx.Xb = GetSelectedValueText(cmb_xb);
-                grid.Zrrxx.Csrq = dp_nsrCsrq.SelectedDate.HasValue ? dp_nsrCsrq.SelectedDate.Value.ToString("yyyy-MM-dd") : string.Empty;
+                grid.NaturalPerson.Xb = GetSelectedValueText(cmb_xb);
+                grid.NaturalPerson.BirthDate = dp_nsrCsrq.SelectedDate.HasValue ? dp_nsrCsrq.SelectedDate.Value.ToString("yyyy-MM-dd") : string.Empty;
 
                 //纳税人类型
                 string nsrlxDm = string.Empty;
@@ -192,17 +199,17 @@ namespace App.GsWeb.View.Employer
                         nsrlxMc += mc + ",";
                     }
                 }
-                grid.Zrrxx.Nsrlx = TrimEndComma(nsrlxDm);
-                grid.Zrrxx.NsrlxMC = TrimEndComma(nsrlxMc);
+                grid.NaturalPerson.Nsrlx = TrimEndComma(nsrlxDm);
+                grid.NaturalPerson.NsrlxMC = TrimEndComma(nsrlxMc);
 
                 //任职受雇单位
-                grid.Zrrxx.Zrrrzdwxxlb = new List<zrrrzdwxx>();
+                grid.NaturalPerson.EmployerInfoList = new List<zrrrzdwxx>();
                 foreach (Grjcxx_Rzspdw rzsgdw in _rzsgdwList)
                 {
                     zrrrzdwxx dwxx = new zrrrzdwxx();
-                    dwxx.Rzsgdwmc = rzsgdw.rzsgdwmc;
-                    dwxx.Rzsgdwnsrsbh = rzsgdw.rzsgdwnsrbh;
-                    grid.Zrrxx.Zrrrzdwxxlb.Add(dwxx);
+                    dwxx.EmployerName = rzsgdw.rzsgdwmc;
+                    dwxx.EmployerTaxpayerId = rzsgdw.rzsgdwnsrbh;
+                    grid.NaturalPerson.EmployerInfoList.Add(dwxx);
                 }
 
                 //三费一金
@@ -219,16 +226,16 @@ namespace App.GsWeb.View.Employer
                         sfyjMc += mc + ",";
                     }
                 }
-                grid.Zrrxx.Sfyjjnqk = TrimEndComma(sfyjDm);
-                grid.Zrrxx.SfyjjnqkMc = TrimEndComma(sfyjMc);
+                grid.NaturalPerson.Sfyjjnqk = TrimEndComma(sfyjDm);
+                grid.NaturalPerson.SfyjjnqkMc = TrimEndComma(sfyjMc);
 
-                grid.Zrrxx.Jzdz = tb_jnlxdz.Text.Trim();
-                grid.Zrrxx.Jnlxdzyzbm = tb_yzbm.Text;
-                grid.Zrrxx.Yddhhm = tb_cellphone.Text;
-                grid.Zrrxx.Gddhhm = tb_phone.Text;
-                grid.Zrrxx.Dzyx = tb_email.Text;
-                grid.Zrrxx.ZyDm = GetSelectedValueText(combb_zy);
-                grid.Zrrxx.ZyMc = combb_zy.SelectedItem == null ? string.Empty : (combb_zy.SelectedItem as SomeHierarchyViewModel).Title;
+                grid.NaturalPerson.Jzdz = tb_jnlxdz.Text.Trim();
+                grid.NaturalPerson.Jnlxdzyzbm = tb_yzbm.Text;
+                grid.NaturalPerson.Yddhhm = tb_cellphone.Text;
+                grid.NaturalPerson.Gddhhm = tb_phone.Text;
+                grid.NaturalPerson.Dzyx = tb_email.Text;
+                grid.NaturalPerson.ZyDm = GetSelectedValueText(combb_zy);
+                grid.NaturalPerson.ZyMc = combb_zy.SelectedItem == null ? string.Empty : (combb_zy.SelectedItem as SomeHierarchyViewModel).Title;
 
                 //职务
                 RadioButton zwRb = new RadioButton[] { rb_gc, rb_zc, rb_pt }.FirstOrDefault(rb => rb.IsChecked.Value);
@@ -236,16 +243,16 @@ namespace App.GsWeb.View.Employer
                 {
                     // The radio button caption must exist as a zwqkmc entry in the code table;
                     // with none checked, the position code and name are sent empty.
-                    grid.Zrrxx.Zw = _zwqkList.FindAll(x => x.zwqkmc == zwRb.Content.ToString())[0].zwqk_dm;
-                    grid.Zrrxx.ZwMc = zwRb.Content.ToString();
+                    grid.NaturalPerson.Zw = _zwqkList.FindAll(x => x.zwqkmc == zwRb.Content.ToString())[0].zwqk_dm;
+                    grid.NaturalPerson.ZwMc = zwRb.Content.ToString();
                 }
                 else
                 {
-                    grid.Zrrxx.Zw = string.Empty;
-                    grid.Zrrxx.ZwMc = string.Empty;
+                    grid.NaturalPerson.Zw = string.Empty;
+                    grid.NaturalPerson.ZwMc = string.Empty;
                 }
-                grid.Zrrxx.Xl = GetSelectedValueText(combb_xl);
-                grid.Zrrxx.XlMc = combb_xl.Text;
+                grid.NaturalPerson.Xl = GetSelectedValueText(combb_xl);
+                grid.NaturalPerson.XlMc = combb_xl.Text;
 
                 //残疾 烈属 孤老
                 string cjlsglDm = string.Empty;
@@ -260,38 +267,38 @@ namespace App.GsWeb.View.Employer
                         // Sfcjlsgl becomes "Y" if any of the three boxes is ticked. If the "否" box
                         // is also ticked, the block below sets it to "N". When nothing is ticked
                         // it stays unset, which DataValidate rejects.
-                        grid.Zrrxx.Sfcjlsgl = "Y";
+                        grid.NaturalPerson.Sfcjlsgl = "Y";
                     }
                 }
                 if (checkb_fou.IsChecked.Value)
                 {
-                    grid.Zrrxx.Sfcjlsgl = "N";
+                    grid.NaturalPerson.Sfcjlsgl = "N";
                 }
-                grid.Zrrxx.Cjlsgl = TrimEndComma(cjlsglDm);
-                grid.Zrrxx.CjlsglMc = TrimEndComma(cjlsglMc);
-                grid.Zrrxx.Cjdjqk = GetSelectedValueText(combb_cjdjqk);
+                grid.NaturalPerson.Cjlsgl = TrimEndComma(cjlsglDm);
+                grid.NaturalPerson.CjlsglMc = TrimEndComma(cjlsglMc);
+                grid.NaturalPerson.Cjdjqk = GetSelectedValueText(combb_cjdjqk);
 
                 //户籍所在地 经常居住地
                 if (tb_jwsdnsrdz.Text != string.Empty || tb_jwsdnsryzbm.Text != string.Empty)
                 {
-                    grid.Zrrxx.Sfjwsdnsr = "Y";
+                    grid.NaturalPerson.Sfjwsdnsr = "Y";
                 }
                 else
                 {
-                    grid.Zrrxx.Sfjwsdnsr = "N";
+                    grid.NaturalPerson.Sfjwsdnsr = "N";
                 }
                 if (rb_hjszd.IsChecked.Value)
                 {
-                    grid.Zrrxx.Hjszd = tb_jwsdnsrdz.Text;
-                    grid.Zrrxx.Hjszdyzbm = tb_jwsdnsryzbm.Text;
+                    grid.NaturalPerson.Hjszd = tb_jwsdnsrdz.Text;
+                    grid.NaturalPerson.Hjszdyzbm = tb_jwsdnsryzbm.Text;
                 }
                 if (rb_jcjzd.IsChecked.Value)
                 {
-                    grid.Zrrxx.Jcjzd = tb_jwsdnsrdz.Text;
-                    grid.Zrrxx.Jcjzdyzbm = tb_jwsdnsryzbm.Text;
+                    grid.NaturalPerson.Jcjzd = tb_jwsdnsrdz.Text;
+                    grid.NaturalPerson.Jcjzdyzbm = tb_jwsdnsryzbm.Text;
                 }
-                grid.Zrrxx.Jzdzyzbm = string.Empty;
-                grid.Zrrxx.Sfqdssxd = string.Empty;
+                grid.NaturalPerson.Jzdzyzbm = string.Empty;
+                grid.NaturalPerson.Sfqdssxd = string.Empty;
 
                 //投资者类型
                 string tzzlxDm = string.Empty;
@@ -305,14 +312,14 @@ namespace App.GsWeb.View.Employer
                         tzzlxMc += mc + ",";
                     }
                 }
-                grid.Zrrxx.Tzzlx = TrimEndComma(tzzlxDm);
-                grid.Zrrxx.TzzlxMc = TrimEndComma(tzzlxMc);
+                grid.NaturalPerson.Tzzlx = TrimEndComma(tzzlxDm);
+                grid.NaturalPerson.TzzlxMc = TrimEndComma(tzzlxMc);
 
                 //被投资单位
-                grid.Zrrxx.Zrrtzqkxxlb = new List<zrrtzqkxx>();
+                grid.NaturalPerson.InvestmentInfoList = new List<zrrtzqkxx>();
                 zrrtzqkxx tzqk = new zrrtzqkxx();
-                tzqk.Btzdwnsrsbh = tb_btzqykjywrbm.Text;
-                tzqk.Btzdwmc = tb_btzqymc.Text;
+                tzqk.InvesteeTaxpayerId = tb_btzqykjywrbm.Text;
+                tzqk.InvesteeName = tb_btzqymc.Text;
                 tzqk.Btzdwkjywrsbh = tb_btzqykjywrbm.Text;
                 tzqk.Btzdwdz = tb_btzqydz.Text;
                 tzqk.Btzdwyzbm = tb_btzqyyzbm.Text;
@@ -343,46 +350,46 @@ namespace App.GsWeb.View.Employer
                 // This parse runs before DataValidate, so non-numeric text makes SetData throw and
                 // show the exception, not the friendlier message in DataValidate. An empty box
                 // becomes 0.
-                tzqk.Gsgbtzze = tb_btzqygstzze.Text.Trim() == string.Empty ? 0d : double.Parse(tb_btzqygstzze.Text.Trim());
-                tzqk.Grgbtze = tb_btzqygrtze.Text.Trim() == string.Empty ? 0d : double.Parse(tb_btzqygrtze.Text.Trim());
+                tzqk.CompanyInvestmentAmount = tb_btzqygstzze.Text.Trim() == string.Empty ? 0d : double.Parse(tb_btzqygstzze.Text.Trim());
+                tzqk.PersonalInvestmentAmount = tb_btzqygrtze.Text.Trim() == string.Empty ? 0d : double.Parse(tb_btzqygrtze.Text.Trim());
                 // One investment record is always added, even when the investor box is not ticked;
                 // its fields are then empty, because TzzEnable(false) cleared them.
-                grid.Zrrxx.Zrrtzqkxxlb.Add(tzqk);
+                grid.NaturalPerson.InvestmentInfoList.Add(tzqk);
 
                 //无住所个人
-                grid.Zrrxx.Sfwwzsnsr = checkb_wzs.IsChecked.Value ? "Y" : "N";
-                grid.Zrrxx.Csd = GetSelectedValueText(combb_csd);
-                grid.Zrrxx.CsdMc = combb_csd.Text;
-                grid.Zrrxx.Ldjyzhm = tb_ldjyzhm.Text;
+                grid.NaturalPerson.Sfwwzsnsr = checkb_wzs.IsChecked.Value ? "Y" : "N";
+                grid.NaturalPerson.Csd = GetSelectedValueText(combb_csd);
+                grid.NaturalPerson.CsdMc = combb_csd.Text;
+                grid.NaturalPerson.Ldjyzhm = tb_ldjyzhm.Text;
                 if (rb_s.IsChecked.Value)
                 {
-                    grid.Zrrxx.Sfssyddygdfjm = "Y";
+                    grid.NaturalPerson.Sfssyddygdfjm = "Y";
                 }
                 else if (rb_f.IsChecked.Value)
                 {
-                    grid.Zrrxx.Sfssyddygdfjm = "N";
+                    grid.NaturalPerson.Sfssyddygdfjm = "N";
                 }
                 else
                 {
-                    grid.Zrrxx.Sfssyddygdfjm = string.Empty;
+                    grid.NaturalPerson.Sfssyddygdfjm = string.Empty;
                 }
-                grid.Zrrxx.Jnzw = GetSelectedValueText(combb_jnzw);
-                grid.Zrrxx.JnzwMc = combb_jnzw.Text;
-                grid.Zrrxx.Jwzw = tb_jwzw.Text;
-                grid.Zrrxx.Lhsj = dp_lhsj.SelectedDate.HasValue ? dp_lhsj.SelectedDate.Value.ToString("yyyy-MM-dd") : string.Empty;
-                grid.Zrrxx.Rzqx = tb_rzqx.Text;
-                grid.Zrrxx.Yjljsj = dp_yjljsj.SelectedDate.HasValue ? dp_yjljsj.SelectedDate.Value.ToString("yyyy-MM-dd") : string.Empty;
-                grid.Zrrxx.Yjljdd = GetSelectedValueText(combb_yjljdd);
-                grid.Zrrxx.Jnrzsgdwmc = tb_jnrzsgdw_mc.Text;
-                grid.Zrrxx.Jnrzsgdwdz = tb_jnrzsgdw_dz.Text;
-                grid.Zrrxx.Jnrzsgdwyzbm = tb_jnrzsgdw_yzbm.Text;
-                grid.Zrrxx.Jnrzsgdwkjywrsbh = tb_jnrzsgdw_kjywrbm.Text;
-                grid.Zrrxx.Jnspqydwmc = tb_jnspqydw_mc.Text;
-                grid.Zrrxx.Jnspqydwdz = tb_jnspqydw_dz.Text;
-                grid.Zrrxx.Jnspqydwyzbm = tb_jnspqydw_yzbm.Text;
-                grid.Zrrxx.Jnspqydwkjywrsbh = tb_jnspqydw_kjywrbm.Text;
-                grid.Zrrxx.Jwpqdwmc = tb_jwpqdw_mc.Text;
-                grid.Zrrxx.Jwpqdwdz = tb_jwpqdw_dz.Text;
+                grid.NaturalPerson.Jnzw = GetSelectedValueText(combb_jnzw);
+                grid.NaturalPerson.JnzwMc = combb_jnzw.Text;
+                grid.NaturalPerson.Jwzw = tb_jwzw.Text;
+                grid.NaturalPerson.Lhsj = dp_lhsj.SelectedDate.HasValue ? dp_lhsj.SelectedDate.Value.ToString("yyyy-MM-dd") : string.Empty;
+                grid.NaturalPerson.Rzqx = tb_rzqx.Text;
+                grid.NaturalPerson.Yjljsj = dp_yjljsj.SelectedDate.HasValue ? dp_yjljsj.SelectedDate.Value.ToString("yyyy-MM-dd") : string.Empty;
+                grid.NaturalPerson.Yjljdd = GetSelectedValueText(combb_yjljdd);
+                grid.NaturalPerson.Jnrzsgdwmc = tb_jnrzsgdw_mc.Text;
+                grid.NaturalPerson.Jnrzsgdwdz = tb_jnrzsgdw_dz.Text;
+                grid.NaturalPerson.Jnrzsgdwyzbm = tb_jnrzsgdw_yzbm.Text;
+                grid.NaturalPerson.Jnrzsgdwkjywrsbh = tb_jnrzsgdw_kjywrbm.Text;
+                grid.NaturalPerson.Jnspqydwmc = tb_jnspqydw_mc.Text;
+                grid.NaturalPerson.Jnspqydwdz = tb_jnspqydw_dz.Text;
+                grid.NaturalPerson.Jnspqydwyzbm = tb_jnspqydw_yzbm.Text;
+                grid.NaturalPerson.Jnspqydwkjywrsbh = tb_jnspqydw_kjywrbm.Text;
+                grid.NaturalPerson.Jwpqdwmc = tb_jwpqdw_mc.Text;
+                grid.NaturalPerson.Jwpqdwdz = tb_jwpqdw_dz.Text;
 
                 //支付地
                 RadioButton zfdRb = new RadioButton[] { rb_jnzf, rb_jwzf, rb_jnwzf }.FirstOrDefault(rb => rb.IsChecked.Value);
@@ -390,38 +397,38 @@ namespace App.GsWeb.View.Employer
                 {
                     // The payment-place caption must match a zfdlb_mc entry in the code table, or
                     // indexing [0] throws.
-                    grid.Zrrxx.Zfd = _zfdlbList.FindAll(x => x.zfdlb_mc == zfdRb.Content.ToString())[0].zfdlb_dm;
-                    grid.Zrrxx.ZfdMc = zfdRb.Content.ToString();
+                    grid.NaturalPerson.Zfd = _zfdlbList.FindAll(x => x.zfdlb_mc == zfdRb.Content.ToString())[0].zfdlb_dm;
+                    grid.NaturalPerson.ZfdMc = zfdRb.Content.ToString();
                 }
                 else
                 {
-                    grid.Zrrxx.Zfd = string.Empty;
-                    grid.Zrrxx.ZfdMc = string.Empty;
+                    grid.NaturalPerson.Zfd = string.Empty;
+                    grid.NaturalPerson.ZfdMc = string.Empty;
                 }
-                grid.Zrrxx.Jwzfggbdq = GetSelectedValueText(combb_jwzfggb);
-                grid.Zrrxx.JwzfggbdqMc = combb_jwzfggb.Text;
+                grid.NaturalPerson.Jwzfggbdq = GetSelectedValueText(combb_jwzfggb);
+                grid.NaturalPerson.JwzfggbdqMc = combb_jwzfggb.Text;
 
                 //代理及受理信息
-                grid.Zrrxx.Sfdlsb = string.Empty;
-                grid.Zrrxx.Dlrxm = string.Empty;
-                grid.Zrrxx.Dlrlxdh = string.Empty;
-                grid.Zrrxx.Dljgmc = string.Empty;
-                grid.Zrrxx.Dljgnsrsbh = string.Empty;
-                grid.Zrrxx.Dljglxdh = string.Empty;
-                grid.Zrrxx.Dljgyzbm = string.Empty;
-                grid.Zrrxx.Dljgjbrxm = string.Empty;
-                grid.Zrrxx.Dljgjbrzyzjhm = string.Empty;
-                grid.Zrrxx.Dlsbrq = string.Empty;
-                grid.Zrrxx.Tbrq = string.Empty;
-                grid.Zrrxx.Slr = "21100WSBS00";
-                grid.Zrrxx.SlrMc = "示例网上办税服务平台";
+                grid.NaturalPerson.Sfdlsb = string.Empty;
+                grid.NaturalPerson.AgentName = string.Empty;
+                grid.NaturalPerson.Dlrlxdh = string.Empty;
+                grid.NaturalPerson.Dljgmc = string.Empty;
+                grid.NaturalPerson.Dljgnsrsbh = string.Empty;
+                grid.NaturalPerson.Dljglxdh = string.Empty;
+                grid.NaturalPerson.Dljgyzbm = string.Empty;
+                grid.NaturalPerson.Dljgjbrxm = string.Empty;
+                grid.NaturalPerson.Dljgjbrzyzjhm = string.Empty;
+                grid.NaturalPerson.Dlsbrq = string.Empty;
+                grid.NaturalPerson.Tbrq = string.Empty;
+                grid.NaturalPerson.Slr = "21100WSBS00";
+                grid.NaturalPerson.SlrMc = "示例网上办税服务平台";
                 // _serverTime holds the database time returned by the init request; it stays
                 // default(DateTime) if that request has not completed or has failed.
-                grid.Zrrxx.Slrq = DateTimeHelper.ToStringExt(_serverTime, "yyyy-MM-dd");
-                grid.Zrrxx.SlswjgDm = "21101132500";
-                grid.Zrrxx.SlswjgMc = string.Empty;
-                grid.Zrrxx.SlswsxDm = string.Empty;
-                grid.Zrrxx.LyqdDm = "BJWT";
+                grid.NaturalPerson.Slrq = DateTimeHelper.ToStringExt(_serverTime, "yyyy-MM-dd");
+                grid.NaturalPerson.SlswjgDm = "21101132500";
+                grid.NaturalPerson.SlswjgMc = string.Empty;
+                grid.NaturalPerson.SlswsxDm = string.Empty;
+                grid.NaturalPerson.LyqdDm = "BJWT";
                 return true;
             }
             catch (Exception ex)
@@ -453,7 +460,7 @@ namespace App.GsWeb.View.Employer
         /// </summary>
         private bool DataValidate(Zrrxxgrid grid)
         {
-            Zrrxx zrrxx = grid.Zrrxx;
+            Zrrxx zrrxx = grid.NaturalPerson;
             if (string.IsNullOrEmpty(zrrxx.Gjdq))
             {
                 CMessageBox.ShowInfoMessage("请选择纳税人【国籍（地区）】。");
@@ -464,14 +471,14 @@ namespace App.GsWeb.View.Employer
                 CMessageBox.ShowInfoMessage("请选择纳税人【性别】。");
                 return false;
             }
-            if (string.IsNullOrEmpty(zrrxx.Csrq))
+            if (string.IsNullOrEmpty(zrrxx.BirthDate))
             {
                 CMessageBox.ShowInfoMessage("请选择纳税人【出生日期】。");
                 return false;
             }
             // Compared with the server time from the init response, not the local clock, so a
             // wrong PC clock does not change the result.
-            if (!string.IsNullOrWhiteSpace(zrrxx.Csrq) && DateTime.Parse(zrrxx.Csrq).CompareTo(_serverTime) > 0)
+            if (!string.IsNullOrWhiteSpace(zrrxx.BirthDate) && DateTime.Parse(zrrxx.BirthDate).CompareTo(_serverTime) > 0)
             {
                 CMessageBox.ShowInfoMessage("纳税人出生日期不能晚于当前系统日期。");
                 return false;
@@ -484,22 +491,22 @@ namespace App.GsWeb.View.Employer
             // With "有任职受雇单位" ticked, at least one employer row is needed.
             if (checkb_yrzsg.IsChecked.Value)
             {
-                if (zrrxx.Zrrrzdwxxlb.Count == 0)
+                if (zrrxx.EmployerInfoList.Count == 0)
                 {
                     CMessageBox.ShowInfoMessage("纳税人类型选择【有任职受雇单位】时，任职受雇单位名称不能为空。");
                     return false;
                 }
-                if (zrrxx.Zrrrzdwxxlb != null && zrrxx.Zrrrzdwxxlb.Count > 0)
+                if (zrrxx.EmployerInfoList != null && zrrxx.EmployerInfoList.Count > 0)
                 {
                     int emptyCount = 1;
-                    foreach (zrrrzdwxx dwxx in zrrxx.Zrrrzdwxxlb)
+                    foreach (zrrrzdwxx dwxx in zrrxx.EmployerInfoList)
                     {
-                        if (string.IsNullOrWhiteSpace(dwxx.Rzsgdwmc))
+                        if (string.IsNullOrWhiteSpace(dwxx.EmployerName))
                         {
                             emptyCount++;
                         }
                     }
-                    if (emptyCount > zrrxx.Zrrrzdwxxlb.Count)
+                    if (emptyCount > zrrxx.EmployerInfoList.Count)
                     {
                         CMessageBox.ShowInfoMessage("纳税人类型选择【有任职受雇单位】时，任职受雇单位名称不能为空。");
                         return false;
@@ -508,17 +515,17 @@ namespace App.GsWeb.View.Employer
             }
             // Employer tax numbers must be unique among rows that have one. Blank numbers are
             // skipped, so several rows may leave it empty.
-            if (zrrxx.Zrrrzdwxxlb != null && zrrxx.Zrrrzdwxxlb.Count > 1)
+            if (zrrxx.EmployerInfoList != null && zrrxx.EmployerInfoList.Count > 1)
             {
-                foreach (zrrrzdwxx dwxx in zrrxx.Zrrrzdwxxlb)
+                foreach (zrrrzdwxx dwxx in zrrxx.EmployerInfoList)
                 {
-                    if (string.IsNullOrWhiteSpace(dwxx.Rzsgdwnsrsbh))
+                    if (string.IsNullOrWhiteSpace(dwxx.EmployerTaxpayerId))
                     {
                         continue;
                     }
                     // Counting includes dwxx itself, so a count above 1 means at least one other
                     // row has the same number.
-                    int sameCount = zrrxx.Zrrrzdwxxlb.Count(p => dwxx.Rzsgdwnsrsbh == p.Rzsgdwnsrsbh && !string.IsNullOrWhiteSpace(p.Rzsgdwnsrsbh));
+                    int sameCount = zrrxx.EmployerInfoList.Count(p => dwxx.EmployerTaxpayerId == p.EmployerTaxpayerId && !string.IsNullOrWhiteSpace(p.EmployerTaxpayerId));
                     if (sameCount > 1)
                     {
                         CMessageBox.ShowInfoMessage("任职（受雇）单位纳税人识别号存在重复。");
@@ -568,7 +575,7 @@ namespace App.GsWeb.View.Employer
                 return false;
             }
             // Any employer row, even one with a blank name, makes a position choice required.
-            if (zrrxx.Zrrrzdwxxlb != null && zrrxx.Zrrrzdwxxlb.Count > 0 && string.IsNullOrEmpty(zrrxx.Zw))
+            if (zrrxx.EmployerInfoList != null && zrrxx.EmployerInfoList.Count > 0 && string.IsNullOrEmpty(zrrxx.Zw))
             {
                 CMessageBox.ShowInfoMessage("当【任职（受雇）单位名称】非空时,必须选择一个职务。");
                 return false;
@@ -712,7 +719,7 @@ namespace App.GsWeb.View.Employer
                     CMessageBox.ShowInfoMessage("请选择无住所个人【性别】。");
                     return false;
                 }
-                if (string.IsNullOrEmpty(zrrxx.Csrq))
+                if (string.IsNullOrEmpty(zrrxx.BirthDate))
                 {
                     CMessageBox.ShowInfoMessage("请选择无住所个人【出生日期】。");
                     return false;
@@ -963,12 +970,12 @@ namespace App.GsWeb.View.Employer
 
                     // Only the first match is used; its registration number drives the detail
                     // request.
-                    if (res.Zrrxxgrid != null && res.Zrrxxgrid.Count > 0)
+                    if (res.ZrrxxGrid != null && res.ZrrxxGrid.Count > 0)
                     {
-                        ((Selector)this.combb_zy).SelectedValue = res.Zrrxxgrid[0].ZyDm;
-                        this.cmb_nsrgj.SelectedValue = res.Zrrxxgrid[0].GjDm;
-                        this.tb_phone.Text = res.Zrrxxgrid[0].Lxdh;
-                        PrintQueryData(res.Zrrxxgrid[0].Djxh);
+                        ((Selector)this.combb_zy).SelectedValue = res.ZrrxxGrid[0].ZyDm;
+                        this.cmb_nsrgj.SelectedValue = res.ZrrxxGrid[0].GjDm;
+                        this.tb_phone.Text = res.ZrrxxGrid[0].Lxdh;
+                        PrintQueryData(res.ZrrxxGrid[0].Djxh);
                     }
                 }
                 else
@@ -996,7 +1003,7 @@ namespace App.GsWeb.View.Employer
                 {
                     zrrjcxxbbdjResponse res = response as zrrjcxxbbdjResponse;
 
-                    CMessageBox.ShowInfoMessage("提交成功。【纳税人识别号】为" + res.Zrrxxgrid.Zrrxxlb.Nsrsbh + "，【登记序号】为" + res.Zrrxxgrid.Zrrxxlb.Djxh);
+                    CMessageBox.ShowInfoMessage("提交成功。【纳税人识别号】为" + res.Zrrxxgrid.Zrrxxlb.TaxpayerId + "，【登记序号】为" + res.Zrrxxgrid.Zrrxxlb.RegistrationId);
 
                 }
                 else

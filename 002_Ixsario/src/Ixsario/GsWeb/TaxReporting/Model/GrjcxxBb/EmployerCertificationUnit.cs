@@ -9,7 +9,7 @@ namespace Ixsario.GsWeb.TaxReporting.Model.GrjcxxBb
         /// <summary>
         /// 序号
         /// </summary>
-        public int Sequence
+        public int xh
         {
             get { return _xh; }
             set
@@ -17,19 +17,19 @@ namespace Ixsario.GsWeb.TaxReporting.Model.GrjcxxBb
                 _xh = value;
                 // Raised on every set with no equality check, so reassigning the same number still
                 // refreshes bindings. The two name properties below never notify.
-                NotifyPropertyChanged("Sequence");
+                NotifyPropertyChanged("xh");
             }
         }
 
         /// <summary>
         /// 任职受雇单位名称
         /// </summary>
-        public string CertifyingUnitName { get; set; }
+        public string rzsgdwmc { get; set; }
 
         /// <summary>
         /// 任职受雇单位纳税人识别号
         /// </summary>
-        public string CertifyingUnitTaxpayerId { get; set; }
+        public string rzsgdwnsrbh { get; set; }
 
         public event PropertyChangedEventHandler PropertyChanged;
 
