@@ -76,9 +76,9 @@ namespace Ixsario.GsWeb.Common
         }
 
         /// <summary>
-        /// Folder of the running executable, fixed when the class is first used.
+        /// Folder of the running executable (read when a path under it is built).
         /// </summary>
-        public static readonly String rootPath = Application.StartupPath;
+        public static String rootPath { get { return Application.StartupPath; } }
 
         /// <summary>
         /// Joined with "/" onto the Windows documents folder; Windows accepts the mixed separators.
