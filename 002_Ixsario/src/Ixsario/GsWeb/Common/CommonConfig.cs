@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 
 namespace Ixsario.GsWeb.Common
@@ -116,12 +117,11 @@ namespace Ixsario.GsWeb.Common
         }
         /// <summary>
         /// Returns a new name on every read, so a caller must keep the result to find the file
-        /// again. No separator is placed between dataPath and the GUID, so the file lands beside
-        /// the data folder under a name starting with "data".
+        /// again. The file lands in the data folder, which is created when missing.
         /// </summary>
         public static String XSGZRSDGRSDSQSSBB_TEMPORARY_PAHT
         {
-            get { return dataPath + Guid.NewGuid().ToString() + ".xls"; }
+            get { return Directory.CreateDirectory(dataPath).FullName + "/" + Guid.NewGuid().ToString() + ".xls"; }
         }
 
         public static String NAME_GRJCXXB_TEMPLATE_PATH
@@ -138,7 +138,7 @@ namespace Ixsario.GsWeb.Common
         /// </summary>
         public static String ZXNSSBAB_TEMPORARY_PAHT
         {
-            get { return dataPath + Guid.NewGuid().ToString() + ".xls"; }
+            get { return Directory.CreateDirectory(dataPath).FullName + "/" + Guid.NewGuid().ToString() + ".xls"; }
         }
 
         public static String ZXNSSBBB_TEMPLATE_PATH
@@ -150,7 +150,7 @@ namespace Ixsario.GsWeb.Common
         /// </summary>
         public static String ZXNSSBBB_TEMPORARY_PAHT
         {
-            get { return dataPath + Guid.NewGuid().ToString() + ".xls"; }
+            get { return Directory.CreateDirectory(dataPath).FullName + "/" + Guid.NewGuid().ToString() + ".xls"; }
         }
 
         public static String SCJYCB_TEMPLATE_PATH
@@ -162,7 +162,7 @@ namespace Ixsario.GsWeb.Common
         /// </summary>
         public static String SCJYCB_TEMPORARY_PAHT
         {
-            get { return dataPath + Guid.NewGuid().ToString() + ".xls"; }
+            get { return Directory.CreateDirectory(dataPath).FullName + "/" + Guid.NewGuid().ToString() + ".xls"; }
         }
 
         public static String GRSDSSEW_PRINTTEMPLATE_PATH

@@ -316,5 +316,39 @@ namespace Ixsario.GsWeb.Model.GrsdsSew
         public double Ytsehj { get { return _ytsehj; } set { _ytsehj = value; RaisePropertyChanged("Ytsehj"); } }
         private string _bzHj;
         public string BzHj { get { return _bzHj; } set { _bzHj = value; RaisePropertyChanged("BzHj"); } }
+
+        /// <summary>
+        /// 每栏填写后重算各项所得的年所得额合计（境内+境外）和合计行；股票转让、个人房屋转让所得是财产转让所得的其中项，不再计入合计行。
+        /// </summary>
+        public override void RaisePropertyChanged(string propertyName = null)
+        {
+            base.RaisePropertyChanged(propertyName);
+            if (string.IsNullOrEmpty(propertyName) || propertyName.EndsWith("hj") || propertyName.EndsWith("Hj"))
+                return;
+            _gzxjSdehj = _gzxjJnsde + _gzxjJwsde;
+            _scjysdSdehj = _scjysdJnsde + _scjysdJwsde;
+            _cbczjysdSdehj = _cbczjysdJnsde + _cbczjysdJwsde;
+            _lwbcsdSdehj = _lwbcsdJnsde + _lwbcsdJwsde;
+            _gcsdSdehj = _gcsdJnsde + _gcsdJwsde;
+            _txqsyfsdSdehj = _txqsyfsdJnsde + _txqsyfsdJwsde;
+            _lxgxhlsdSdehj = _lxgxhlsdJnsde + _lxgxhlsdJwsde;
+            _cczlsdSdehj = _cczlsdJnsde + _cczlsdJwsde;
+            _cczrsdSdehj = _cczrsdJnsde + _cczrsdJwsde;
+            _gpzrsdSdehj = _gpzrsdJnsde + _gpzrsdJwsde;
+            _fwzrsdSdehj = _fwzrsdJnsde + _fwzrsdJwsde;
+            _orsdSdehj = _orsdJnsde + _orsdJwsde;
+            _qtsdSdehj = _qtsdJnsde + _qtsdJwsde;
+            _jnsdehj = _gzxjJnsde + _scjysdJnsde + _cbczjysdJnsde + _lwbcsdJnsde + _gcsdJnsde + _txqsyfsdJnsde + _lxgxhlsdJnsde + _cczlsdJnsde + _cczrsdJnsde + _orsdJnsde + _qtsdJnsde;
+            _jwsdehj = _gzxjJwsde + _scjysdJwsde + _cbczjysdJwsde + _lwbcsdJwsde + _gcsdJwsde + _txqsyfsdJwsde + _lxgxhlsdJwsde + _cczlsdJwsde + _cczrsdJwsde + _orsdJwsde + _qtsdJwsde;
+            _allSdehj = _gzxjSdehj + _scjysdSdehj + _cbczjysdSdehj + _lwbcsdSdehj + _gcsdSdehj + _txqsyfsdSdehj + _lxgxhlsdSdehj + _cczlsdSdehj + _cczrsdSdehj + _orsdSdehj + _qtsdSdehj;
+            _ynssdehj = _gzxjYnssde + _scjysdYnssde + _cbczjysdYnssde + _lwbcsdYnssde + _gcsdYnssde + _txqsyfsdYnssde + _lxgxhlsdYnssde + _cczlsdYnssde + _cczrsdYnssde + _orsdYnssde + _qtsdYnssde;
+            _ynsehj = _gzxjYnse + _scjysdYnse + _cbczjysdYnse + _lwbcsdYnse + _gcsdYnse + _txqsyfsdYnse + _lxgxhlsdYnse + _cczlsdYnse + _cczrsdYnse + _orsdYnse + _qtsdYnse;
+            _ykjsehj = _gzxjYkjse + _scjysdYkjse + _cbczjysdYkjse + _lwbcsdYkjse + _gcsdYkjse + _txqsyfsdYkjse + _lxgxhlsdYkjse + _cczlsdYkjse + _cczrsdYkjse + _orsdYkjse + _qtsdYkjse;
+            _dksehj = _gzxjDkse + _scjysdDkse + _cbczjysdDkse + _lwbcsdDkse + _gcsdDkse + _txqsyfsdDkse + _lxgxhlsdDkse + _cczlsdDkse + _cczrsdDkse + _orsdDkse + _qtsdDkse;
+            _jmsehj = _gzxjJmse + _scjysdJmse + _cbczjysdJmse + _lwbcsdJmse + _gcsdJmse + _txqsyfsdJmse + _lxgxhlsdJmse + _cczlsdJmse + _cczrsdJmse + _orsdJmse + _qtsdJmse;
+            _ybsehj = _gzxjYbse + _scjysdYbse + _cbczjysdYbse + _lwbcsdYbse + _gcsdYbse + _txqsyfsdYbse + _lxgxhlsdYbse + _cczlsdYbse + _cczrsdYbse + _orsdYbse + _qtsdYbse;
+            _ytsehj = _gzxjYtse + _scjysdYtse + _cbczjysdYtse + _lwbcsdYtse + _gcsdYtse + _txqsyfsdYtse + _lxgxhlsdYtse + _cczlsdYtse + _cczrsdYtse + _orsdYtse + _qtsdYtse;
+            base.RaisePropertyChanged(string.Empty);
+        }
     }
 }

@@ -22,6 +22,17 @@ namespace Ixsario.GsWeb.View.UC_GrsdsSew
         public GrsdsSewForm()
         {
             InitializeComponent();
+            DataContext = ViewModelLocator.Instance.IncomeTaxPayment;
+            Loaded += (s, e) => ViewModelLocator.Instance.IncomeTaxPayment.GrsdsSew_loaded.Execute(null);
+        }
+
+        /// <summary>
+        /// 纳税人识别号失去焦点时按识别号查询单位信息（Tag 绑定查询命令）
+        /// </summary>
+        private void TaxId_LostFocus(object sender, RoutedEventArgs e)
+        {
+            TextBox tb = (TextBox)sender;
+            ((ICommand)tb.Tag).Execute(tb.Text);
         }
         /// <summary>
         /// Raises Close first, then also closes the query dialog if one is open, so both hosting

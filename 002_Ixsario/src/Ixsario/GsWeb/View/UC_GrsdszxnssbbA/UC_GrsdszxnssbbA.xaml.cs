@@ -1,8 +1,11 @@
 using Ixsario.Core;
 using Ixsario.GsWeb.View.UC_Message;
+using Ixsario.GsWeb.ViewModel;
+using Ixsario.GsWeb.ViewModel.VM_ZxnssbAb;
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Input;
 
 namespace Ixsario.GsWeb.View.UC_GrsdszxnssbbA
 {
@@ -15,8 +18,23 @@ namespace Ixsario.GsWeb.View.UC_GrsdszxnssbbA
         public UC_GrsdszxnssbbA()
         {
             InitializeComponent();
+            ZxnssbAbViewModel vm = ViewModelLocator.Instance.OnlineReturnFiling;
+            DataContext = vm;
+            Loaded += (s, e) => vm.LoadedCommand.Execute(null);
+            Unloaded += (s, e) => vm.Unloaded_Command.Execute(null);
         }
         #endregion
+
+        /// <summary>
+        /// 行内控件的事件转给其 Tag 绑定的命令，命令参数为该行（界面加载时的绑定不算用户修改）
+        /// </summary>
+        private void Row_Command(object sender, RoutedEventArgs e)
+        {
+            FrameworkElement element = (FrameworkElement)sender;
+            ICommand command = element.Tag as ICommand;
+            if (command != null && element.IsLoaded)
+                command.Execute(element.DataContext);
+        }
 
         public event EventHandler Close;
         /// <summary>

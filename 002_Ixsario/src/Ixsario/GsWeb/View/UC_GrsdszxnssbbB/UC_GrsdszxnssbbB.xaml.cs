@@ -3,6 +3,9 @@ using System.Windows;
 using System.Windows.Controls;
 using Ixsario.Core;
 using Ixsario.GsWeb.View.UC_Message;
+using Ixsario.GsWeb.ViewModel;
+using Ixsario.GsWeb.ViewModel.VM_ZxnssbBb;
+using System.Windows.Input;
 
 namespace Ixsario.GsWeb.View.UC_GrsdszxnssbbB
 {
@@ -15,6 +18,21 @@ namespace Ixsario.GsWeb.View.UC_GrsdszxnssbbB
         public UC_GrsdszxnssbbB()
         {
             InitializeComponent();
+            ZxnssbBbViewModel vm = ViewModelLocator.Instance.OnlineReturnReport;
+            DataContext = vm;
+            Loaded += (s, e) => vm.Loaded_Command.Execute(null);
+            Unloaded += (s, e) => vm.UnLoaded_Command.Execute(null);
+        }
+
+        /// <summary>
+        /// 行内控件的事件转给其 Tag 绑定的命令，命令参数为该行（界面加载时的绑定不算用户修改）
+        /// </summary>
+        private void Row_Command(object sender, RoutedEventArgs e)
+        {
+            FrameworkElement element = (FrameworkElement)sender;
+            ICommand command = element.Tag as ICommand;
+            if (command != null && element.IsLoaded)
+                command.Execute(element.DataContext);
         }
         public event EventHandler Close;
         /// <summary>

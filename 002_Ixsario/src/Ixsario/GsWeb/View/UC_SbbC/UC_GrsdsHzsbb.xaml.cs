@@ -4,6 +4,9 @@ using System.Windows.Controls;
 using Ixsario.Core;
 using Ixsario.GsWeb.Common;
 using Ixsario.GsWeb.View.UC_Message;
+using Ixsario.GsWeb.ViewModel;
+using Ixsario.GsWeb.ViewModel.VM_SbbC;
+using System.Windows.Input;
 
 namespace Ixsario.GsWeb.View.UC_SbbC
 {
@@ -12,9 +15,42 @@ namespace Ixsario.GsWeb.View.UC_SbbC
     /// </summary>
     public partial class UC_GrsdsHzsbb: IFunctionElement
     {
+        private GrsdsHzsbbViewModel vm = ViewModelLocator.Instance.IncomeTaxSummary;
+
         public UC_GrsdsHzsbb()
         {
             InitializeComponent();
+            DataContext = vm;
+            Loaded += (s, e) => vm.Loaded_Command.Execute(null);
+            Unloaded += (s, e) => vm.UnLoaded_Command.Execute(null);
+        }
+
+        /// <summary>
+        /// 控件的事件转给其 Tag 绑定的命令，命令参数为该控件的数据（界面加载时的绑定不算用户修改）
+        /// </summary>
+        private void Row_Command(object sender, RoutedEventArgs e)
+        {
+            FrameworkElement element = (FrameworkElement)sender;
+            ICommand command = element.Tag as ICommand;
+            if (command != null && element.IsLoaded)
+                command.Execute(element.DataContext);
+        }
+
+        /// <summary>
+        /// 输入被投资单位纳税人识别号后回车查询单位信息
+        /// </summary>
+        private void Nsrsbh_KeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.Key == Key.Enter)
+                Row_Command(sender, e);
+        }
+
+        /// <summary>
+        /// 税率改变时带出速算扣除数
+        /// </summary>
+        private void cmbSl_SelectionChanged(object sender, SelectionChangedEventArgs e)
+        {
+            vm.SlChanged_Command.Execute(cmbSl.SelectedItem);
         }
         public event EventHandler Close;
         private void btnCancle_Click(object sender, RoutedEventArgs e)

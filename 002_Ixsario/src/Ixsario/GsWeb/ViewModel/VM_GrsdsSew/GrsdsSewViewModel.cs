@@ -298,6 +298,7 @@ namespace Ixsario.GsWeb.ViewModel.VM_GrsdsSew
             Head.Lrrxm = "示例电子门户";
             Head.LrrDm = "21100WSBS00";
             Head.JdxzDm = "110101003";
+            Head.Lrrq = RuntimeEnvironment.Current.ServerDateTime.ToString("yyyy-MM-dd");
             // Only a new declaration takes its taxpayer ID, registration number and country from
             // the first registration record. An empty ZrrdjxxList throws here.
             if (Parlist == null)

@@ -48,7 +48,7 @@ namespace Ixsario.GsWeb.View.UC_GrsdszxnssbbA.VO.Response
         /// <summary>
         /// 工商户个人职业
         /// </summary>
-        private List<dm_xg_zwqk> ZwList { get; set; }
+        public List<dm_xg_zwqk> ZwList { get; set; }
 
         /// <summary>
         /// 个人所得税应税项目对照关系表

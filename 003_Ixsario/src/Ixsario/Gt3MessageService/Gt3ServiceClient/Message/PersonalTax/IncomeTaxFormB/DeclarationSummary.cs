@@ -1,9 +1,7 @@
 namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.PersonalTax.IncomeTaxFormB
 {
     /// <summary>
-    /// Totals of the form B detail lines. Most fields are doubles, but JcfyHj is a string while its
-    /// per-line counterpart DeclarationDetail.Jcfy is a double, so summing lines into it requires
-    /// formatting.
+    /// Totals of the form B detail lines.
     /// </summary>
     public class DeclarationSummary
     {
@@ -16,7 +14,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.PersonalTax.IncomeT
         private double _yxkcseHj;  
         private double _qtHj;  
         private double _sqkcxmHj;  
-        private string _jcfyHj;  
+        private double _jcfyHj;  
         private double _zykcjzeHj;  
         private double _gzxjyynssdeHj;  
         private double _ynssdeHj;
@@ -72,10 +70,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.PersonalTax.IncomeT
             get { return _sqkcxmHj; }
             set { _sqkcxmHj = value; }
         }
-        /// <summary>
-        /// Stored as text, unlike every other total in this class.
-        /// </summary>
-        public string JcfyHj
+        public double JcfyHj
         {
             get { return _jcfyHj; }
             set { _jcfyHj = value; }
