@@ -65,7 +65,7 @@ namespace StandInServer
         public static XElement CForm(XElement doc) => Wire.Shape("ScjyCbEntity", CRow, doc);
 
         public static List<XElement> CUnits(XElement doc) =>
-            Wire.Rows(doc, "Btzdwlb").Select(r => Wire.Shape("ScjyCbTzxxEntity", CTz, r)).ToList();
+            Wire.Rows(doc, "dfpjfrmxLb|Btzdwlb").Select(r => Wire.Shape("ScjyCbTzxxEntity", CTz, r)).ToList();
 
         /// <summary>The annual return: one row per income item filled in (at least one), each carrying the head.</summary>
         public static List<XElement> SewRows(XElement doc)
