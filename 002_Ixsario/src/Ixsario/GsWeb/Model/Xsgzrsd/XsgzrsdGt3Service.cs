@@ -3,13 +3,13 @@ using Ixsario.GsWeb.Common;
 namespace Ixsario.GsWeb.Model.Xsgzrsd
 {
     /// <summary>
-    /// 限售股转让所得申报：GT3同步访问该服务
+    /// 限售股转让所得申报的金三服务
     /// </summary>
-    public class XsgzrsdGt3Service : GsWebGt3Service
+    class XsgzrsdGt3Service : GsWebGt3Service
     {
         protected override string Gt3ActionHandler
         {
-            get { return CommonValuescs.GRSDSWSSB_HANDLERS.GRSDS_XSGZRSDGRSDSQS_HANDLER; }
+            get { return "com.jalbeza.grsds.application.sb.xsgzrsdqs.handler.XsgzrsdqsHandler"; }
         }
     }
 }

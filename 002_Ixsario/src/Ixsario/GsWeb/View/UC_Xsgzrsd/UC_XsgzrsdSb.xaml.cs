@@ -9,21 +9,27 @@ using Ixsario.GsWeb.Model.Xsgzrsd;
 using Ixsario.GsWeb.View.UC_Message;
 using Ixsario.GsWeb.View.UC_Xsgzrsd.VO.Request;
 using Ixsario.GsWeb.View.UC_Xsgzrsd.VO.Response;
-using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Xsgzrsd;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.MessageBase;
 using JALBEZA.Util;
 using JALBEZA.Util.Http;
 using MessageService.MessageClent;
+using DeclarationSubmitRequest = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common.sbxxbcrequest;
+using DeclarationSubmitResponse = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common.sbxxbcresponse;
 
 namespace Ixsario.GsWeb.View.UC_Xsgzrsd
 {
     /// <summary>
-    /// 限售股转让所得个人所得税清算申报
+    /// 限售股转让所得个人所得税清算申报表（BDA0610094）：填写、计算、提交
     /// </summary>
     public partial class UC_XsgzrsdSb : UserControl, IFunctionElement
     {
         public event EventHandler Close;
+
+        //限售股转让所得适用税率
+        private const double SL = 0.2;
+
+        private List<IdCardTypeCode> sfzjList = new List<IdCardTypeCode>();
 
         public UC_XsgzrsdSb()
         {
@@ -32,138 +38,182 @@ namespace Ixsario.GsWeb.View.UC_Xsgzrsd
 
         private void UserControl_Loaded(object sender, RoutedEventArgs e)
         {
-            tb_xm.Text = Gt3GsFunction.CurrentUserInfo.UserData.Xtsbm1;
-            tb_sfzjhm.Text = Gt3GsFunction.CurrentUserInfo.UserData.Xtsbm3;
+            txtXm.Text = Gt3GsFunction.CurrentUserInfo.UserData.Xtsbm1;
+            txtSfzjhm.Text = Gt3GsFunction.CurrentUserInfo.UserData.Xtsbm3;
+            txtLxdh.Text = QueryZrrGt3Service.ZrrdjxxList[0].Lxdh;
             Request_Xsgzrsd_Init request = new Request_Xsgzrsd_Init();
-            request.DoServiceSyncCompleted += requestInit_DoServiceSyncCompleted;
+            request.DoServiceSyncCompleted += new MessageRequestBase.ServiceSyncCompletedEventHandler(initRequest_DoServiceSyncCompleted);
             request.DoServiceSync();
         }
 
-        private void requestInit_DoServiceSyncCompleted(MessageResponseBase response)
+        private void initRequest_DoServiceSyncCompleted(MessageResponseBase response)
         {
-            try
+            if (response.Success && response.RtnBizCode == eResponseResult.Success)
             {
-                if (!response.Success)
-                {
-                    CMessageBox.ShowInfoMessage("请求服务端数据发生异常，异常信息：" + response.ErrorMessage);
-                    return;
-                }
-                if (response.RtnBizCode != eResponseResult.Success)
-                {
-                    CMessageBox.ShowInfoMessageWithDetailMsg(response.RtnBizMessage, response.RtnBizReason);
-                    return;
-                }
                 Response_Xsgzrsd_Init data = response as Response_Xsgzrsd_Init;
-                cmb_nd.ItemsSource = data.SkssqNdList;
-                cmb_yd.ItemsSource = data.SkssqYdList;
-                cmb_swjg.ItemsSource = data.SwjgList;
-                IdCardTypeCode sfzjlx = data.SfzjList.Find(it => it.IdCardTypeValue == Gt3GsFunction.CurrentUserInfo.UserData.Xtsbm2);
-                tb_sfzjlx.Text = sfzjlx == null ? "" : sfzjlx.IdCardTypeName;
-                CountryCode gjdq = data.GjdqList.Find(it => it.CountryNumericCode == QueryZrrGt3Service.ZrrdjxxList[0].GjDm);
-                tb_gjdq.Text = gjdq == null ? "" : gjdq.CountryShortName;
+                cboSwjg.ItemsSource = data.SwjgList;
+                cboNd.ItemsSource = data.SkssqNdList;
+                cboYd.ItemsSource = data.SkssqYdList;
+                cboGj.ItemsSource = data.GjdqList;
+                sfzjList = data.SfzjList ?? sfzjList;
+                IdCardTypeCode sfzjlx = sfzjList.Find(p => p.IdCardTypeValue == Gt3GsFunction.CurrentUserInfo.UserData.Xtsbm2);
+                txtSfzjlx.Text = sfzjlx == null ? string.Empty : sfzjlx.IdCardTypeName;
+                cboGj.SelectedValue = QueryZrrGt3Service.ZrrdjxxList[0].GjDm;
             }
-            catch (Exception ex)
+            else
             {
-                Logger.Output(this, ex, "");
-                CMessageBox.ShowErrorMessageWithDetailMsg("请求服务发生异常，异常信息：" + ex.Message, ex.ToString());
+                CMessageBox.ShowInfoMessageWithDetailMsg("初始化代码表发生异常。", response.Success ? response.RtnBizMessage : response.ErrorMessage);
             }
         }
 
-        private void btnSb_Click(object sender, RoutedEventArgs e)
+        /// <summary>
+        /// 金额录入后重新计算
+        /// </summary>
+        private void Amount_LostFocus(object sender, RoutedEventArgs e)
         {
-            if (cmb_nd.SelectedValue == null || cmb_yd.SelectedValue == null)
+            Compute();
+        }
+
+        private static bool ReadAmount(TextBox textBox, out double value)
+        {
+            value = 0;
+            if (textBox.Text.Trim() == string.Empty)
+                return true;
+            if (double.TryParse(textBox.Text.Trim(), out value))
+                return true;
+            CMessageBox.ShowInfoMessage("请录入正确的金额。");
+            textBox.Focus();
+            return false;
+        }
+
+        /// <summary>
+        /// 应纳税所得额 = 转让收入额 - (限售股原值 + 合理税费)；应纳税额 = 应纳税所得额 × 20%；应补（退）税额 = 应纳税额 - 已扣缴税额
+        /// </summary>
+        private bool Compute()
+        {
+            double sjzrsre, xsgyz, hlsf, ykjse;
+            if (!ReadAmount(txtSjzrsre, out sjzrsre) || !ReadAmount(txtXsgyz, out xsgyz) || !ReadAmount(txtHlsf, out hlsf) || !ReadAmount(txtYkjse, out ykjse))
+                return false;
+            double xj = xsgyz + hlsf;
+            double ynssde = sjzrsre - xj;
+            double ynse = Math.Round(ynssde * SL, 2, MidpointRounding.AwayFromZero);
+            txtXsgyzhhlsfxj.Text = xj.ToString("0.00");
+            txtYnssde.Text = ynssde.ToString("0.00");
+            txtYnse.Text = ynse.ToString("0.00");
+            txtYtbse.Text = (ynse - ykjse).ToString("0.00");
+            return true;
+        }
+
+        private bool IsNotNull()
+        {
+            if (cboSwjg.SelectedIndex < 0)
             {
-                CMessageBox.ShowInfoMessage("请选择税款所属期");
-                return;
+                CMessageBox.ShowInfoMessage("请选择主管税务机关。");
+                return false;
             }
-            if (cmb_swjg.SelectedValue == null)
+            if (cboNd.SelectedIndex < 0 || cboYd.SelectedIndex < 0)
             {
-                CMessageBox.ShowInfoMessage("请选择主管税务机关");
-                return;
+                CMessageBox.ShowInfoMessage("请选择税款所属期。");
+                return false;
             }
-            if (string.IsNullOrWhiteSpace(tb_gpdm.Text))
+            if (txtGpdm.Text.Trim() == string.Empty || txtGpmc.Text.Trim() == string.Empty)
             {
-                CMessageBox.ShowInfoMessage("请输入股票代码");
-                return;
+                CMessageBox.ShowInfoMessage("请填写股票代码和股票名称。");
+                return false;
             }
+            double zrgs;
+            if (!double.TryParse(txtZrgs.Text.Trim(), out zrgs))
+            {
+                CMessageBox.ShowInfoMessage("请填写正确的转让股数。");
+                txtZrgs.Focus();
+                return false;
+            }
+            return Compute();
+        }
+
+        private void btnSubmit_Click(object sender, RoutedEventArgs e)
+        {
             try
             {
-                // 税款所属期为所选月份的第一天到最后一天
-                DateTime skssq = new DateTime(int.Parse(cmb_nd.SelectedValue.ToString()), int.Parse(cmb_yd.SelectedValue.ToString()), 1);
-                string skssqq = DateTimeHelper.ToStringExt(skssq, "yyyy-MM-dd");
-                string skssqz = DateTimeHelper.ToStringExt(DateTimeHelper.LastDayOfMonth(skssq), "yyyy-MM-dd");
-                string tbrq = RuntimeEnvironment.Current.ServerDateTime.ToString("yyyy-MM-dd");
+                if (!IsNotNull())
+                    return;
+                DateTime skssqq = new DateTime(int.Parse(cboNd.SelectedValue.ToString()), int.Parse(cboYd.SelectedValue.ToString()), 1);
+                DateTime skssqz = DateTimeHelper.LastDayOfMonth(skssqq);
+                DateTime now = RuntimeEnvironment.Current.ServerDateTime;
+                TaxOrgGt3 swjg = cboSwjg.SelectedItem as TaxOrgGt3;
 
-                // 应纳税所得额 = 实际转让收入额 - (限售股原值 + 合理税费)，税率20%
-                RestrictedShareIncomeDetail mx = new RestrictedShareIncomeDetail();
-                mx.GpDm = tb_gpdm.Text.Trim();
-                mx.Gpmc = tb_gpmc.Text.Trim();
-                mx.Zrgs = double.Parse(tb_zrgs.Text);
-                mx.Sjzrsre = double.Parse(tb_sjzrsre.Text);
-                mx.Xsgyz = double.Parse(tb_xsgyz.Text);
-                mx.Hlsf = double.Parse(tb_hlsf.Text);
-                mx.Ykjse = double.Parse(tb_ykjse.Text);
-                mx.Xsgyzhhlsfxj = mx.Xsgyz + mx.Hlsf;
-                mx.Ynssde = mx.Sjzrsre - mx.Xsgyzhhlsfxj;
-                mx.Sl1 = 0.2;
-                mx.Ynse = Math.Round(mx.Ynssde * mx.Sl1, 2, MidpointRounding.AwayFromZero);
-                mx.Ytbse = mx.Ynse - mx.Ykjse;
-                tb_xj.Text = mx.Xsgyzhhlsfxj.ToString("0.00");
-                tb_ynssde.Text = mx.Ynssde.ToString("0.00");
-                tb_ynse.Text = mx.Ynse.ToString("0.00");
-                tb_ybtse.Text = mx.Ytbse.ToString("0.00");
+                DeclarationSubmitRequest request = new DeclarationSubmitRequest();
+                request.Jywysbh = "";
+                request.Djxh = QueryZrrGt3Service.ZrrdjxxList[0].Djxh;
+                request.SblxDm = "0";
+                request.YzpzzlDm = "BDA0610094";
+                request.Sssqq = skssqq.ToString("yyyy-MM-dd");
+                request.Sssqz = skssqz.ToString("yyyy-MM-dd");
+                request.Version = "v1.0";
+                request.SlswjgDm = swjg.TaxOrgValueCode;
+                request.Yzpzxh = "";
 
                 RestrictedShareReturnHead head = new RestrictedShareReturnHead();
                 head.Nsrsbh = QueryZrrGt3Service.ZrrdjxxList[0].Nsrsbh;
-                head.Djxh = QueryZrrGt3Service.ZrrdjxxList[0].Djxh;
-                head.Skssqq = skssqq;
-                head.Skssqz = skssqz;
-                head.Tbrq1 = tbrq;
-                head.Jbrxm = tb_xm.Text;
-                head.SlrDm = CommonValuescs.OperatorInfo.SLRY_DM;
+                head.Djxh = request.Djxh;
+                head.Skssqq = request.Sssqq;
+                head.Skssqz = request.Sssqz;
+                head.Tbrq1 = now.ToString("yyyy-MM-dd");
+                head.Jbrxm = txtXm.Text;
                 head.Slrxm = CommonValuescs.OperatorInfo.SLRY_MC;
-                head.Slrq = tbrq;
-                head.SlswjgDm = cmb_swjg.SelectedValue.ToString();
-                head.Slswjgmc = (cmb_swjg.SelectedItem as TaxOrgGt3).TaxOrgFullName;
+                head.SlrDm = CommonValuescs.OperatorInfo.SLRY_DM;
+                head.Slrq = now.ToString("yyyy-MM-dd");
+                head.SlswjgDm = swjg.TaxOrgValueCode;
+                head.Slswjgmc = swjg.TaxOrgFullName;
 
-                TaxpayerBasicInfo nsrxx = new TaxpayerBasicInfo();
-                nsrxx.TaxpayerName = tb_xm.Text;
-                nsrxx.BrokerAccountNumber = tb_zqzhh.Text.Trim();
-                nsrxx.IdTypeCode = Gt3GsFunction.CurrentUserInfo.UserData.Xtsbm2;
-                nsrxx.IdTypeName = tb_sfzjlx.Text;
-                nsrxx.IdNumber = tb_sfzjhm.Text;
-                nsrxx.CountryCode = QueryZrrGt3Service.ZrrdjxxList[0].GjDm;
-                nsrxx.CountryName = tb_gjdq.Text;
-                nsrxx.ContactPhone = tb_lxdh.Text.Trim();
-                nsrxx.BankName = tb_khyh.Text.Trim();
-                nsrxx.BankAccountNumber = tb_yhzh.Text.Trim();
-                nsrxx.ContactAddress = tb_lxdz.Text.Trim();
-                nsrxx.PostalCode = tb_yzbm.Text.Trim();
+                TaxpayerBasicInfo nsr = new TaxpayerBasicInfo();
+                nsr.TaxpayerName = txtXm.Text;
+                nsr.BrokerAccountNumber = txtZqzhh.Text.Trim();
+                nsr.IdTypeCode = Gt3GsFunction.CurrentUserInfo.UserData.Xtsbm2;
+                nsr.IdTypeName = txtSfzjlx.Text;
+                nsr.IdNumber = txtSfzjhm.Text;
+                nsr.CountryCode = cboGj.SelectedValue == null ? string.Empty : cboGj.SelectedValue.ToString();
+                nsr.CountryName = cboGj.Text;
+                nsr.ContactPhone = txtLxdh.Text.Trim();
+                nsr.BankName = txtKhyhmc.Text.Trim();
+                nsr.BankAccountNumber = txtKhyhzh.Text.Trim();
+                nsr.ContactAddress = txtLxdz.Text.Trim();
+                nsr.PostalCode = txtYzbm.Text.Trim();
 
-                AccountingAgentInfo yyb = new AccountingAgentInfo();
-                yyb.Name = tb_yybmc.Text.Trim();
-                yyb.AccountingAgentCode = tb_kjywrbm.Text.Trim();
-                yyb.Address = tb_yybdz.Text.Trim();
-                yyb.PostalCode = tb_yybyzbm.Text.Trim();
+                AccountingAgentInfo kjywr = new AccountingAgentInfo();
+                kjywr.Name = txtKjMc.Text.Trim();
+                kjywr.AccountingAgentCode = txtKjywrbm.Text.Trim();
+                kjywr.Address = txtKjDz.Text.Trim();
+                kjywr.PostalCode = txtKjYzbm.Text.Trim();
 
-                RestrictedShareBusinessMessage yw = new RestrictedShareBusinessMessage();
-                yw.XsgzrsdgrsdsqssbbBzds = new SalaryReturnDocument();
-                yw.XsgzrsdgrsdsqssbbBzds.XsgzrsdgrsdsqssbbHead = head;
-                yw.XsgzrsdgrsdsqssbbBzds.XsgzrsdgrsdsqssbbBody = new SalaryReturnBody { TaxpayerInfo = nsrxx, AccountingAgentInfo = yyb, SalaryIncomeDetails = mx };
-                Dictionary<string, byte[]> ywbw = new Dictionary<string, byte[]>();
-                yw.Gt3GsYwbwDic(ywbw);
+                RestrictedShareIncomeDetail mx = new RestrictedShareIncomeDetail();
+                mx.GpDm = txtGpdm.Text.Trim();
+                mx.Gpmc = txtGpmc.Text.Trim();
+                mx.Zrgs = double.Parse(txtZrgs.Text.Trim());
+                mx.Sjzrsre = double.Parse(txtSjzrsre.Text.Trim() == string.Empty ? "0" : txtSjzrsre.Text.Trim());
+                mx.Xsgyz = double.Parse(txtXsgyz.Text.Trim() == string.Empty ? "0" : txtXsgyz.Text.Trim());
+                mx.Hlsf = double.Parse(txtHlsf.Text.Trim() == string.Empty ? "0" : txtHlsf.Text.Trim());
+                mx.Xsgyzhhlsfxj = double.Parse(txtXsgyzhhlsfxj.Text);
+                mx.Ynssde = double.Parse(txtYnssde.Text);
+                mx.Sl1 = SL;
+                mx.Ynse = double.Parse(txtYnse.Text);
+                mx.Ykjse = double.Parse(txtYkjse.Text.Trim() == string.Empty ? "0" : txtYkjse.Text.Trim());
+                mx.Ytbse = double.Parse(txtYtbse.Text);
 
-                sbxxbcrequest request = new sbxxbcrequest();
-                request.Jywysbh = "";
-                request.Djxh = head.Djxh;
-                request.SblxDm = CommonValuescs.DeclarationTypeCode.RegularDeclarationCode;
-                request.YzpzzlDm = CommonValuescs.FormTypeCode.RestrictedShareFormCode;
-                request.Sssqq = skssqq;
-                request.Sssqz = skssqz;
-                request.Version = CommonValuescs.Version.VERSION;
-                request.SlswjgDm = head.SlswjgDm;
-                request.Yzpzxh = "";
-                request.Ywbw = BZipUtil.compressTobase64(new BZipUtil().compress(ywbw));
+                SalaryReturnBody body = new SalaryReturnBody();
+                body.TaxpayerInfo = nsr;
+                body.AccountingAgentInfo = kjywr;
+                body.SalaryIncomeDetails = mx;
+                SalaryReturnDocument document = new SalaryReturnDocument();
+                document.XsgzrsdgrsdsqssbbHead = head;
+                document.XsgzrsdgrsdsqssbbBody = body;
+                RestrictedShareBusinessMessage ywbw = new RestrictedShareBusinessMessage();
+                ywbw.XsgzrsdgrsdsqssbbBzds = document;
+
+                Dictionary<string, byte[]> ywbwDic = new Dictionary<string, byte[]>();
+                ywbw.Gt3GsYwbwDic(ywbwDic);
+                request.Ywbw = BZipUtil.compressTobase64(new BZipUtil().compress(ywbwDic));
+
                 XsgzrsdGt3Service service = new XsgzrsdGt3Service();
                 service.DoGt3ServiceSyncCompleted += service_DoGt3ServiceSyncCompleted;
                 service.DoGt3ServiceSync(request);
@@ -179,9 +229,8 @@ namespace Ixsario.GsWeb.View.UC_Xsgzrsd
         {
             if (response.RtnCode.Equals("0000"))
             {
-                CMessageBox.ShowInfoMessage("应征凭证序号为：" + (response as sbxxbcresponse).Yzpzxh, "提交成功");
-                // 提交成功后不可重复提交
-                btn_sb.IsEnabled = false;
+                CMessageBox.ShowInfoMessage("应征凭证序号为：" + (response as DeclarationSubmitResponse).Yzpzxh, "提交成功");
+                btnSubmit.IsEnabled = false;
             }
             else
             {
@@ -189,14 +238,23 @@ namespace Ixsario.GsWeb.View.UC_Xsgzrsd
             }
         }
 
-        private void Help_Click(object sender, RoutedEventArgs e)
+        private void btnReset_Click(object sender, RoutedEventArgs e)
+        {
+            foreach (TextBox textBox in new TextBox[] { txtZqzhh, txtKhyhmc, txtKhyhzh, txtLxdz, txtYzbm, txtKjMc, txtKjywrbm, txtKjDz, txtKjYzbm,
+                txtGpdm, txtGpmc, txtZrgs, txtSjzrsre, txtXsgyz, txtHlsf, txtXsgyzhhlsfxj, txtYnssde, txtYnse, txtYkjse, txtYtbse })
+                textBox.Text = string.Empty;
+            cboSwjg.SelectedIndex = -1;
+            btnSubmit.IsEnabled = true;
+        }
+
+        private void btnHelp_Click(object sender, RoutedEventArgs e)
         {
             UC_HelpFile helpfile = new UC_HelpFile(FileType.XsgzrsdKjgrsdsbgb);
             ShowPageWithTopBlank sip = new ShowPageWithTopBlank(helpfile);
             sip.ShowDialog();
         }
 
-        private void Close_Click(object sender, RoutedEventArgs e)
+        private void btnClose_Click(object sender, RoutedEventArgs e)
         {
             if (Close != null)
                 Close(this, e);
