@@ -1,5 +1,5 @@
 using System;
-using System.IO;
+using System.Windows.Forms;
 
 namespace Ixsario.GsWeb.Common
 {
@@ -78,7 +78,7 @@ namespace Ixsario.GsWeb.Common
         /// <summary>
         /// Folder of the running executable, fixed when the class is first used.
         /// </summary>
-        public static readonly String rootPath = AppContext.BaseDirectory.TrimEnd('\\', '/');
+        public static readonly String rootPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('\\', '/');
 
         /// <summary>
         /// Joined with "/" onto the Windows documents folder; Windows accepts the mixed separators.
@@ -116,11 +116,11 @@ namespace Ixsario.GsWeb.Common
         }
         /// <summary>
         /// Returns a new name on every read, so a caller must keep the result to find the file
-        /// again. The file lands in the data folder, which is created when missing.
+        /// again. The data folder is created on first need.
         /// </summary>
         public static String XSGZRSDGRSDSQSSBB_TEMPORARY_PAHT
         {
-            get { return Directory.CreateDirectory(dataPath).FullName + "/" + Guid.NewGuid().ToString() + ".xls"; }
+            get { return System.IO.Directory.CreateDirectory(dataPath).FullName + "/" + Guid.NewGuid().ToString() + ".xls"; }
         }
 
         public static String NAME_GRJCXXB_TEMPLATE_PATH
@@ -137,7 +137,7 @@ namespace Ixsario.GsWeb.Common
         /// </summary>
         public static String ZXNSSBAB_TEMPORARY_PAHT
         {
-            get { return Directory.CreateDirectory(dataPath).FullName + "/" + Guid.NewGuid().ToString() + ".xls"; }
+            get { return System.IO.Directory.CreateDirectory(dataPath).FullName + "/" + Guid.NewGuid().ToString() + ".xls"; }
         }
 
         public static String ZXNSSBBB_TEMPLATE_PATH
@@ -149,7 +149,7 @@ namespace Ixsario.GsWeb.Common
         /// </summary>
         public static String ZXNSSBBB_TEMPORARY_PAHT
         {
-            get { return Directory.CreateDirectory(dataPath).FullName + "/" + Guid.NewGuid().ToString() + ".xls"; }
+            get { return System.IO.Directory.CreateDirectory(dataPath).FullName + "/" + Guid.NewGuid().ToString() + ".xls"; }
         }
 
         public static String SCJYCB_TEMPLATE_PATH
@@ -161,7 +161,7 @@ namespace Ixsario.GsWeb.Common
         /// </summary>
         public static String SCJYCB_TEMPORARY_PAHT
         {
-            get { return Directory.CreateDirectory(dataPath).FullName + "/" + Guid.NewGuid().ToString() + ".xls"; }
+            get { return System.IO.Directory.CreateDirectory(dataPath).FullName + "/" + Guid.NewGuid().ToString() + ".xls"; }
         }
 
         public static String GRSDSSEW_PRINTTEMPLATE_PATH

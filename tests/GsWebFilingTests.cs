@@ -1,0 +1,279 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Xml.Linq;
+using GsWeb.Model.PersonalTaxReturn;
+using Ixsario.Core;
+using Ixsario.GsWeb;
+using Ixsario.GsWeb.Common;
+using Ixsario.GsWeb.Model.GrsdsSew;
+using Ixsario.GsWeb.Model.ZxnssbBb;
+using Ixsario.GsWeb.ViewModel.VM_GrsdsSew;
+using Ixsario.GsWeb.ViewModel.VM_SbbC;
+using Ixsario.GsWeb.ViewModel.VM_ZxnssbBb;
+using Ixsario.Uc.XCNsrxx;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GrsdsSew;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GrsdssbbCb;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Xsgzrsd;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Common.Taxpayer.Registration;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_DJ_00004;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.PersonalTax.IncomeTaxFormA;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.PersonalTax.IncomeTaxFormB;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.MessageBase;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.Service;
+using JALBEZA.Util.Http;
+using MessageService.CommonLogin;
+using MessageService.MessageClent;
+using StandInServer;
+using Xunit;
+
+namespace Ixsario.Tests
+{
+    /// <summary>
+    /// The filing screens (jobs 8–12): Init code tables, the view models' tax computations, and each
+    /// return submitted as sbxxbcrequest (SWZJ.GSGL.SB.JSWWXTSBXX) with its business message through
+    /// the screen's Gt3 service, kept by the stand-in and answered with a voucher number.
+    /// </summary>
+    [Collection("server")]
+    public class GsWebFilingTests
+    {
+        private readonly ServerFixture _server;
+        private readonly Dictionary<string, string> _person;
+
+        public GsWebFilingTests(ServerFixture server)
+        {
+            _server = server;
+            RuntimeEnvironment.Current.ServerDateTime = DateTime.Now;
+            CommonConfig.setActiveServer(server.BaseUrl);
+            lock (server.Server.Store.Lock)
+                _person = server.Server.Store.RegisterPerson("王五", "201", "110101198001010011", "156", "1980-01-01", "1");
+            // what login (Gt3GsFunction.Login) and the tile gate (QueryZrrGt3Service.QuerySync("A")) leave for the screens
+            var user = new UserInfo
+            {
+                UserData = new ClientUserData { Xtsbm1 = "王五", Xtsbm2 = "201", Xtsbm3 = _person["Sfzjhm"], Gt3SwjgDm = "11101050000" },
+                Gt3Nsrxx = new Gt3NsrDjxx { Nsrsbh = _person["Nsrsbh"] }
+            };
+            typeof(Gt3GsFunction).GetField("CurrentUserInfo", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, user);
+            typeof(Gt3GsFunction).GetField("userData", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, user.Gt3Nsrxx);
+            QueryZrrGt3Service.ZrrdjxxList = new List<NaturalPersonInfoItem> { new NaturalPersonInfoItem { Nsrsbh = _person["Nsrsbh"], Djxh = _person["Djxh"], GjDm = "156" } };
+        }
+
+        /// <summary>A non-public member of the program called as the screen calls it (the views and their progress windows are WPF).</summary>
+        private static object Call(object target, string name, params object[] args) =>
+            (target as Type ?? target.GetType()).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance).Invoke(target is Type ? null : target, args);
+
+        private static MessageResponseBase Init(string request) =>
+            ((MessageRequestBase)Activator.CreateInstance(typeof(CommonConfig).Assembly.GetType("Ixsario.GsWeb.View." + request), true)).DoServiceWithoutMsg();
+
+        /// <summary>The Gt3 service's own call (DoGt3ServiceSync wraps it in a WPF progress window) and its answer.</summary>
+        private static Gt3ResponseBase Send(object service, Gt3RequestBase request)
+        {
+            typeof(Gt3ServiceBase).GetMethod("DoRealService", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(service, new object[] { request });
+            return (Gt3ResponseBase)typeof(Gt3ServiceBase).GetField("response", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(service);
+        }
+
+        /// <summary>
+        /// Submits a return as the screens do, through the Gt3 service's own call (DoGt3ServiceSync wraps it
+        /// in a WPF progress window), and returns the kept filing after checking the answered voucher number.
+        /// </summary>
+        private Dictionary<string, string> File(string service, string form, Gt3GsYwbwXmlBase ywbw, string sssqq, string sssqz, string slswjgDm)
+        {
+            var dic = new Dictionary<string, byte[]>();
+            ywbw.Gt3GsYwbwDic(dic);
+            var request = new sbxxbcrequest { Jywysbh = "", Djxh = _person["Djxh"], SblxDm = "0", YzpzzlDm = form, Sssqq = sssqq, Sssqz = sssqz, Version = "v1.0", SlswjgDm = slswjgDm, Yzpzxh = "" };
+            request.Ywbw = BZipUtil.compressTobase64(new BZipUtil().compress(dic));
+            var response = (sbxxbcresponse)Send(Activator.CreateInstance(typeof(CommonConfig).Assembly.GetType(service), true), request);
+            Assert.True(response.RtnCode == "0000", response.Reason);
+            Dictionary<string, string> filing;
+            lock (_server.Server.Store.Lock)
+                filing = _server.Server.Store.Filings.Single(f => f["Yzpzxh"] == response.Yzpzxh);
+            Assert.Equal(form, filing["YzpzzlDm"]);
+            Assert.Equal(_person["Djxh"], filing["Djxh"]);
+            Assert.Equal(sssqq, filing["Sssqq"]);
+            return filing;
+        }
+
+        private static string Filed(Dictionary<string, string> filing, string name) => Wire.Val(name, Returns.Doc(filing));
+
+        [Theory]
+        [InlineData("UC_GrsdszxnssbbA.VO.Request.Request_InitData", "SdxmZspmList")]
+        [InlineData("UC_GrsdszxnssbbB.VO.Request.Request_InitData", "ZspmSscksList")]
+        [InlineData("UC_SbbC.VO.Request.Request_InitCbData", "SlList")]
+        [InlineData("UC_GrsdsSew.VO.Request.GrsdsSewIniRequest", "hyList")]
+        [InlineData("UC_Xsgzrsd.VO.Request.Request_Xsgzrsd_Init", "SwjgList")]
+        public void InitRequestOfEachFilingScreenBringsItsCodeTables(string request, string list)
+        {
+            MessageResponseBase response = Init(request);
+            Assert.True(response.Success, response.ErrorMessage);
+            Assert.Equal(eResponseResult.Success, response.RtnBizCode);
+            Assert.NotEmpty((IList)response.GetType().GetProperty(list).GetValue(response));
+        }
+
+        [Fact]
+        public void UnitLookupOfTheScreensNamesTheUnitByTaxpayerId()
+        {
+            var lookup = new Gt3NsrxxService(CommonConfig.Gt3ActiveServer, CommonValuescs.GRSDSWSSB_HANDLERS.GRSDS_SCJYSBBCB_HANDLER);
+            DJSwdjbxxVO found = null;
+            lookup.GetNsrxxComplete += nsrxx => found = nsrxx;
+            Call(lookup, "Gt3NsrxxService_DoGt3ServiceSyncCompleted", Send(lookup, new HXZGDJ00004Request { Nsrsbh = "911101057000000001" }));
+            Assert.Equal("北京朝阳示例科技有限公司", found.Nsrmc);
+            Assert.Equal("6510", found.HyDm);
+        }
+
+        [Fact]
+        public void FormAReturnIsFiled()
+        {
+            var ywbw = new IncomeTaxSelfDeclarationBusinessMessage();
+            ywbw.GrsdszxsbAb.Head.Djxh = _person["Djxh"];
+            ywbw.GrsdszxsbAb.Head.ZxsbqxDm = "2";
+            ywbw.GrsdszxsbAb.Body.GrsdszxsbAbLb.Add(new IncomeTaxSelfDeclarationDetail { SdxmDm = "0400", Sre = 12345, Ynssde = 9876, Sl1 = 0.2, Ynse = 1975.2, Ybtse = 1975.2, LcysXjBz = "N" });
+            ywbw.GrsdszxsbAb.Body.GrsdszxsbAbHj.SreHj = 12345;
+            ywbw.GrsdszxsbAb.Body.GrsdszxsbAbHj.YbtseHj = 1975.2;
+
+            Dictionary<string, string> filing = File("Ixsario.GsWeb.Model.ZxnssbAb.ZxnssbAbGt3Service", "BDA0610350", ywbw, "2017-05-01", "2017-05-31", "11101050000");
+            Assert.Equal("12345", Filed(filing, "Sre"));
+            Assert.Equal("0400", Filed(filing, "SdxmDm"));
+            Assert.Equal("1975.2", filing["Sbsk"]);
+        }
+
+        /// <summary>A form B view model after Init, with a foreign salary and a foreign labour income from the US.</summary>
+        private static ZxnssbBbViewModel FormB()
+        {
+            var vm = new ZxnssbBbViewModel();
+            Call(vm, "req_DoServiceSyncCompleted", Init("UC_GrsdszxnssbbB.VO.Request.Request_InitData"));
+            var salary = new GrsdszxsbBbSbMxVo { Index = 1, SdlygdqDm = "840", Sre = 120000, Ylbxje = 6000, Jcfy = 57600, SdxmDm = "0101" };
+            var labour = new GrsdszxsbBbSbMxVo { Index = 2, SdlygdqDm = "840", Sre = 20000, Jcfy = 4000, SdxmDm = "0400" };
+            foreach (GrsdszxsbBbSbMxVo row in new[] { salary, labour })
+            {
+                vm.SbmxList.Add(row);
+                vm.ChangeSl_Command.Execute(row);
+                row.Sl1 = 0.2;
+                vm.SlChanged_Command.Execute(row);
+            }
+            vm.JkEdit_Command.Execute(null);
+            vm.SbjkList[0].Jwynse = 5000;
+            return vm;
+        }
+
+        [Fact]
+        public void FormBTaxesRowsMonthlyForSalaryAndCreditsForeignTaxPerCountry()
+        {
+            ZxnssbBbViewModel vm = FormB();
+            // salary: (120000 - 6000 - 57600) / 12 = 4700 a month, (4700 × 20% - 555) × 12 = 4620
+            Assert.Equal(new[] { 0.03, 0.1, 0.2, 0.25 }, vm.SbmxList[0].SdxmslList.Select(s => double.Parse(s.sl_1)));
+            Assert.Equal(555, vm.SbmxList[0].Sskcs);
+            Assert.Equal(4700, vm.SbmxList[0].Gzxjyynssde);
+            Assert.Equal(4620, vm.SbmxList[0].Ynse);
+            // labour: (20000 - 4000) × 20% = 3200; the US limit is 7820, 5000 paid abroad leaves 2820 to pay
+            Assert.Equal(3200, vm.SbmxList[1].Ynse);
+            GrsdszxsbBbJsMxVo credit = Assert.Single(vm.SbjkList);
+            Assert.Equal(7820, credit.Kcxe);
+            Assert.Equal(2820, credit.Bqybjse);
+            Assert.Equal(0, credit.Wkcye);
+        }
+
+        [Fact]
+        public void FormBReturnBuiltByItsViewModelIsFiled()
+        {
+            ZxnssbBbViewModel vm = FormB();
+            vm.Nsrxx.Djxh = _person["Djxh"];
+            vm.Nsrxx.Skssqq = "2017-01-01";
+            vm.Nsrxx.Skssqz = "2017-12-31";
+            vm.Nsrxx.SlswjgDm = "11101050000";
+            var ywbw = new PersonalTaxBusinessMessage();
+            Call(vm, "IniYbtse");
+            ywbw.GrsdszxsbBb.Body.DeclarationItems = (List<DeclarationDetail>)Call(vm, "GetGrsdszxsbAbMxList");
+            ywbw.GrsdszxsbBb.Body.TaxDeductionItems = (List<TaxDeductionDetail>)Call(vm, "GetGrsdszxsbBbJsMxList");
+            ywbw.GrsdszxsbBb.Head = (PersonalTaxFormBHead)Call(vm, "GetGrsdszxsbBbHead");
+            ywbw.GrsdszxsbBb.Body.Summary = (DeclarationSummary)Call(vm, "GetGrsdszxsbBbSbHj");
+            Assert.Equal(61600, ywbw.GrsdszxsbBb.Body.Summary.JcfyHj);
+
+            Dictionary<string, string> filing = File("Ixsario.GsWeb.Model.ZxnssbBb.ZxnssbBbGt3Service", "BDA0610351", ywbw, vm.Nsrxx.Skssqq, vm.Nsrxx.Skssqz, vm.Nsrxx.SlswjgDm);
+            Assert.Equal("61600", Filed(filing, "JcfyHj"));
+            Assert.Equal("7820", Filed(filing, "YnseHj"));
+            Assert.Equal("101060100", Filed(filing, "ZspmDm"));
+            Assert.Equal("2820", filing["Sbsk"]);
+        }
+
+        [Fact]
+        public void FormCSumsUnitsPicksRateBandAndSharesTaxToTheSettlementUnitThenIsFiled()
+        {
+            var vm = new GrsdsHzsbbViewModel();
+            vm.Reset_Command.Execute(null);
+            Call(vm, "Req_DoServiceSyncCompleted", Init("UC_SbbC.VO.Request.Request_InitCbData"));
+            vm.Nsrxx.RegistrationNumber = _person["Djxh"];
+            vm.Skssqq = "2017-01-01";
+            vm.Skssqz = "2017-12-31";
+            vm.Head.AcceptingTaxOfficeCode = "11101050000";
+            vm.BtzdwList[0].Btzdwnsrsbh = "911101057000000001";
+            vm.BtzdwList[0].Amount = 60000;
+            vm.BtzdwList[1].Btzdwnsrsbh = "911101087000000002";
+            vm.BtzdwList[1].Amount = 40000;
+            vm.Sum_Command.Execute(null);
+            vm.YnsdeeChanged_Command.Execute(null);
+            vm.SlChanged_Command.Execute(vm.SlList.Single(s => s.Sx3 == vm.Body.TaxRate.ToString()));
+            vm.Body.PrepaidTax = 2150;
+            // 100000 falls in the 30% band (quick deduction 9750): 20250; the settlement unit's 60% share is 12150
+            Assert.Equal(30, vm.Body.TaxRate);
+            Assert.Equal(20250, vm.Body.Ynse);
+            Assert.Equal(60, vm.Body.ReductionRate);
+            Assert.Equal(12150, vm.Body.PeriodTaxDue);
+            Assert.Equal(10000, vm.Body.TaxOwedOrRefund);
+
+            var ywbw = new ScjysdtzzgrsdshzsbbYwbw();
+            ywbw.Scjysdtzzgrsdshzsbb.ScjysdtzzgrsdshzsbbHead = (ScjysdtzzgrsdshzsbbHead)Call(vm, "GetHead");
+            ywbw.Scjysdtzzgrsdshzsbb.ScjysdtzzgrsdshzsbbBody = (ScjysdtzzgrsdshzsbbBody)Call(vm, "GetBody");
+            Dictionary<string, string> filing = File("GsWeb.Model.PersonalTaxReturn.ScjyCbGt3Service", "BDA0610755", ywbw, vm.Skssqq, vm.Skssqz, vm.Head.AcceptingTaxOfficeCode);
+            Assert.Equal("0.3", Filed(filing, "Sl"));
+            Assert.Equal("911101087000000002", Returns.CUnits(Returns.Doc(filing))[1].Element("InvestedEntityTaxpayerId").Value);
+            Assert.Equal("10000", filing["Sbsk"]);
+        }
+
+        [Fact]
+        public void AnnualReturnChecksSubItemsTotalsItsRowsAndIsFiledByFieldCopy()
+        {
+            var vm = new GrsdsSewViewModel();
+            vm.Body.CczrsdJnsde = 70;
+            vm.Body.GpzrsdJnsde = 30;
+            vm.Body.FwzrsdJnsde = 50;
+            object[] result = { string.Empty };
+            Call(vm, "CanAdd", result);
+            Assert.StartsWith("股票转让境内所得与个人房屋转让境内所得相加", (string)result[0]);
+
+            var head = new Head { Nsrsbh = _person["Nsrsbh"], Djxh = _person["Djxh"], Nsrxm = "王五", Sdnf = "2017", Lrrq = "2018-03-01", SlswjgDm = "11101050000", Zhts = 365 };
+            var body = new Body { GzxjJnsde = 150000, GzxjJwsde = 10000, GzxjYnse = 20000, GzxjYbse = 3000, LwbcsdJnsde = 20000, LwbcsdYbse = 200, CczrsdJnsde = 80, GpzrsdJnsde = 30 };
+            Assert.Equal(160000, body.GzxjSdehj);
+            Assert.Equal(170080, body.Jnsdehj);
+            Assert.Equal(3200, body.Ybsehj);
+            var ywbw = new PersonalTaxDeclarationMessage { Nsdsewysnsrgrsdssb = new PersonalTaxDeclarationHead() };
+            ywbw.Nsdsewysnsrgrsdssb.Head = (NsdsewysnsrgrsdssbHead)typeof(GrsdsSewViewModel).GetMethod("CopySameFieldsObject", BindingFlags.NonPublic | BindingFlags.Static)
+                .MakeGenericMethod(typeof(NsdsewysnsrgrsdssbHead)).Invoke(null, new object[] { head });
+            ywbw.Nsdsewysnsrgrsdssb.Body = (NsdsewysnsrgrsdssbBody)typeof(GrsdsSewViewModel).GetMethod("CopySameFieldsObject", BindingFlags.NonPublic | BindingFlags.Static)
+                .MakeGenericMethod(typeof(NsdsewysnsrgrsdssbBody)).Invoke(null, new object[] { body });
+
+            Dictionary<string, string> filing = File("Ixsario.GsWeb.Model.GrsdsSew.GrsdsSewGt3Service", "BDA0610009", ywbw, "2017-01-01", "2017-12-31", head.SlswjgDm);
+            XElement row = Returns.SewRows(Returns.Doc(filing))[0];
+            Assert.Equal("2017", row.Element("sdnf").Value);
+            Assert.Equal("365", row.Element("zhts").Value);
+            Assert.Equal("180080", Filed(filing, "AllSdehj"));
+            Assert.Equal("3200", filing["Sbsk"]);
+        }
+
+        [Fact]
+        public void RestrictedShareReturnIsFiled()
+        {
+            var detail = new RestrictedShareIncomeDetail { GpDm = "600000", Gpmc = "示例股份", Zrgs = 10000, Sjzrsre = 150000, Xsgyz = 100000, Hlsf = 500, Xsgyzhhlsfxj = 100500, Ynssde = 49500, Sl1 = 0.2, Ynse = 9900, Ykjse = 9000, Ytbse = 900 };
+            var ywbw = new RestrictedShareBusinessMessage { XsgzrsdgrsdsqssbbBzds = new SalaryReturnDocument() };
+            ywbw.XsgzrsdgrsdsqssbbBzds.XsgzrsdgrsdsqssbbHead = new RestrictedShareReturnHead { Nsrsbh = _person["Nsrsbh"], Djxh = _person["Djxh"], Skssqq = "2017-06-01", Skssqz = "2017-06-30", SlswjgDm = "11101050000" };
+            ywbw.XsgzrsdgrsdsqssbbBzds.XsgzrsdgrsdsqssbbBody = new SalaryReturnBody { TaxpayerInfo = new TaxpayerBasicInfo { TaxpayerName = "王五" }, AccountingAgentInfo = new AccountingAgentInfo(), SalaryIncomeDetails = detail };
+
+            Dictionary<string, string> filing = File("Ixsario.GsWeb.Model.Xsgzrsd.XsgzrsdGt3Service", "BDA0610094", ywbw, "2017-06-01", "2017-06-30", "11101050000");
+            Assert.Equal("600000", Filed(filing, "GpDm"));
+            Assert.Equal("9900", Filed(filing, "Ynse"));
+        }
+    }
+}
