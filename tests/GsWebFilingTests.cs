@@ -57,20 +57,19 @@ namespace Ixsario.Tests
                 UserData = new ClientUserData { Xtsbm1 = "王五", Xtsbm2 = "201", Xtsbm3 = _person["Sfzjhm"], Gt3SwjgDm = "11101050000" },
                 Gt3Nsrxx = new Gt3NsrDjxx { Nsrsbh = _person["Nsrsbh"] }
             };
-            typeof(Gt3GsFunction).GetField("CurrentUserInfo", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, user);
-            typeof(Gt3GsFunction).GetField("userData", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, user.Gt3Nsrxx);
+            Gt3GsFunction.CurrentUserInfo = user;
+            Gt3GsFunction.userData = user.Gt3Nsrxx;
             QueryZrrGt3Service.ZrrdjxxList = new List<NaturalPersonInfoItem> { new NaturalPersonInfoItem { Nsrsbh = _person["Nsrsbh"], Djxh = _person["Djxh"], GjDm = "156" } };
         }
 
         /// <summary>A non-public member of the program called as the screen calls it (the views and their progress windows are WPF).</summary>
         private static object Call(object target, string name, params object[] args) =>
-            (target as Type ?? target.GetType()).GetMethod(name, BindingFlags.NonPublic | BindingFlags.Static | BindingFlags.Instance).Invoke(target is Type ? null : target, args);
+            target.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(target, args);
 
-        private static MessageResponseBase Init(string request) =>
-            ((MessageRequestBase)Activator.CreateInstance(typeof(CommonConfig).Assembly.GetType("Ixsario.GsWeb.View." + request), true)).DoServiceWithoutMsg();
+        private static MessageResponseBase Init(Type request) => ((MessageRequestBase)Activator.CreateInstance(request)).DoServiceWithoutMsg();
 
         /// <summary>The Gt3 service's own call (DoGt3ServiceSync wraps it in a WPF progress window) and its answer.</summary>
-        private static Gt3ResponseBase Send(object service, Gt3RequestBase request)
+        private static Gt3ResponseBase Send(Gt3ServiceBase service, Gt3RequestBase request)
         {
             typeof(Gt3ServiceBase).GetMethod("DoRealService", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(service, new object[] { request });
             return (Gt3ResponseBase)typeof(Gt3ServiceBase).GetField("response", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(service);
@@ -80,13 +79,13 @@ namespace Ixsario.Tests
         /// Submits a return as the screens do, through the Gt3 service's own call (DoGt3ServiceSync wraps it
         /// in a WPF progress window), and returns the kept filing after checking the answered voucher number.
         /// </summary>
-        private Dictionary<string, string> File(string service, string form, Gt3GsYwbwXmlBase ywbw, string sssqq, string sssqz, string slswjgDm)
+        private Dictionary<string, string> File(Gt3ServiceBase service, string form, Gt3GsYwbwXmlBase ywbw, string sssqq, string sssqz, string slswjgDm)
         {
             var dic = new Dictionary<string, byte[]>();
             ywbw.Gt3GsYwbwDic(dic);
             var request = new sbxxbcrequest { Jywysbh = "", Djxh = _person["Djxh"], SblxDm = "0", YzpzzlDm = form, Sssqq = sssqq, Sssqz = sssqz, Version = "v1.0", SlswjgDm = slswjgDm, Yzpzxh = "" };
             request.Ywbw = BZipUtil.compressTobase64(new BZipUtil().compress(dic));
-            var response = (sbxxbcresponse)Send(Activator.CreateInstance(typeof(CommonConfig).Assembly.GetType(service), true), request);
+            var response = (sbxxbcresponse)Send(service, request);
             Assert.True(response.RtnCode == "0000", response.Reason);
             Dictionary<string, string> filing;
             lock (_server.Server.Store.Lock)
@@ -100,12 +99,12 @@ namespace Ixsario.Tests
         private static string Filed(Dictionary<string, string> filing, string name) => Wire.Val(name, Returns.Doc(filing));
 
         [Theory]
-        [InlineData("UC_GrsdszxnssbbA.VO.Request.Request_InitData", "SdxmZspmList")]
-        [InlineData("UC_GrsdszxnssbbB.VO.Request.Request_InitData", "ZspmSscksList")]
-        [InlineData("UC_SbbC.VO.Request.Request_InitCbData", "SlList")]
-        [InlineData("UC_GrsdsSew.VO.Request.GrsdsSewIniRequest", "hyList")]
-        [InlineData("UC_Xsgzrsd.VO.Request.Request_Xsgzrsd_Init", "SwjgList")]
-        public void InitRequestOfEachFilingScreenBringsItsCodeTables(string request, string list)
+        [InlineData(typeof(Ixsario.GsWeb.View.UC_GrsdszxnssbbA.VO.Request.Request_InitData), "SdxmZspmList")]
+        [InlineData(typeof(Ixsario.GsWeb.View.UC_GrsdszxnssbbB.VO.Request.Request_InitData), "ZspmSscksList")]
+        [InlineData(typeof(Ixsario.GsWeb.View.UC_SbbC.VO.Request.Request_InitCbData), "SlList")]
+        [InlineData(typeof(Ixsario.GsWeb.View.UC_GrsdsSew.VO.Request.GrsdsSewIniRequest), "hyList")]
+        [InlineData(typeof(Ixsario.GsWeb.View.UC_Xsgzrsd.VO.Request.Request_Xsgzrsd_Init), "SwjgList")]
+        public void InitRequestOfEachFilingScreenBringsItsCodeTables(Type request, string list)
         {
             MessageResponseBase response = Init(request);
             Assert.True(response.Success, response.ErrorMessage);
@@ -134,7 +133,7 @@ namespace Ixsario.Tests
             ywbw.GrsdszxsbAb.Body.GrsdszxsbAbHj.SreHj = 12345;
             ywbw.GrsdszxsbAb.Body.GrsdszxsbAbHj.YbtseHj = 1975.2;
 
-            Dictionary<string, string> filing = File("Ixsario.GsWeb.Model.ZxnssbAb.ZxnssbAbGt3Service", "BDA0610350", ywbw, "2017-05-01", "2017-05-31", "11101050000");
+            Dictionary<string, string> filing = File(new Ixsario.GsWeb.Model.ZxnssbAb.ZxnssbAbGt3Service(), "BDA0610350", ywbw, "2017-05-01", "2017-05-31", "11101050000");
             Assert.Equal("12345", Filed(filing, "Sre"));
             Assert.Equal("0400", Filed(filing, "SdxmDm"));
             Assert.Equal("1975.2", filing["Sbsk"]);
@@ -144,7 +143,7 @@ namespace Ixsario.Tests
         private static ZxnssbBbViewModel FormB()
         {
             var vm = new ZxnssbBbViewModel();
-            Call(vm, "req_DoServiceSyncCompleted", Init("UC_GrsdszxnssbbB.VO.Request.Request_InitData"));
+            Call(vm, "req_DoServiceSyncCompleted", Init(typeof(Ixsario.GsWeb.View.UC_GrsdszxnssbbB.VO.Request.Request_InitData)));
             var salary = new GrsdszxsbBbSbMxVo { Index = 1, SdlygdqDm = "840", Sre = 120000, Ylbxje = 6000, Jcfy = 57600, SdxmDm = "0101" };
             var labour = new GrsdszxsbBbSbMxVo { Index = 2, SdlygdqDm = "840", Sre = 20000, Jcfy = 4000, SdxmDm = "0400" };
             foreach (GrsdszxsbBbSbMxVo row in new[] { salary, labour })
@@ -192,7 +191,7 @@ namespace Ixsario.Tests
             ywbw.GrsdszxsbBb.Body.Summary = (DeclarationSummary)Call(vm, "GetGrsdszxsbBbSbHj");
             Assert.Equal(61600, ywbw.GrsdszxsbBb.Body.Summary.JcfyHj);
 
-            Dictionary<string, string> filing = File("Ixsario.GsWeb.Model.ZxnssbBb.ZxnssbBbGt3Service", "BDA0610351", ywbw, vm.Nsrxx.Skssqq, vm.Nsrxx.Skssqz, vm.Nsrxx.SlswjgDm);
+            Dictionary<string, string> filing = File(new ZxnssbBbGt3Service(), "BDA0610351", ywbw, vm.Nsrxx.Skssqq, vm.Nsrxx.Skssqz, vm.Nsrxx.SlswjgDm);
             Assert.Equal("61600", Filed(filing, "JcfyHj"));
             Assert.Equal("7820", Filed(filing, "YnseHj"));
             Assert.Equal("101060100", Filed(filing, "ZspmDm"));
@@ -204,7 +203,7 @@ namespace Ixsario.Tests
         {
             var vm = new GrsdsHzsbbViewModel();
             vm.Reset_Command.Execute(null);
-            Call(vm, "Req_DoServiceSyncCompleted", Init("UC_SbbC.VO.Request.Request_InitCbData"));
+            Call(vm, "Req_DoServiceSyncCompleted", Init(typeof(Ixsario.GsWeb.View.UC_SbbC.VO.Request.Request_InitCbData)));
             vm.Nsrxx.RegistrationNumber = _person["Djxh"];
             vm.Skssqq = "2017-01-01";
             vm.Skssqz = "2017-12-31";
@@ -227,7 +226,7 @@ namespace Ixsario.Tests
             var ywbw = new ScjysdtzzgrsdshzsbbYwbw();
             ywbw.Scjysdtzzgrsdshzsbb.ScjysdtzzgrsdshzsbbHead = (ScjysdtzzgrsdshzsbbHead)Call(vm, "GetHead");
             ywbw.Scjysdtzzgrsdshzsbb.ScjysdtzzgrsdshzsbbBody = (ScjysdtzzgrsdshzsbbBody)Call(vm, "GetBody");
-            Dictionary<string, string> filing = File("GsWeb.Model.PersonalTaxReturn.ScjyCbGt3Service", "BDA0610755", ywbw, vm.Skssqq, vm.Skssqz, vm.Head.AcceptingTaxOfficeCode);
+            Dictionary<string, string> filing = File(new ScjyCbGt3Service(), "BDA0610755", ywbw, vm.Skssqq, vm.Skssqz, vm.Head.AcceptingTaxOfficeCode);
             Assert.Equal("0.3", Filed(filing, "Sl"));
             Assert.Equal("911101087000000002", Returns.CUnits(Returns.Doc(filing))[1].Element("InvestedEntityTaxpayerId").Value);
             Assert.Equal("10000", filing["Sbsk"]);
@@ -255,7 +254,7 @@ namespace Ixsario.Tests
             ywbw.Nsdsewysnsrgrsdssb.Body = (NsdsewysnsrgrsdssbBody)typeof(GrsdsSewViewModel).GetMethod("CopySameFieldsObject", BindingFlags.NonPublic | BindingFlags.Static)
                 .MakeGenericMethod(typeof(NsdsewysnsrgrsdssbBody)).Invoke(null, new object[] { body });
 
-            Dictionary<string, string> filing = File("Ixsario.GsWeb.Model.GrsdsSew.GrsdsSewGt3Service", "BDA0610009", ywbw, "2017-01-01", "2017-12-31", head.SlswjgDm);
+            Dictionary<string, string> filing = File(new GrsdsSewGt3Service(), "BDA0610009", ywbw, "2017-01-01", "2017-12-31", head.SlswjgDm);
             XElement row = Returns.SewRows(Returns.Doc(filing))[0];
             Assert.Equal("2017", row.Element("sdnf").Value);
             Assert.Equal("365", row.Element("zhts").Value);
@@ -271,7 +270,7 @@ namespace Ixsario.Tests
             ywbw.XsgzrsdgrsdsqssbbBzds.XsgzrsdgrsdsqssbbHead = new RestrictedShareReturnHead { Nsrsbh = _person["Nsrsbh"], Djxh = _person["Djxh"], Skssqq = "2017-06-01", Skssqz = "2017-06-30", SlswjgDm = "11101050000" };
             ywbw.XsgzrsdgrsdsqssbbBzds.XsgzrsdgrsdsqssbbBody = new SalaryReturnBody { TaxpayerInfo = new TaxpayerBasicInfo { TaxpayerName = "王五" }, AccountingAgentInfo = new AccountingAgentInfo(), SalaryIncomeDetails = detail };
 
-            Dictionary<string, string> filing = File("Ixsario.GsWeb.Model.Xsgzrsd.XsgzrsdGt3Service", "BDA0610094", ywbw, "2017-06-01", "2017-06-30", "11101050000");
+            Dictionary<string, string> filing = File(new Ixsario.GsWeb.Model.Xsgzrsd.XsgzrsdGt3Service(), "BDA0610094", ywbw, "2017-06-01", "2017-06-30", "11101050000");
             Assert.Equal("600000", Filed(filing, "GpDm"));
             Assert.Equal("9900", Filed(filing, "Ynse"));
         }
