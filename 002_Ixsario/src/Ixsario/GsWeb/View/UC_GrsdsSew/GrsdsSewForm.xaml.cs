@@ -4,14 +4,9 @@ using System.Windows.Controls;
 using Ixsario.Core;
 using Ixsario.Util.CbxTreeView;
 using Ixsario.GsWeb.Common;
-using Ixsario.GsWeb.Manager;
-using Ixsario.GsWeb.Model.Dm;
-using Ixsario.GsWeb.Model.Rpt;
+using Ixsario.GsWeb.Model.Codes;
 using Ixsario.GsWeb.View.UC_GrsdsSew.VO.Request;
-using Ixsario.Gt3MessageService.gt3message;
-using Ixsario.Gt3MessageService.gt3messageservice;
 using Ixsario.GsWeb.ViewModel;
-using Ixsario.GsWeb.ViewModel.SbcxVM;
 using Ixsario.Util;
 using System.Text.RegularExpressions;
 using System.Windows.Input;
@@ -27,6 +22,17 @@ namespace Ixsario.GsWeb.View.UC_GrsdsSew
         public GrsdsSewForm()
         {
             InitializeComponent();
+            DataContext = ViewModelLocator.Instance.IncomeTaxPayment;
+            Loaded += (s, e) => ViewModelLocator.Instance.IncomeTaxPayment.GrsdsSew_loaded.Execute(null);
+        }
+
+        /// <summary>
+        /// 纳税人识别号失去焦点时按识别号查询单位信息（Tag 绑定查询命令）
+        /// </summary>
+        private void TaxId_LostFocus(object sender, RoutedEventArgs e)
+        {
+            TextBox tb = (TextBox)sender;
+            ((ICommand)tb.Tag).Execute(tb.Text);
         }
         /// <summary>
         /// Raises Close first, then also closes the query dialog if one is open, so both hosting
@@ -36,9 +42,9 @@ namespace Ixsario.GsWeb.View.UC_GrsdsSew
         {
             if (null != Close)
                 Close(this, e);
-            if (ViewModelLocator.Instance.DeclarationQuery._dia != null)
+            if (ViewModelLocator.Instance.DeclarationQuery.Dialog != null)
             {
-                ViewModelLocator.Instance.DeclarationQuery._dia.Close();
+                ViewModelLocator.Instance.DeclarationQuery.Dialog.Close();
             }
         }
 

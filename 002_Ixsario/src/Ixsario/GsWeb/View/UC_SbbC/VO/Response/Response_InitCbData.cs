@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using MessageService.MessageClent;
-using Ixsario.GsWeb.Model.Dm;
-using Ixsario.GsWeb.Model.Rpt;
+using Ixsario.GsWeb.Model.Codes;
 
 namespace Ixsario.GsWeb.View.UC_SbbC.VO.Response
 {
