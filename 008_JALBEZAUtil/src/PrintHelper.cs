@@ -8,11 +8,14 @@ namespace JALBEZA.Util
     public static class PrintHelper
     {
         /// <summary>
-        /// 用系统关联的程序打印文件（如.xls）
+        /// 用系统关联的程序打印文件（如.xls），打印完成后返回（调用方随后删除临时文件）
         /// </summary>
         public static void PrintOut(string path)
         {
-            Process.Start(new ProcessStartInfo(path) { Verb = "print", UseShellExecute = true, CreateNoWindow = true });
+            using (Process p = Process.Start(new ProcessStartInfo(path) { Verb = "print", UseShellExecute = true, CreateNoWindow = true }))
+            {
+                if (p != null) p.WaitForExit();
+            }
         }
     }
 }
