@@ -5,10 +5,14 @@
 // <BODY RtnBizCode="Success" RtnBizMessage="">response properties</BODY></ServerMsg>; a business
 // failure has RtnBizCode="ValidateFail" and the reason in RtnBizMessage/RtnBizReason. Lists are a
 // wrapper element named after the property with one element per item.
+// A signed ClientMsg (SignData filled, as a CA user's requests are posted) is refused unless
+// SignData is the signature, by a certificate that passed the CA login (ClientInitHandler), of the
+// message text with SignData empty; signatures follow the BJCA stand-in: Base64 SHA-256 of cert + data.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
+using System.Security.Cryptography;
 using System.Text;
 using System.Xml.Linq;
 
@@ -34,6 +38,7 @@ namespace StandInServer
                 XElement msg = Wire.Parse(body);
                 string target = Wire.Head(msg, "Target"), method = Wire.Head(msg, "Method");
                 XElement req = msg.Elements().FirstOrDefault(e => e.Name.LocalName == "BODY") ?? msg;
+                CheckSign(store, body, msg);
                 lock (store.Lock) error = Dispatch(store, target, method, req, reply);
             }
             catch (Exception ex)
@@ -62,6 +67,9 @@ namespace StandInServer
             string handler = target.Substring(target.LastIndexOf('.') + 1);
             switch (handler + "." + method)
             {
+                case "ClientInitHandler.getCaRandom": return CaRandom(store, reply);
+                case "ClientInitHandler.doVerifyCaLogin": return VerifyCaLogin(store, req);
+                case "ClientInitHandler.doVirtuaCaLogin": return VirtuaCaLogin(store, req);
                 case "YhglHandler.Register": return Register(store, req, reply);
                 case "YhglHandler.Resetpassword1": return Reset(store, req, reply, "Mmtswt_dm Mmtsta", "证件信息、密码提示问题或答案不正确。");
                 case "YhglHandler.Resetpassword2": return Reset(store, req, reply, "Dzyx", "证件信息或电子邮箱不正确。");
@@ -76,6 +84,49 @@ namespace StandInServer
                 default: return "未知的处理方法：" + target + "." + method;
             }
         }
+
+        #region CA登录（ClientInitHandler）、签名报文
+
+        private static readonly string ServerCert = Convert.ToBase64String(Encoding.UTF8.GetBytes("StandInServer||服务器证书"));
+
+        public static string Sign(string cert, string data) => Convert.ToBase64String(SHA256.HashData(Encoding.UTF8.GetBytes(cert + data)));
+
+        /// <summary>Throws when a signed message's SignData is not a CA-logged-in certificate's signature of the text with SignData empty.</summary>
+        public static void CheckSign(Store store, byte[] body, XElement msg)
+        {
+            string sign = Wire.Head(msg, "SignData");
+            if (sign == "") return;
+            string text = Encoding.UTF8.GetString(body);
+            text = text.Substring(text.IndexOf("<ClientMsg")).Replace("<SignData>" + sign + "</SignData>", "<SignData></SignData>");
+            lock (store.Lock)
+                if (!store.CaCerts.Values.Any(cert => Sign(cert, text) == sign)) throw new Exception("CA签名验证失败。");
+        }
+
+        /// <summary>A random signed with the server's certificate, kept until a CA login uses it.</summary>
+        private static string CaRandom(Store store, XElement reply)
+        {
+            string random = Guid.NewGuid().ToString("N");
+            store.CaRandoms.Add(random);
+            reply.Add(new XElement("Random", random), new XElement("ServerCert", ServerCert), new XElement("SignValue", Sign(ServerCert, random)),
+                new XElement("SysDateTime", DateTime.Now.ToString(Wire.DateTimeFormat)));
+            return null;
+        }
+
+        private static string VerifyCaLogin(Store store, XElement req)
+        {
+            string cert = Wire.Val("SecX_UserCert", req), sign = Wire.Val("SecX_SignData", req);
+            string random = store.CaRandoms.FirstOrDefault(r => cert != "" && Sign(cert, r) == sign);
+            if (random == null) return "证书认证失败。";
+            store.CaRandoms.Remove(random);
+            store.CaCerts[Wire.Val("SecX_ContainerName", req)] = cert;
+            return null;
+        }
+
+        /// <summary>Accepted when this container's certificate has passed the CA login.</summary>
+        private static string VirtuaCaLogin(Store store, XElement req) =>
+            store.CaCerts.TryGetValue(Wire.Val("SecX_ContainerName", req), out string cert) && cert == Wire.Val("SecX_UserCert", req) ? null : "该证书尚未登录。";
+
+        #endregion
 
         #region 用户管理（YhglHandler）
 

@@ -6,7 +6,8 @@
 // <head>tran_id, channel_id, tran_seq (echoed), tran_date, tran_time, rtn_code, rtn_msg{Code,
 // Message, Reason}</head><body><![CDATA[<taxML xmlns="http://www.chinatax.gov.cn/dataspec/">
 // response properties</taxML>]]></body></service></BODY></ServerMsg>. Success is rtn_code 0 and
-// Code 000; a failure has rtn_code 1, Code 999 and a Reason "异常原因：...".
+// Code 000; a failure has rtn_code 1, Code 999 and a Reason "异常原因：...". A signed ClientMsg is
+// checked as ClientActionEndpoint.CheckSign does.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -33,6 +34,7 @@ namespace StandInServer
                 XElement packed = msg.Descendants().FirstOrDefault(e => e.Name.LocalName == "body") ?? msg.Descendants().First(e => e.Name.LocalName == "BODY");
                 XElement service = XElement.Parse(Encoding.UTF8.GetString(Wire.Unbase64(packed.Value)).TrimStart('\uFEFF'));
                 head = service.Elements().First(e => e.Name.LocalName == "head");
+                ClientActionEndpoint.CheckSign(store, body, msg);
                 XElement inner = service.Elements().First(e => e.Name.LocalName == "body");
                 XElement tax = inner.HasElements ? inner.Elements().First() : XElement.Parse(inner.Value.Trim().TrimStart('\uFEFF'));
                 lock (store.Lock) error = Route(store, Wire.Val("tran_id", head), head, tax, answer);

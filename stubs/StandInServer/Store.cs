@@ -30,6 +30,12 @@ namespace StandInServer
         /// </summary>
         public List<Dictionary<string, string>> Filings { get; } = new List<Dictionary<string, string>>();
 
+        /// <summary>CA logins: certificate container → the certificate that passed doVerifyCaLogin.</summary>
+        public Dictionary<string, string> CaCerts { get; } = new Dictionary<string, string>();
+
+        /// <summary>Randoms handed out by getCaRandom, not yet used by a CA login.</summary>
+        public List<string> CaRandoms { get; } = new List<string>();
+
         private XElement _codes;
         private long _seq;
 

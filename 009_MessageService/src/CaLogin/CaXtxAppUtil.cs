@@ -27,12 +27,13 @@ namespace MessageService.CaLogin
         public static string Str_Cert_ID = null;
         /// <summary>
         /// 对话框
+        /// （此处与caLoginUc不写"= null"：类型初始化器便不涉及WPF类型，无WPF的环境也能使用本类的非窗口部分）
         /// </summary>
-        private static CaShowDialog dialog = null;
+        private static CaShowDialog dialog;
         /// <summary>
         /// CaLogin
         /// </summary>
-        private static UC.CaLoginUc caLoginUc = null;
+        private static UC.CaLoginUc caLoginUc;
         /// <summary>
         /// 服务器连接地址
         /// </summary>
