@@ -1,12 +1,17 @@
 using GalaSoft.MvvmLight;
 using GalaSoft.MvvmLight.Command;
 using Ixsario.Core;
-using Ixsario.GsWeb.Model.Dm;
+using Ixsario.GsWeb.Model.Codes;
 using Ixsario.GsWeb.Model.GrsdsSew;
 using Ixsario.GsWeb.View.UC_GrsdsSew.VO.Request;
 using Ixsario.GsWeb.View.UC_GrsdsSew.VO.Response;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common;
+using DeclarationSubmitRequest = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common.sbxxbcrequest;
+using DeclarationSubmitResponse = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common.sbxxbcresponse;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GrsdsSew;
+using nsdsewysnsrgrsdssbYwbw = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GrsdsSew.PersonalTaxDeclarationMessage;
+using Nsdsewysnsrgrsdssb = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GrsdsSew.PersonalTaxDeclarationHead;
+using TaxRegistrationVO = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Common.Taxpayer.Registration.DJSwdjbxxVO;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.MessageBase;
 using Ixsario.Util.CbxTreeView;
 using MessageService.CommonLogin;
@@ -293,6 +298,7 @@ namespace Ixsario.GsWeb.ViewModel.VM_GrsdsSew
             Head.Lrrxm = "示例电子门户";
             Head.LrrDm = "21100WSBS00";
             Head.JdxzDm = "110101003";
+            Head.Lrrq = RuntimeEnvironment.Current.ServerDateTime.ToString("yyyy-MM-dd");
             // Only a new declaration takes its taxpayer ID, registration number and country from
             // the first registration record. An empty ZrrdjxxList throws here.
             if (Parlist == null)
@@ -1197,7 +1203,7 @@ namespace Ixsario.GsWeb.ViewModel.VM_GrsdsSew
         /// Only a found record fills the employer name and industry and locks the name box. A null
         /// result leaves the fields cleared and editable.
         /// </summary>
-        private void NsrxxGt3_DoGt3ServiceSyncCompleted(Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Common.Nsrgl.Dj.TaxRegistrationVO obj)
+        private void NsrxxGt3_DoGt3ServiceSyncCompleted(TaxRegistrationVO obj)
         {
             if (null != obj)
             {
@@ -1233,7 +1239,7 @@ namespace Ixsario.GsWeb.ViewModel.VM_GrsdsSew
                 gt3.GetNsrxxByNsrsbh(nsrsbh);
             }
         }
-        private void NsrxxGt3_DoGt3ServiceSyncCompleted2(Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Common.Nsrgl.Dj.TaxRegistrationVO obj)
+        private void NsrxxGt3_DoGt3ServiceSyncCompleted2(TaxRegistrationVO obj)
         {
             if (null != obj)
             {
