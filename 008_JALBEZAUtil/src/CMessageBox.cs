@@ -40,17 +40,17 @@ namespace JALBEZA.Util
         /// <summary>
         /// 警告（确定/取消）
         /// </summary>
-        public static MessageBoxResult ShowWarningMessage(string msg, string caption = "警告")
+        public static void ShowWarningMessage(string msg, string caption = "警告")
         {
-            return Show(null, MessageLevel.Warning, caption, msg, "", false);
+            Show(null, MessageLevel.Warning, caption, msg, "", false);
         }
 
         /// <summary>
         /// 多条警告信息（每条一行）
         /// </summary>
-        public static MessageBoxResult ShowMulWarningMessage(string msg)
+        public static void ShowMulWarningMessage(string msg)
         {
-            return Show(null, MessageLevel.Warning, "警告", msg, "", false);
+            Show(null, MessageLevel.Warning, "警告", msg, "", false);
         }
 
         /// <summary>

@@ -21,6 +21,9 @@ namespace StandInServer
         private static readonly XNamespace Spec = "http://www.chinatax.gov.cn/spec/";
         private static readonly XNamespace DataSpec = "http://www.chinatax.gov.cn/dataspec/";
         private const string Zrrxx = "Nsrsbh Djxh Sfzjlxdm=Sfzjlx_dm Zjhm=Sfzjhm Xm ZyDm Lxdh Txdz Jzdz Hjdz GjDm=Gj_dm";
+        // 自然人基础信息（B表）登记的答复行（003 GSGL_DJ_00006 NaturalPersonList 的属性名）
+        private const string Zrrxxlb = "TaxpayerId=Nsrsbh RegistrationId=Djxh Sfzjlxdm=Sfzjlx_dm IdNumber=Sfzjhm FullName=Xm ZyDm ContactPhone=Lxdh " +
+            "MailingAddress=Txdz ResidenceAddress=Jzdz RegisteredAddress=Hjdz GjDm=Gj_dm";
 
         public static byte[] Handle(Store store, byte[] body)
         {
@@ -111,7 +114,7 @@ namespace StandInServer
             p["Jzdz"] = Wire.Val("Jzdz", zrr);
             p["Hjdz"] = Wire.Val("Hjszd", zrr);
             p["Jcxx"] = zrr.ToString(SaveOptions.DisableFormatting);
-            Add(answer, new XElement("Zrrxxgrid", Wire.Shape("Zrrxxlb", Zrrxx, p)));
+            Add(answer, new XElement("Zrrxxgrid", Wire.Shape("Zrrxxlb", Zrrxxlb, p)));
             return null;
         }
 

@@ -78,7 +78,7 @@ namespace Ixsario.GsWeb.Common
         /// <summary>
         /// Folder of the running executable, fixed when the class is first used.
         /// </summary>
-        public static readonly String rootPath = Application.StartupPath;
+        public static readonly String rootPath = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('\\', '/');
 
         /// <summary>
         /// Joined with "/" onto the Windows documents folder; Windows accepts the mixed separators.

@@ -1,0 +1,192 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using App.GsWeb.View.Employer;
+using App.GsWeb.View.Employer.VO.Request;
+using App.GsWeb.View.Employer.VO.Response;
+using Ixsario.GsWeb;
+using Ixsario.GsWeb.Common;
+using Ixsario.GsWeb.Model.Sbxxzf;
+using Ixsario.GsWeb.Model.User;
+using Ixsario.GsWeb.Model.ZxnssbAb;
+using Ixsario.GsWeb.View.UC_GrnsxxCx.VO.Request;
+using Ixsario.GsWeb.View.UC_GrnsxxCx.VO.Response;
+using Ixsario.GsWeb.View.UC_RegisterInfo.VO.Request;
+using Ixsario.GsWeb.View.UC_SbcxZf.VO.Request;
+using Ixsario.GsWeb.View.UC_SbcxZf.VO.Response;
+using Ixsario.GsWeb.View.UC_Wszmcx.VO.Request;
+using Ixsario.GsWeb.View.UC_Wszmcx.VO.Response;
+using Ixsario.GsWeb.ViewModel.DeclarationVoid;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GSGL_DJ_00006.Request;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GSGL_DJ_00006.Response;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.PersonalTax.IncomeTaxFormA;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.MessageBase;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.Service;
+using JALBEZA.Util;
+using JALBEZA.Util.Http;
+using MessageService.CommonLogin;
+using MessageService.MessageClent;
+using Xunit;
+
+namespace Ixsario.Tests
+{
+    /// <summary>
+    /// GsWeb part 3 below its windows: the requests and services behind the filing query/void
+    /// screen (SbcxZf), the tax information query (UC_GrnsxxQuery), the certificate check
+    /// (UC_WszmcxMain) and the natural-person registration (UC_GrjcxxBb), against the stand-in
+    /// server. Gt3 services are sent through Gt3ServiceBase.DoRealService, the step DoGt3ServiceSync
+    /// runs behind its progress window (which needs WPF).
+    /// </summary>
+    [Collection("server")]
+    public class GsWebQueryTests
+    {
+        private readonly ServerFixture _fx;
+
+        public GsWebQueryTests(ServerFixture fx) { _fx = fx; }
+
+        /// <summary>What Gt3GsFunction.Login keeps for the logged-in user.</summary>
+        private void Login(string xm, string sfzjhm)
+        {
+            CommonConfig.setActiveServer(_fx.BaseUrl);
+            Core.RuntimeEnvironment.Current.ServerDateTime = DateTime.Now;
+            Gt3GsFunction.CurrentUserInfo = new UserInfo { UserData = new ClientUserData { Xtsbm1 = xm, Xtsbm2 = "201", Xtsbm3 = sfzjhm, Gt3SwjgDm = "11101000000" } };
+            Gt3GsFunction.userData = new Gt3NsrDjxx { Nsrsbh = sfzjhm, Nsrmc = xm };
+        }
+
+        private static T Send<T>(Gt3ServiceBase service, Gt3RequestBase request) where T : Gt3ResponseBase
+        {
+            typeof(Gt3ServiceBase).GetMethod("DoRealService", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(service, new object[] { request });
+            var response = (T)typeof(Gt3ServiceBase).GetField("response", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(service);
+            Assert.True(response.RtnCode == "0000", response.Message);
+            return response;
+        }
+
+        private static T Send<T>(MessageRequestBase request) where T : MessageResponseBase
+        {
+            MessageResponseBase response = request.DoServiceWithoutMsg();
+            Assert.True(response.Success && response.RtnBizCode == eResponseResult.Success, response.ErrorMessage + response.RtnBizMessage);
+            return (T)response;
+        }
+
+        /// <summary>UC_GrjcxxBb.btnCommit_Click: the B-table registration through JcxxBGt3Service.</summary>
+        private static NaturalPersonList Register(string xm, string sfzjhm)
+        {
+            var grid = new NaturalPersonInfoGrid { NaturalPerson = new NaturalPersonInfo { ChineseName = xm, SfzjlxDm = "201", IdentityCardNumber = sfzjhm, Gjdq = "156", Xb = "1", BirthDate = "1990-01-01", Yddhhm = "13800000000" } };
+            return Send<NaturalPersonInfoResponse>(new JcxxBGt3Service(), new NaturalPersonInfoRequest { Zrrxxgrid = grid }).Zrrxxgrid.Zrrxxlb;
+        }
+
+        /// <summary>The self-declaration A form as ZxnssbAbViewModel submits it.</summary>
+        private static string FileFormA(string djxh, double ybtse)
+        {
+            var yw = new IncomeTaxSelfDeclarationBusinessMessage { GrsdszxsbAb = new IncomeTaxSelfDeclaration {
+                Head = new GrsdszxsbAbHead { Djxh = djxh, Skssqq = "2016-01-01", Skssqz = "2016-01-31" },
+                Body = new GrsdszxsbAbBody {
+                    GrsdszxsbAbLb = new List<IncomeTaxSelfDeclarationDetail> { new IncomeTaxSelfDeclarationDetail { SdxmDm = "0400", Sre = 5000, Ybtse = ybtse } },
+                    GrsdszxsbAbHj = new IncomeTaxSelfDeclarationTotals { SreHj = 5000, YbtseHj = ybtse } } } };
+            var ywbw = new Dictionary<string, byte[]>();
+            yw.Gt3GsYwbwDic(ywbw);
+            var request = new sbxxbcrequest { Djxh = djxh, SblxDm = "0", YzpzzlDm = "BDA0610350", Sssqq = "2016-01-01", Sssqz = "2016-01-31", SlswjgDm = "11101000000",
+                Ywbw = BZipUtil.compressTobase64(new BZipUtil().compress(ywbw)) };
+            return Send<sbxxbcresponse>(new ZxnssbAbGt3Service(), request).Yzpzxh;
+        }
+
+        private static List<sbqkxx> ListFilings(string djxh) =>
+            Send<sbqkcxresponse>(new SbcxzfGt3Service(), new SbqkcxRequest { Djxh = djxh, ReportDateFrom = DateTime.Today.AddYears(-1).ToString("yyyy-MM-dd"), ReportDateTo = DateTime.Today.ToString("yyyy-MM-dd") }).Sbqkxx ?? new List<sbqkxx>();
+
+        [Fact]
+        public void Registration_ThenTheGateFindsThePerson_AndPrintReadsItBack()
+        {
+            Login("李四", "110101198002021234");
+            // QueryZrrGt3Service.QuerySync sends this query through SbcxzfGt3Service
+            var query = new NaturalPersonInfoQueryRequest { Zjhm = "110101198002021234", ZjzlDm = "201", Xm = "李四" };
+            Assert.Empty(Send<NaturalPersonInfoQueryResponse>(new SbcxzfGt3Service(), query).ZrrxxGrid);
+
+            NaturalPersonList registered = Register("李四", "110101198002021234");
+            Assert.False(string.IsNullOrEmpty(registered.TaxpayerId));
+
+            List<NaturalPersonInfoItem> found = Send<NaturalPersonInfoQueryResponse>(new SbcxzfGt3Service(), query).ZrrxxGrid;
+            Assert.Equal(registered.RegistrationId, Assert.Single(found).Djxh);
+            Assert.Equal("156", found[0].GjDm);
+
+            Response_JcxxB_Print print = Send<Response_JcxxB_Print>(new Request_JcxxB_Print { djxh = registered.RegistrationId });
+            Assert.Equal("李四", Assert.Single(print.printList).xm);
+        }
+
+        [Fact]
+        public void FiledReturn_IsListedShownVoided_AndGoneFromTheList()
+        {
+            Login("王五", "110101198003031234");
+            string djxh = Register("王五", "110101198003031234").RegistrationId;
+            string yzpzxh = FileFormA(djxh, 120);
+
+            sbqkxx row = Assert.Single(ListFilings(djxh));
+            Assert.Equal(yzpzxh, row.Yzpzxh);
+            Assert.Equal("21100WSBS00", row.LrrDm);
+
+            Response_Cxsbmx detail = Send<Response_Cxsbmx>(new Request_Cxsbmx { yzpzxh = row.Yzpzxh, yzpzzlDm = row.YzpzzlDm, djxh = djxh });
+            Assert.Equal("BDA0610350", detail.YzpzzlDm);
+            Assert.Equal(120, Assert.Single(detail.ZxsbAList).PaidOrRefundTax);
+
+            Send<sbbzftjresponse>(new SbcxzfGt3Service(), new sbbzftjrequest { Yzpzxh = row.Yzpzxh, LrrDm = row.LrrDm });
+            Assert.Empty(ListFilings(djxh));
+        }
+
+        [Fact]
+        public void DeclarationVoid_KeepsOnlyThisChannelsReturnsOfTheChosenForm()
+        {
+            Login("赵六", "110101198004041234");
+            MethodInfo sxDmb = typeof(DeclarationVoidViewModel).GetMethod("SxDmb", BindingFlags.NonPublic | BindingFlags.Instance);
+            var vm = new DeclarationVoidViewModel();
+            var rows = new List<sbqkxx>
+            {
+                new sbqkxx { Yzpzxh = "1", YzpzzlDm = "BDA0610350", LrrDm = "21100WSBS00" },
+                new sbqkxx { Yzpzxh = "2", YzpzzlDm = "BDA0610351", LrrDm = "21100WSBS00" },
+                new sbqkxx { Yzpzxh = "3", YzpzzlDm = "BDA0610350", LrrDm = "11101000001" }
+            };
+            var all = (List<sbqkxx>)sxDmb.Invoke(vm, new object[] { vm.SelectedSbbzldm, rows });
+            Assert.Equal(new[] { "1", "2" }, all.Select(r => r.Yzpzxh));
+            var formB = (List<sbqkxx>)sxDmb.Invoke(vm, new object[] { "BDA0610351", rows });
+            Assert.Equal("2", Assert.Single(formB).Yzpzxh);
+        }
+
+        [Fact]
+        public void TaxInformation_CheckQueryAndDetail()
+        {
+            Login("钱七", "110101198005051234");
+            var yhxx = new gs_jl_yhxx { Xm = "钱七", Sfzjlx_dm = "201", Sfzjhm = "110101198005051234", Sbmm = EncryptHelper.MD5Encrypt("123456") };
+            Send<MessageResponseBase>(new Request_RegisterInfo_Register { Yhxx = yhxx });
+            Assert.Equal("Y", Send<Response_IsCheck>(new Request_IsCheck { IdDocumentType = "201", IdDocumentNumber = "110101198005051234" }).Remark);
+
+            string djxh = QueryPersonDjxh("钱七", "110101198005051234");
+            string yzpzxh = FileFormA(djxh, 80);
+            var query = new Request_QueryData { IdType = "201", IdNumber = "110101198005051234", RegistrationNo = djxh, DeclarationFormType = "",
+                TaxPeriodStart = new DateTime(2016, 1, 1), TaxPeriodEnd = new DateTime(2016, 12, 31) };
+            var found = Assert.Single(Send<Response_QueryData>(query).NsxxList);
+            Assert.Equal(yzpzxh, found.Sbxh);
+            Assert.Equal("6", found.Sbblx);
+
+            var mx = Send<Response_MxQueryData>(new Request_MxQueryData { DeclarationNo = found.Sbxh, DeclarationFormType = found.Sbblx, IdType = "201", IdNumber = "110101198005051234" });
+            Assert.Equal(80, Assert.Single(mx.Zxsb_aList).PaidOrRefundTax);
+            Assert.Equal(80, Assert.Single(mx.Zxsb_aHjList).Ybtse);
+        }
+
+        private static string QueryPersonDjxh(string xm, string sfzjhm) =>
+            Send<NaturalPersonInfoQueryResponse>(new SbcxzfGt3Service(), new NaturalPersonInfoQueryRequest { Zjhm = sfzjhm, ZjzlDm = "201", Xm = xm }).ZrrxxGrid[0].Djxh;
+
+        [Fact]
+        public void Certificate_ShowsTheFiledTax_AndNothingForAnotherTaxpayer()
+        {
+            Login("孙八", "110101198006061234");
+            NaturalPersonList person = Register("孙八", "110101198006061234");
+            string yzpzxh = FileFormA(person.RegistrationId, 256.5);
+
+            Response_Wszm wszm = Send<Response_Wszm>(new Request_Wszm { nsrsbh = person.TaxpayerId, wspzxh = yzpzxh, dyfs = "2" });
+            Assert.Equal("256.50", Assert.Single(wszm.resList).sjse);
+            Assert.NotEmpty(wszm.sdxmdmList);
+            Assert.Empty(Send<Response_Wszm>(new Request_Wszm { nsrsbh = "110101198006069999", wspzxh = yzpzxh, dyfs = "2" }).resList);
+        }
+    }
+}
