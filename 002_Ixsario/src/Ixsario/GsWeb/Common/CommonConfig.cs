@@ -116,12 +116,11 @@ namespace Ixsario.GsWeb.Common
         }
         /// <summary>
         /// Returns a new name on every read, so a caller must keep the result to find the file
-        /// again. No separator is placed between dataPath and the GUID, so the file lands beside
-        /// the data folder under a name starting with "data".
+        /// again. The data folder is created on first need.
         /// </summary>
         public static String XSGZRSDGRSDSQSSBB_TEMPORARY_PAHT
         {
-            get { return dataPath + Guid.NewGuid().ToString() + ".xls"; }
+            get { return System.IO.Directory.CreateDirectory(dataPath).FullName + "/" + Guid.NewGuid().ToString() + ".xls"; }
         }
 
         public static String NAME_GRJCXXB_TEMPLATE_PATH
@@ -138,7 +137,7 @@ namespace Ixsario.GsWeb.Common
         /// </summary>
         public static String ZXNSSBAB_TEMPORARY_PAHT
         {
-            get { return dataPath + Guid.NewGuid().ToString() + ".xls"; }
+            get { return System.IO.Directory.CreateDirectory(dataPath).FullName + "/" + Guid.NewGuid().ToString() + ".xls"; }
         }
 
         public static String ZXNSSBBB_TEMPLATE_PATH
@@ -150,7 +149,7 @@ namespace Ixsario.GsWeb.Common
         /// </summary>
         public static String ZXNSSBBB_TEMPORARY_PAHT
         {
-            get { return dataPath + Guid.NewGuid().ToString() + ".xls"; }
+            get { return System.IO.Directory.CreateDirectory(dataPath).FullName + "/" + Guid.NewGuid().ToString() + ".xls"; }
         }
 
         public static String SCJYCB_TEMPLATE_PATH
@@ -162,7 +161,7 @@ namespace Ixsario.GsWeb.Common
         /// </summary>
         public static String SCJYCB_TEMPORARY_PAHT
         {
-            get { return dataPath + Guid.NewGuid().ToString() + ".xls"; }
+            get { return System.IO.Directory.CreateDirectory(dataPath).FullName + "/" + Guid.NewGuid().ToString() + ".xls"; }
         }
 
         public static String GRSDSSEW_PRINTTEMPLATE_PATH

@@ -18,6 +18,9 @@ namespace Ixsario.GsWeb.View.UC_SbcxZf
         public SbcxZf()
         {
             InitializeComponent();
+            // 申报查询作废：界面绑定 DeclarationQuery，载入时查询自然人并加载代码表
+            DataContext = ViewModel.ViewModelLocator.Instance.DeclarationQuery;
+            Loaded += (s, e) => ViewModel.ViewModelLocator.Instance.DeclarationQuery.SbcxZf_loaded.Execute(null);
         }
        
         private void BtnBack_Click(object sender, RoutedEventArgs e)
