@@ -107,9 +107,12 @@ namespace Ixsario.Tests
             NaturalPersonList registered = Register("李四", "110101198002021234");
             Assert.False(string.IsNullOrEmpty(registered.TaxpayerId));
 
-            List<NaturalPersonInfoItem> found = Send<NaturalPersonInfoQueryResponse>(new SbcxzfGt3Service(), query).ZrrxxGrid;
-            Assert.Equal(registered.RegistrationId, Assert.Single(found).Djxh);
-            Assert.Equal("156", found[0].GjDm);
+            // the gate's own completion handler keeps the answer for the screens (ZrrdjxxList[0])
+            typeof(QueryZrrGt3Service).GetMethod("Service_DoGt3ServiceSyncCompleted", BindingFlags.NonPublic | BindingFlags.Static)
+                .Invoke(null, new object[] { Send<NaturalPersonInfoQueryResponse>(new SbcxzfGt3Service(), query) });
+            NaturalPersonInfoItem found = Assert.Single(QueryZrrGt3Service.ZrrdjxxList);
+            Assert.Equal(registered.RegistrationId, found.Djxh);
+            Assert.Equal("156", found.GjDm);
 
             Response_JcxxB_Print print = Send<Response_JcxxB_Print>(new Request_JcxxB_Print { djxh = registered.RegistrationId });
             Assert.Equal("李四", Assert.Single(print.printList).xm);
