@@ -1,5 +1,6 @@
 using System;
 using MessageService.MessageClent;
+using MessageService.Util;
 
 namespace Ixsario.GsWeb.View.UC_GrsdsSew.VO.Request
 {

@@ -1,6 +1,7 @@
 using System;
 using Ixsario.GsWeb.Common;
 using MessageService.MessageClent;
+using MessageService.Util;
 using Ixsario.GsWeb.View.UC_Wszmcx.VO.Response;
 
 namespace Ixsario.GsWeb.View.UC_Wszmcx.VO.Request
