@@ -258,6 +258,7 @@ namespace Ixsario.Tests
             XElement row = Returns.SewRows(Returns.Doc(filing))[0];
             Assert.Equal("2017", row.Element("sdnf").Value);
             Assert.Equal("365", row.Element("zhts").Value);
+            Assert.Equal("150000", row.Element("jnnsde").Value);
             Assert.Equal("180080", Filed(filing, "AllSdehj"));
             Assert.Equal("3200", filing["Sbsk"]);
         }

@@ -39,8 +39,9 @@ namespace StandInServer
             "jydwnsrsbh=JydwNsrsbh jydwnsrmc=JydwNsrmc";
         private static readonly string[] SewItems = { "0100 Gzxj", "0200 Scjysd", "0300 Cbczjysd", "0400 Lwbcsd", "0500 Gcsd", "0600 Txqsyfsd",
             "0700 Lxgxhlsd", "0800 Cczlsd", "0900 Cczrsd", "0901 Gpzrsd", "0902 Fwzrsd", "1000 Orsd", "9900 Qtsd" };
-        private static readonly string[] SewColumns = { "jnnsde Jnsde", "jwnsde Jwsde", "ynssde Ynssde", "ynse Ynse", "ykjse Ykjse", "dkse Dkse",
-            "jmse Jmse", "ybse Ybse", "ytse_1 Ytse" };
+        // print column, pinyin suffix, the name the 003 body sends it under (SectionNN + name)
+        private static readonly string[] SewColumns = { "jnnsde Jnsde DeclaredIncome", "jwnsde Jwsde ExemptAmount", "ynssde Ynssde AccruedTax",
+            "ynse Ynse PayableTax", "ykjse Ykjse WithheldTax", "dkse Dkse CreditedTax", "jmse Jmse ReducedTax", "ybse Ybse DueTax", "ytse_1 Ytse RefundableTax" };
 
         /// <summary>The business attachment of a filing, as stored on submit.</summary>
         public static XElement Doc(Dictionary<string, string> filing) => XElement.Parse(filing.Get("Ywbw"));
@@ -72,9 +73,10 @@ namespace StandInServer
         {
             var rows = new List<XElement>();
             var filled = new List<XElement>();
-            foreach (string item in SewItems)
+            for (int i = 0; i < SewItems.Length; i++)
             {
-                string[] code = item.Split(' ');
+                string[] code = SewItems[i].Split(' ');
+                string section = "Section" + (i + 1).ToString("00");
                 XElement row = Wire.Shape("SewPrint", SewHead, doc);
                 foreach (string name in "sdnf tbrq_1 slswjg_dm xm gjhdqsz_dm sfzjlx_dm sfzjhm dwmc rzsgdm_dm gzdwssxy_dm zwqk_dm zy_dm jntxdz jnjzdyzbm lxdh jydwnsrsbh jydwnsrmc".Split(' '))
                     if (row.Element(name) == null) row.Add(new XElement(name, ""));
@@ -84,11 +86,11 @@ namespace StandInServer
                 foreach (string column in SewColumns)
                 {
                     string[] c = column.Split(' ');
-                    double v = Num(Wire.Val(code[1] + c[1], doc));
+                    double v = Num(Wire.Val(code[1] + c[1] + "|" + section + c[2], doc));
                     any |= v != 0;
                     row.Add(new XElement(c[0], v.ToString(CultureInfo.InvariantCulture)));
                 }
-                row.Add(new XElement("bz", Wire.Val(code[1] + "Bz", doc)));
+                row.Add(new XElement("bz", Wire.Val(code[1] + "Bz|" + section + "Remark", doc)));
                 rows.Add(row);
                 if (any) filled.Add(row);
             }
