@@ -5,7 +5,9 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.IO;
 using Ixsario.GsWeb.Common;
+using Ixsario.GsWeb.Message;
 using Ixsario.GsWeb.Model;
+using Codes = Ixsario.GsWeb.Model.Codes;
 using Ixsario.GsWeb.Model.Grnsxxcx;
 using Ixsario.GsWeb.Model.Grnsxxcx.DataMxEntity;
 using Ixsario.GsWeb.View.UC_GrnsxxCx.UC_DataMx;
@@ -1754,7 +1756,7 @@ namespace Ixsario.GsWeb.ViewModel.PersonalTaxQuery
             // exist, or this throws.
             if(IsZf)
             {
-                ViewModelLocator.Instance.DeclarationQuery._dia.Close();
+                ViewModelLocator.Instance.DeclarationQuery.Dialog.Close();
             }
         }
         #endregion
