@@ -66,7 +66,7 @@ namespace Ixsario.Bsdt.TileComponent
             }
             else
             {
-                // H runs the gradient left to right, (0,0) to (1,0); any other mode runs it top to
+                // Horizontal runs the gradient left to right, (0,0) to (1,0); any other mode runs it top to
                 // bottom.
                 if (style.GradientMode == GradientModes.Horizontal)
                 {
