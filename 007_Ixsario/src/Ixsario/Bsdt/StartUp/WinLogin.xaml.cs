@@ -535,7 +535,7 @@ namespace Ixsario.Bsdt.StartUp
         {
             // The mode is set on every click, before validation, so DoWork always sees Server for
             // logins started here.
-            RuntimeEnvironment.Current.OperateModel = OperateModels.Server;
+            _loginType = RuntimeEnvironment.Current.OperateModel = OperateModels.Server;
             // A disabled button means a login is in progress; Enter can still call this handler,
             // so the check stops a second start.
             if (this.btnLogin.IsEnabled == false) return;
