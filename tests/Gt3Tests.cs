@@ -6,6 +6,11 @@ using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GrsdssbbCb;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.MessageBase;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Service;
+using System.Reflection;
+using Ixsario.GsWeb;
+using Ixsario.GsWeb.Model.Sbxxzf;
+using Ixsario.GsWeb.View.UC_SbcxZf.VO.Request;
+using MessageService.CommonLogin;
 using Xunit;
 
 namespace Ixsario.Tests
@@ -58,6 +63,23 @@ namespace Ixsario.Tests
             NaturalPersonInfoItem person = Assert.Single(response.ZrrxxGrid);
             Assert.Equal("李四", person.Xm);
             Assert.False(string.IsNullOrEmpty(person.Djxh));
+        }
+
+        [Fact]
+        public void FailureReplyGivesTheReasonAfterItsMarkerAsMessage()
+        {
+            Ixsario.GsWeb.Common.CommonConfig.setActiveServer(_server.BaseUrl);
+            RuntimeEnvironment.Current.ServerDateTime = DateTime.Now;
+            Gt3GsFunction.CurrentUserInfo = new UserInfo { UserData = new ClientUserData { Gt3SwjgDm = "11101000000" } };
+            Gt3GsFunction.userData = new Gt3NsrDjxx { Nsrsbh = "110101198803150018" };
+
+            // voiding a voucher number that was never filed: rtn_code 1, Reason "异常原因：..."
+            var service = new SbcxzfGt3Service();
+            typeof(Gt3ServiceBase).GetMethod("DoRealService", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(service, new object[] { new sbbzftjrequest { Yzpzxh = "99999999999999999999", LrrDm = "21100WSBS00" } });
+            var response = (Gt3ResponseBase)typeof(Gt3ServiceBase).GetField("response", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(service);
+            Assert.NotEqual(Res_RtnCode.SUCCESS, response.RtnCode);
+            Assert.Equal("应征凭证序号99999999999999999999不存在。", response.Message);
+            Assert.StartsWith("异常原因：", response.Reason);
         }
     }
 }
