@@ -19,6 +19,7 @@ using Ixsario.GsWeb.View.UC_Wszmcx.VO.Request;
 using Ixsario.GsWeb.View.UC_Wszmcx.VO.Response;
 using Ixsario.GsWeb.ViewModel.DeclarationVoid;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GrsdssbbCb;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GSGL_DJ_00006.Request;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GSGL_DJ_00006.Response;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx;
@@ -86,11 +87,16 @@ namespace Ixsario.Tests
                 Body = new GrsdszxsbAbBody {
                     GrsdszxsbAbLb = new List<IncomeTaxSelfDeclarationDetail> { new IncomeTaxSelfDeclarationDetail { SdxmDm = "0400", Sre = 5000, Ybtse = ybtse } },
                     GrsdszxsbAbHj = new IncomeTaxSelfDeclarationTotals { SreHj = 5000, YbtseHj = ybtse } } } };
+            return File(new ZxnssbAbGt3Service(), "BDA0610350", yw, djxh);
+        }
+
+        private static string File(Gt3ServiceBase service, string form, Gt3GsYwbwXmlBase yw, string djxh)
+        {
             var ywbw = new Dictionary<string, byte[]>();
             yw.Gt3GsYwbwDic(ywbw);
-            var request = new sbxxbcrequest { Djxh = djxh, SblxDm = "0", YzpzzlDm = "BDA0610350", Sssqq = "2016-01-01", Sssqz = "2016-01-31", SlswjgDm = "11101000000",
+            var request = new sbxxbcrequest { Djxh = djxh, SblxDm = "0", YzpzzlDm = form, Sssqq = "2016-01-01", Sssqz = "2016-01-31", SlswjgDm = "11101000000",
                 Ywbw = BZipUtil.compressTobase64(new BZipUtil().compress(ywbw)) };
-            return Send<sbxxbcresponse>(new ZxnssbAbGt3Service(), request).Yzpzxh;
+            return Send<sbxxbcresponse>(service, request).Yzpzxh;
         }
 
         private static List<sbqkxx> ListFilings(string djxh) =>
@@ -135,6 +141,22 @@ namespace Ixsario.Tests
 
             Send<sbbzftjresponse>(new SbcxzfGt3Service(), new sbbzftjrequest { Yzpzxh = row.Yzpzxh, LrrDm = row.LrrDm });
             Assert.Empty(ListFilings(djxh));
+        }
+
+        [Fact]
+        public void FiledFormC_IsShownWithItsInvestedUnits()
+        {
+            Login("周九", "110101198007071234");
+            string djxh = Register("周九", "110101198007071234").RegistrationId;
+            var yw = new ScjysdtzzgrsdshzsbbYwbw();
+            yw.Scjysdtzzgrsdshzsbb.ScjysdtzzgrsdshzsbbHead = new ScjysdtzzgrsdshzsbbHead { Skssqq = "2016-01-01", Skssqz = "2016-12-31" };
+            yw.Scjysdtzzgrsdshzsbb.ScjysdtzzgrsdshzsbbBody = new ScjysdtzzgrsdshzsbbBody { Tzzxx = new Tzzxx(), Ybtse = 100,
+                Btzdwlb = new List<dfpjfrmxLb> { new dfpjfrmxLb { Btzdwmc = "北京朝阳示例科技有限公司", Btzdwnsrsbh = "911101057000000001", Sfhjd = "Y", Fpbl = 100, Je = 60000 } } };
+            string yzpzxh = File(new global::GsWeb.Model.PersonalTaxReturn.ScjyCbGt3Service(), "BDA0610755", yw, djxh);
+
+            // DeclarationVoidViewModel.requestCxmx_DoServiceSyncCompleted lists ScjyCList[0].InvestedEntityList
+            Response_Cxsbmx detail = Send<Response_Cxsbmx>(new Request_Cxsbmx { yzpzxh = yzpzxh, yzpzzlDm = "BDA0610755", djxh = djxh });
+            Assert.Equal("911101057000000001", Assert.Single(Assert.Single(detail.ScjyCList).InvestedEntityList).InvestedEntityTaxpayerId);
         }
 
         [Fact]

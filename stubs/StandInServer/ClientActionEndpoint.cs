@@ -269,7 +269,7 @@ namespace StandInServer
             if (form == Returns.FormC)
             {
                 XElement c = Returns.CForm(doc);
-                c.Add(Wire.List("BtzdwxxList", Returns.CUnits(doc)));
+                c.Add(Wire.List("InvestedEntityList", Returns.CUnits(doc)));
                 reply.Add(Wire.List("ScjyCList", new[] { c }));
             }
             if (form == Returns.FormSew) reply.Add(Wire.List("sewList", Returns.SewRows(doc)));
