@@ -22,6 +22,7 @@ using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GrsdssbbCb;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GSGL_DJ_00006.Request;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GSGL_DJ_00006.Response;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Xsgzrsd;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.PersonalTax.IncomeTaxFormA;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.MessageBase;
@@ -157,6 +158,24 @@ namespace Ixsario.Tests
             // DeclarationVoidViewModel.requestCxmx_DoServiceSyncCompleted lists ScjyCList[0].InvestedEntityList
             Response_Cxsbmx detail = Send<Response_Cxsbmx>(new Request_Cxsbmx { yzpzxh = yzpzxh, yzpzzlDm = "BDA0610755", djxh = djxh });
             Assert.Equal("911101057000000001", Assert.Single(Assert.Single(detail.ScjyCList).InvestedEntityList).InvestedEntityTaxpayerId);
+        }
+
+        [Fact]
+        public void FiledRestrictedShareReturn_IsShownInBothDetailViews()
+        {
+            Login("吴十", "110101198008081234");
+            string djxh = Register("吴十", "110101198008081234").RegistrationId;
+            var yw = new RestrictedShareBusinessMessage { XsgzrsdgrsdsqssbbBzds = new SalaryReturnDocument {
+                XsgzrsdgrsdsqssbbHead = new RestrictedShareReturnHead { Djxh = djxh, Skssqq = "2016-01-01", Skssqz = "2016-01-31" },
+                XsgzrsdgrsdsqssbbBody = new SalaryReturnBody { TaxpayerInfo = new TaxpayerBasicInfo(), AccountingAgentInfo = new AccountingAgentInfo(),
+                    SalaryIncomeDetails = new RestrictedShareIncomeDetail { GpDm = "600000", Sjzrsre = 150000, Ynse = 9900, Ytbse = 900 } } } };
+            string yzpzxh = File(new Ixsario.GsWeb.Model.Xsgzrsd.XsgzrsdGt3Service(), "BDA0610094", yw, djxh);
+
+            // DeclarationVoidViewModel and PersonalTaxQueryViewModel both show XsgList[0] in WageTaxAccountingControl
+            Response_Cxsbmx detail = Send<Response_Cxsbmx>(new Request_Cxsbmx { yzpzxh = yzpzxh, yzpzzlDm = "BDA0610094", djxh = djxh });
+            Assert.Equal("600000", Assert.Single(detail.XsgList).Gpdm);
+            var mx = Send<Response_MxQueryData>(new Request_MxQueryData { DeclarationNo = yzpzxh, DeclarationFormType = "5", IdType = "201", IdNumber = "110101198008081234" });
+            Assert.Equal(900, Assert.Single(mx.XsgList).Ybtse);
         }
 
         [Fact]

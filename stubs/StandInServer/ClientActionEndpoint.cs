@@ -251,7 +251,8 @@ namespace StandInServer
                 Wire.List("Zxsb_bList", form == Returns.FormB ? Returns.BRows(doc) : null),
                 Wire.List("Zxsb_bMxList", form == Returns.FormB ? Returns.BCredits(doc) : null),
                 Wire.List("Zxsb_cList", form == Returns.FormC ? new[] { Returns.CForm(doc) } : null),
-                Wire.List("Zxsb_cMxList", form == Returns.FormC ? Returns.CUnits(doc) : null));
+                Wire.List("Zxsb_cMxList", form == Returns.FormC ? Returns.CUnits(doc) : null),
+                Wire.List("XsgList", form == Returns.FormXsg ? new[] { Returns.XsgForm(doc) } : null));
             return null;
         }
 
@@ -273,6 +274,7 @@ namespace StandInServer
                 reply.Add(Wire.List("ScjyCList", new[] { c }));
             }
             if (form == Returns.FormSew) reply.Add(Wire.List("sewList", Returns.SewRows(doc)));
+            if (form == Returns.FormXsg) reply.Add(Wire.List("XsgList", new[] { Returns.XsgForm(doc) }));
             return null;
         }
 

@@ -12,7 +12,7 @@ namespace StandInServer
 {
     public static class Returns
     {
-        public const string FormA = "BDA0610350", FormB = "BDA0610351", FormC = "BDA0610755", FormSew = "BDA0610009";
+        public const string FormA = "BDA0610350", FormB = "BDA0610351", FormC = "BDA0610755", FormSew = "BDA0610009", FormXsg = "BDA0610094";
 
         // 自行纳税申报表A表 → ZxnssbAbEntity / ZxnssbAbHjEntity
         private const string ARow = "Skssqq Skssqz ReliefStartDate=Sdqq ReliefEndDate=Sdqz Zgswjgdm=SlswjgDm Gjdqdm=GjDm Zxsbqx=ZxsbqxMc " +
@@ -32,6 +32,10 @@ namespace StandInServer
             "UnitTaxPayable=Bqyynse Jmse ActualTaxPayable=Sjynse PrepaidTax=Yjse TaxRefundOrDue=Ybtse DeclaredProjectCode=SdxmDm " +
             "IsAllIndividualInvestors=Sfqbgrdz PersonName=Xm IdTypeName=Sfzjlxmc IdNumber=Sfzjhm CountryName=Gjdqmc";
         private const string CTz = "InvestedEntityName=Btzdwmc InvestedEntityTaxpayerId=Btzdwnsrsbh InvoiceRatio=Fpbl Ynssde=Je IsConsolidated=Sfhjd";
+        // 限售股转让所得个人所得税清算申报表 → XsgEntity
+        private const string XsgRow = "FillDate=Tbrq1 TaxPeriodStart=Skssqq TaxPeriodEnd=Skssqz Zgswjgdm=SlswjgDm Zjzhh=BrokerAccountNumber Gjdqdm=CountryCode " +
+            "Lxdh=ContactPhone Khyhmc=BankName Kjyhzh=BankAccountNumber Jnyxlxdz=ContactAddress Khmc=Name Khkjywrbh=AccountingAgentCode Khdz=Address " +
+            "Gpdm=GpDm Gpmc Zrgs ActualTransferIncome=Sjzrsre RestrictedShareCost=Xsgyz Hlsf Ynssde TaxRate=Sl1 Ynse Ykjse Ybtse=Ytbse";
         // 年所得12万元以上申报表 → SewPrint (one row per income item)
         private const string SewHead = "sdnf=Sdnf|DeclarationYear tbrq_1=Tbrq1|Lrrq|EntryDate slswjg_dm=SlswjgDm xm=Nsrxm|TaxpayerName gjhdqsz_dm=GjDm " +
             "sfzjlx_dm=SfzjlxDm sfzjhm=Sfzjhm|IdentityCardNumber dwmc=RzdwMc rzsgdm_dm=Rzdwsbh gzdwssxy_dm=RzdwSshyDm zwqk_dm=Zw1Dm zy_dm=ZyDm " +
@@ -64,6 +68,8 @@ namespace StandInServer
             Wire.Rows(doc, "GrsdszxsbBbNsJs|TaxDeductionItems").Select(r => Wire.Shape("ZxnssbBbMxEntity", BMx, r)).ToList();
 
         public static XElement CForm(XElement doc) => Wire.Shape("ScjyCbEntity", CRow, doc);
+
+        public static XElement XsgForm(XElement doc) => Wire.Shape("XsgEntity", XsgRow, doc);
 
         public static List<XElement> CUnits(XElement doc) =>
             Wire.Rows(doc, "dfpjfrmxLb|Btzdwlb").Select(r => Wire.Shape("ScjyCbTzxxEntity", CTz, r)).ToList();
