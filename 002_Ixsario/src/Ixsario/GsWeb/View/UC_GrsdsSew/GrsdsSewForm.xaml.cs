@@ -23,7 +23,7 @@ namespace Ixsario.GsWeb.View.UC_GrsdsSew
         {
             InitializeComponent();
             DataContext = ViewModelLocator.Instance.IncomeTaxPayment;
-            Loaded += (s, e) => ViewModelLocator.Instance.IncomeTaxPayment.GrsdsSew_loaded.Execute(null);
+            Loaded += (s, e) => ((ViewModel.VM_GrsdsSew.GrsdsSewViewModel)DataContext).GrsdsSew_loaded.Execute(null);
         }
 
         /// <summary>

@@ -943,6 +943,7 @@ namespace Ixsario.GsWeb.ViewModel.VM_SbbC
         {
             //申报表head重置
             Head.AcceptingTaxOfficeCode = null;
+            RaisePropertyChanged("Head");//head不通知界面，重新读取使税务机关下拉框清空
 
             //投资者信息重置
             IsSdxmGtChecked = true;
