@@ -264,6 +264,16 @@ namespace Ixsario.Tests
         }
 
         [Fact]
+        public void AnnualReturnInitLocksDaysInChinaForAResidentIdType()
+        {
+            var vm = new GrsdsSewViewModel();
+            typeof(GrsdsSewViewModel).GetField("userInfo", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(vm, Gt3GsFunction.CurrentUserInfo);
+            Call(vm, "grsdsSewRequest_DoServiceSyncCompleted", Init(typeof(Ixsario.GsWeb.View.UC_GrsdsSew.VO.Request.GrsdsSewIniRequest)));
+            Assert.Equal("201", vm.Head.SfzjlxDm);
+            Assert.Equal("true", vm.ZhtsIsReadOnly);
+        }
+
+        [Fact]
         public void RestrictedShareReturnIsFiled()
         {
             var detail = new RestrictedShareIncomeDetail { GpDm = "600000", Gpmc = "示例股份", Zrgs = 10000, Sjzrsre = 150000, Xsgyz = 100000, Hlsf = 500, Xsgyzhhlsfxj = 100500, Ynssde = 49500, Sl1 = 0.2, Ynse = 9900, Ykjse = 9000, Ytbse = 900 };

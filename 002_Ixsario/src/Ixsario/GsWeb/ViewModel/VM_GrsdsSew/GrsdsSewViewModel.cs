@@ -256,8 +256,8 @@ namespace Ixsario.GsWeb.ViewModel.VM_GrsdsSew
                         HyTreeSource = IniHyTree(iniResponse.hyList);
                         ZyTreeSource = IniZyTree(iniResponse.zyList);
 
-                        // Head.SfzjlxDm is read here before IniNsrxx sets it from the user data.
-                        string SfzjlxDm = Head.SfzjlxDm;
+                        // IniNsrxx sets Head.SfzjlxDm only below, so the type is taken from the user data it copies.
+                        string SfzjlxDm = userInfo.UserData.Xtsbm2;
                         ZhtsIsReadOnly = "false";
                         // These identity document type codes make the day-count field (Zhts)
                         // read-only. Every other type leaves it editable.
