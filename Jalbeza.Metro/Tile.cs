@@ -102,6 +102,15 @@ namespace Jalbeza.CustomControls.WPF.Metro
         }
 
         /// <summary>
+        /// 边框颜色（TileHelper按样式设置，SimpleTile画在内边框上）
+        /// </summary>
+        public new virtual Brush BorderBrush
+        {
+            get { return base.BorderBrush; }
+            set { base.BorderBrush = value; }
+        }
+
+        /// <summary>
         /// 激活（鼠标悬停）时的外观，由子类实现
         /// </summary>
         public virtual void Active()

@@ -164,7 +164,7 @@ namespace Jalbeza.CustomControls.WPF.Metro
         } 
         
 
-        public Brush BorderBrush
+        public override Brush BorderBrush
         {
             get
             {
