@@ -3,7 +3,11 @@ using System.Collections.Generic;
 using System.Threading;
 using Ixsario.Log;
 using Ixsario.SSO;
+using Ixsario.GsWeb.View.UC_RegisterInfo.VO.Request;
+using Ixsario.GsWeb.View.UC_RegisterInfo.VO.Response;
 using JALBEZA.Util;
+using MessageService.CaLogin;
+using MessageService.CaLogin.Vo.Request;
 using MessageService.CommonLogin;
 using MessageService.MessageClent;
 using StandInServer;
@@ -19,29 +23,6 @@ namespace Ixsario.Tests
         public MessageServiceTests(ServerFixture fx)
         {
             _fx = fx;
-        }
-
-        /// <summary>A YhglHandler request (no 002 request is in the build yet); Method and URL are fields, so they stay out of the BODY.</summary>
-        private class YhglRequest : MessageRequestBase
-        {
-            private readonly string _method, _url;
-            public YhglRequest(string method, string url) { _method = method; _url = url; }
-            protected override string Target { get { return "com.jalbeza.grsds.application.yhgl.handler.YhglHandler"; } }
-            protected override string Method { get { return _method; } }
-            protected override string ServersUrl { get { return _url; } }
-            protected override Type BindResponse { get { return typeof(YhglInitResponse); } }
-        }
-
-        public class IdCardTypeCode
-        {
-            public string IdCardTypeName { get; set; }
-            public string IdCardTypeValue { get; set; }
-        }
-
-        private class YhglInitResponse : MessageResponseBase
-        {
-            public List<IdCardTypeCode> ZjlxList { get; set; }
-            public DateTime DbTime { get; set; }
         }
 
         private Store Store
@@ -90,18 +71,19 @@ namespace Ixsario.Tests
         [Fact]
         public void ClientMsgRoundTrip()
         {
-            string url = _fx.BaseUrl + "Gt3Gszxnssb/ClientActionServlet";
-            YhglInitResponse init = (YhglInitResponse)new YhglRequest("Init", url).DoServiceWithoutMsg();
+            // the register window's requests, as UC_RegisterInfo sends them
+            Ixsario.GsWeb.Common.CommonConfig.setActiveServer(_fx.BaseUrl);
+            var init = (Response_RegisterInfo_Init)new Request_RegisterInfo_Init().DoServiceWithoutMsg();
             Assert.True(init.Success);
             Assert.Equal(eResponseResult.成功, init.RtnBizCode);
             Assert.Contains(init.ZjlxList, c => c.IdCardTypeValue == "201" && c.IdCardTypeName == "居民身份证");
             Assert.NotEqual(default(DateTime), init.DbTime);
 
-            MessageResponseBase refused = new YhglRequest("Register", url).DoServiceWithoutMsg();
-            Assert.Equal(eResponseResult.ValidateFail, refused.RtnBizCode);
-            Assert.Contains("不能为空", refused.RtnBizMessage);
+            // a business failure (RtnBizCode ValidateFail) is GsWebAccountTests.ResetWithWrongAnswerIsRefused
 
-            MessageResponseBase noServer = new YhglRequest("Init", "").DoServiceWithoutMsg();
+            // a CA request before any CA server is known: no server URL
+            CaXtxAppUtil.ActiveServerUrl = "";
+            MessageResponseBase noServer = new VirtuaCaLoginReq().DoServiceWithoutMsg();
             Assert.False(noServer.Success);
             Assert.Equal(eLocalCode.Fail, noServer.LocalCode);
         }
