@@ -30,7 +30,8 @@ namespace MessageService.CommonLogin
         /// </summary>
         public object Login()
         {
-            return Post("username=" + Encode(UserName) + "&password=" + Encode(UserPassword));
+            // 调用者（SSOLoginController.LoginSSO）已对密码做过 UrlEncode
+            return Post("username=" + Encode(UserName) + "&password=" + UserPassword);
         }
 
         /// <summary>
