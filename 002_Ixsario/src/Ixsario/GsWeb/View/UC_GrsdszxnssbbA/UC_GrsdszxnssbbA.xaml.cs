@@ -5,7 +5,6 @@ using Ixsario.GsWeb.ViewModel.VM_ZxnssbAb;
 using System;
 using System.Windows;
 using System.Windows.Controls;
-using System.Windows.Input;
 
 namespace Ixsario.GsWeb.View.UC_GrsdszxnssbbA
 {
@@ -25,15 +24,9 @@ namespace Ixsario.GsWeb.View.UC_GrsdszxnssbbA
         }
         #endregion
 
-        /// <summary>
-        /// 行内控件的事件转给其 Tag 绑定的命令，命令参数为该行（界面加载时的绑定不算用户修改）
-        /// </summary>
         private void Row_Command(object sender, RoutedEventArgs e)
         {
-            FrameworkElement element = (FrameworkElement)sender;
-            ICommand command = element.Tag as ICommand;
-            if (command != null && element.IsLoaded)
-                command.Execute(element.DataContext);
+            UC_Tool.TagCommand.Execute(sender);
         }
 
         public event EventHandler Close;

@@ -5,7 +5,6 @@ using Ixsario.Core;
 using Ixsario.GsWeb.View.UC_Message;
 using Ixsario.GsWeb.ViewModel;
 using Ixsario.GsWeb.ViewModel.VM_ZxnssbBb;
-using System.Windows.Input;
 
 namespace Ixsario.GsWeb.View.UC_GrsdszxnssbbB
 {
@@ -24,15 +23,9 @@ namespace Ixsario.GsWeb.View.UC_GrsdszxnssbbB
             Unloaded += (s, e) => vm.UnLoaded_Command.Execute(null);
         }
 
-        /// <summary>
-        /// 行内控件的事件转给其 Tag 绑定的命令，命令参数为该行（界面加载时的绑定不算用户修改）
-        /// </summary>
         private void Row_Command(object sender, RoutedEventArgs e)
         {
-            FrameworkElement element = (FrameworkElement)sender;
-            ICommand command = element.Tag as ICommand;
-            if (command != null && element.IsLoaded)
-                command.Execute(element.DataContext);
+            UC_Tool.TagCommand.Execute(sender);
         }
         public event EventHandler Close;
         /// <summary>

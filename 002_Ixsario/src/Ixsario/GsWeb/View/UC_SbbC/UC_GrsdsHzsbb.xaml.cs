@@ -25,15 +25,9 @@ namespace Ixsario.GsWeb.View.UC_SbbC
             Unloaded += (s, e) => vm.UnLoaded_Command.Execute(null);
         }
 
-        /// <summary>
-        /// 控件的事件转给其 Tag 绑定的命令，命令参数为该控件的数据（界面加载时的绑定不算用户修改）
-        /// </summary>
         private void Row_Command(object sender, RoutedEventArgs e)
         {
-            FrameworkElement element = (FrameworkElement)sender;
-            ICommand command = element.Tag as ICommand;
-            if (command != null && element.IsLoaded)
-                command.Execute(element.DataContext);
+            UC_Tool.TagCommand.Execute(sender);
         }
 
         /// <summary>
