@@ -68,12 +68,7 @@ namespace Ixsario.Tests
 
         private static MessageResponseBase Init(Type request) => ((MessageRequestBase)Activator.CreateInstance(request)).DoServiceWithoutMsg();
 
-        /// <summary>The Gt3 service's own call (DoGt3ServiceSync wraps it in a WPF progress window) and its answer.</summary>
-        private static Gt3ResponseBase Send(Gt3ServiceBase service, Gt3RequestBase request)
-        {
-            typeof(Gt3ServiceBase).GetMethod("DoRealService", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(service, new object[] { request });
-            return (Gt3ResponseBase)typeof(Gt3ServiceBase).GetField("response", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(service);
-        }
+        private static Gt3ResponseBase Send(Gt3ServiceBase service, Gt3RequestBase request) => ServerFixture.SendGt3(service, request);
 
         /// <summary>
         /// Submits a return as the screens do, through the Gt3 service's own call (DoGt3ServiceSync wraps it

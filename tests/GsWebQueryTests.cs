@@ -60,8 +60,7 @@ namespace Ixsario.Tests
 
         private static T Send<T>(Gt3ServiceBase service, Gt3RequestBase request) where T : Gt3ResponseBase
         {
-            typeof(Gt3ServiceBase).GetMethod("DoRealService", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(service, new object[] { request });
-            var response = (T)typeof(Gt3ServiceBase).GetField("response", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(service);
+            var response = (T)ServerFixture.SendGt3(service, request);
             Assert.True(response.RtnCode == "0000", response.Message);
             return response;
         }

@@ -6,7 +6,6 @@ using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GrsdssbbCb;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.MessageBase;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Service;
-using System.Reflection;
 using Ixsario.GsWeb;
 using Ixsario.GsWeb.Model.Sbxxzf;
 using Ixsario.GsWeb.View.UC_SbcxZf.VO.Request;
@@ -74,9 +73,7 @@ namespace Ixsario.Tests
             Gt3GsFunction.userData = new Gt3NsrDjxx { Nsrsbh = "110101198803150018" };
 
             // voiding a voucher number that was never filed: rtn_code 1, Reason "异常原因：..."
-            var service = new SbcxzfGt3Service();
-            typeof(Gt3ServiceBase).GetMethod("DoRealService", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(service, new object[] { new sbbzftjrequest { Yzpzxh = "99999999999999999999", LrrDm = "21100WSBS00" } });
-            var response = (Gt3ResponseBase)typeof(Gt3ServiceBase).GetField("response", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(service);
+            Gt3ResponseBase response = ServerFixture.SendGt3(new SbcxzfGt3Service(), new sbbzftjrequest { Yzpzxh = "99999999999999999999", LrrDm = "21100WSBS00" });
             Assert.NotEqual(Res_RtnCode.SUCCESS, response.RtnCode);
             Assert.Equal("应征凭证序号99999999999999999999不存在。", response.Message);
             Assert.StartsWith("异常原因：", response.Reason);

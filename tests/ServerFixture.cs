@@ -1,4 +1,7 @@
 using System;
+using System.Reflection;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.MessageBase;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.Service;
 using System.Text;
 using StandInServer;
 using Xunit;
@@ -17,6 +20,13 @@ namespace Ixsario.Tests
         }
 
         public string BaseUrl => Server.BaseUrl;
+
+        /// <summary>The Gt3 service's own call (DoGt3ServiceSync wraps it in a WPF progress window) and its answer.</summary>
+        internal static Gt3ResponseBase SendGt3(Gt3ServiceBase service, Gt3RequestBase request)
+        {
+            typeof(Gt3ServiceBase).GetMethod("DoRealService", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(service, new object[] { request });
+            return (Gt3ResponseBase)typeof(Gt3ServiceBase).GetField("response", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(service);
+        }
 
         public void Dispose() => Server.Dispose();
     }
