@@ -1192,20 +1192,22 @@ namespace Ixsario.GsWeb.ViewModel.VM_ZxnssbAb
 
         /// <summary>
         /// Rebuilds the totals from scratch on every call, so rows that were removed or edited
-        /// never leave stale sums behind. The chosen total rate SlHj is entered once for the whole
-        /// return rather than summed per row, so it is saved before the reset and restored after
-        /// it. With an empty or null row list, nothing is rebuilt and the previous totals object
-        /// stays as it is.
+        /// never leave stale sums behind. The chosen total rate SlHj and its quick deduction SskcsHj
+        /// are chosen once for the whole return rather than summed per row, so both are saved before
+        /// the reset and restored after it. With an empty or null row list, nothing is rebuilt and
+        /// the previous totals object stays as it is.
         /// </summary>
         private void GetSum_Action()
         {
             if (ZxnssbAbDataList != null && ZxnssbAbDataList.Count > 0)
             {
-                // Carry the user-selected total rate across the reset; a new SelfDeclarationTotals
-                // would otherwise drop it and every later tax figure would multiply by zero.
+                // Carry the user-selected total rate and its quick deduction across the reset; a new
+                // SelfDeclarationTotals would otherwise drop them.
                 double sl = ZxnssbAbHj.SlHj;
+                double sskcs = ZxnssbAbHj.SskcsHj;
                 ZxnssbAbHj = new SelfDeclarationTotals();
                 ZxnssbAbHj.SlHj = sl;
+                ZxnssbAbHj.SskcsHj = sskcs;
                 foreach (SelfDeclarationDetail mx in ZxnssbAbDataList)
                 {
                     ZxnssbAbHj.SreHj += mx.Sre;
@@ -1233,13 +1235,13 @@ namespace Ixsario.GsWeb.ViewModel.VM_ZxnssbAb
                         // case, so any value typed into the editable total field is overwritten
                         // here.
                         ZxnssbAbHj.JcfyHj = 3500;
-                        // Example: income 12000, pre-tax deductions 1000, the fixed 3500 and
-                        // allowed donations 0 give a taxable amount of 7500.
-                        ZxnssbAbHj.YnssdeHj = ZxnssbAbHj.SreHj - ZxnssbAbHj.SqkcxmHj - ZxnssbAbHj.JcfyHj - ZxnssbAbHj.ZykcjzeHj;
+                        // Example: income 12000, exempt income 0, pre-tax deductions 1000, the fixed
+                        // 3500 and allowed donations 0 give a taxable amount of 7500.
+                        ZxnssbAbHj.YnssdeHj = ZxnssbAbHj.SreHj - ZxnssbAbHj.Mssdje - ZxnssbAbHj.SqkcxmHj - ZxnssbAbHj.JcfyHj - ZxnssbAbHj.ZykcjzeHj;
                         // Tax payable is taxable amount times rate, rounded to cents with halves
                         // away from zero, less the quick deduction. Example: 7500 × 0.2 = 1500.00,
-                        // minus 555 gives 945. SskcsHj is not reset here, so it keeps whatever the
-                        // last rate change set.
+                        // minus 555 gives 945. SskcsHj is carried across the reset above, so it
+                        // keeps whatever the last rate change set.
                         ZxnssbAbHj.YnseHj = Math.Round(ZxnssbAbHj.YnssdeHj * ZxnssbAbHj.SlHj, 2, MidpointRounding.AwayFromZero) - ZxnssbAbHj.SskcsHj;
                         // Tax still due is tax payable less tax relief and tax already paid, for
                         // example 945 - 0 - 300 = 645. It can come out negative when more was paid
@@ -1292,7 +1294,7 @@ namespace Ixsario.GsWeb.ViewModel.VM_ZxnssbAb
                     ZxnssbAbHj.SskcsHj = (double)result.ToList()[0].sskcs;
                 }
 
-                ZxnssbAbHj.YnssdeHj = ZxnssbAbHj.SreHj - ZxnssbAbHj.SqkcxmHj - ZxnssbAbHj.JcfyHj - ZxnssbAbHj.ZykcjzeHj;
+                ZxnssbAbHj.YnssdeHj = ZxnssbAbHj.SreHj - ZxnssbAbHj.Mssdje - ZxnssbAbHj.SqkcxmHj - ZxnssbAbHj.JcfyHj - ZxnssbAbHj.ZykcjzeHj;
                 ZxnssbAbHj.YnseHj = Math.Round(ZxnssbAbHj.YnssdeHj * ZxnssbAbHj.SlHj, 2, MidpointRounding.AwayFromZero) - ZxnssbAbHj.SskcsHj;
                 ZxnssbAbHj.YbtseHj = ZxnssbAbHj.YnseHj - ZxnssbAbHj.JmseHj - ZxnssbAbHj.YjseHj;
             }
@@ -1314,9 +1316,6 @@ namespace Ixsario.GsWeb.ViewModel.VM_ZxnssbAb
         {
             if (rbtQdgzIsChecked)
             {
-                // Unlike GetSum_Action and Hj_Sl_Action, this formula also subtracts the
-                // tax-exempt income total. The three paths therefore give different taxable
-                // amounts whenever Mssdje is nonzero.
                 ZxnssbAbHj.YnssdeHj = ZxnssbAbHj.SreHj - ZxnssbAbHj.Mssdje - ZxnssbAbHj.SqkcxmHj - ZxnssbAbHj.JcfyHj - ZxnssbAbHj.ZykcjzeHj;
                 ZxnssbAbHj.YnseHj = Math.Round(ZxnssbAbHj.YnssdeHj * ZxnssbAbHj.SlHj, 2, MidpointRounding.AwayFromZero) - ZxnssbAbHj.SskcsHj;
                 ZxnssbAbHj.YbtseHj = ZxnssbAbHj.YnseHj - ZxnssbAbHj.JmseHj - ZxnssbAbHj.YjseHj;
