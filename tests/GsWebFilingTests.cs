@@ -134,14 +134,14 @@ namespace Ixsario.Tests
             Assert.Equal("1975.2", filing["Sbsk"]);
         }
 
-        /// <summary>A form B view model after Init, with a foreign salary and a foreign labour income from the US.</summary>
-        private static ZxnssbBbViewModel FormB()
+        /// <summary>A form B view model after Init, with a foreign salary and a foreign labour income from the US, and any more rows given.</summary>
+        private static ZxnssbBbViewModel FormB(params GrsdszxsbBbSbMxVo[] more)
         {
             var vm = new ZxnssbBbViewModel();
             Call(vm, "req_DoServiceSyncCompleted", Init(typeof(Ixsario.GsWeb.View.UC_GrsdszxnssbbB.VO.Request.Request_InitData)));
             var salary = new GrsdszxsbBbSbMxVo { Index = 1, SdlygdqDm = "840", Sre = 120000, Ylbxje = 6000, Jcfy = 57600, SdxmDm = "0101" };
             var labour = new GrsdszxsbBbSbMxVo { Index = 2, SdlygdqDm = "840", Sre = 20000, Jcfy = 4000, SdxmDm = "0400" };
-            foreach (GrsdszxsbBbSbMxVo row in new[] { salary, labour })
+            foreach (GrsdszxsbBbSbMxVo row in new[] { salary, labour }.Concat(more))
             {
                 vm.SbmxList.Add(row);
                 vm.ChangeSl_Command.Execute(row);
@@ -173,24 +173,26 @@ namespace Ixsario.Tests
         [Fact]
         public void FormBReturnBuiltByItsViewModelIsFiled()
         {
-            ZxnssbBbViewModel vm = FormB();
+            // a third row, a labour income from Hong Kong: (5000 - 1000) × 20% = 800, nothing paid there
+            ZxnssbBbViewModel vm = FormB(new GrsdszxsbBbSbMxVo { Index = 3, SdlygdqDm = "344", Sre = 5000, Jcfy = 1000, SdxmDm = "0400" });
             vm.Nsrxx.Djxh = _person["Djxh"];
             vm.Nsrxx.Skssqq = "2017-01-01";
             vm.Nsrxx.Skssqz = "2017-12-31";
             vm.Nsrxx.SlswjgDm = "11101050000";
             var ywbw = new PersonalTaxBusinessMessage();
             Call(vm, "IniYbtse");
+            Assert.Equal(new double[] { 2820, 0, 800 }, vm.SbmxList.Select(row => row.Ybtse));
             ywbw.GrsdszxsbBb.Body.DeclarationItems = (List<DeclarationDetail>)Call(vm, "GetGrsdszxsbAbMxList");
             ywbw.GrsdszxsbBb.Body.TaxDeductionItems = (List<TaxDeductionDetail>)Call(vm, "GetGrsdszxsbBbJsMxList");
             ywbw.GrsdszxsbBb.Head = (PersonalTaxFormBHead)Call(vm, "GetGrsdszxsbBbHead");
             ywbw.GrsdszxsbBb.Body.Summary = (DeclarationSummary)Call(vm, "GetGrsdszxsbBbSbHj");
-            Assert.Equal(61600, ywbw.GrsdszxsbBb.Body.Summary.JcfyHj);
+            Assert.Equal(62600, ywbw.GrsdszxsbBb.Body.Summary.JcfyHj);
 
             Dictionary<string, string> filing = File(new ZxnssbBbGt3Service(), "BDA0610351", ywbw, vm.Nsrxx.Skssqq, vm.Nsrxx.Skssqz, vm.Nsrxx.SlswjgDm);
-            Assert.Equal("61600", Filed(filing, "JcfyHj"));
-            Assert.Equal("7820", Filed(filing, "YnseHj"));
+            Assert.Equal("62600", Filed(filing, "JcfyHj"));
+            Assert.Equal("8620", Filed(filing, "YnseHj"));
             Assert.Equal("101060100", Filed(filing, "ZspmDm"));
-            Assert.Equal("2820", filing["Sbsk"]);
+            Assert.Equal("3620", filing["Sbsk"]);
         }
 
         [Fact]

@@ -510,12 +510,12 @@ namespace Ixsario.GsWeb.ViewModel.VM_ZxnssbBb
         /// </summary>
         private void IniYbtse()
         {
-            for (int i = 0; i < SbjkList.Count; i++)
+            foreach (GrsdszxsbBbSbMxVo mx in SbmxList)
             {
-                // Pairs rows by position, not by country: the per-country total at index i becomes
-                // the payable amount of income row i. This throws ArgumentOutOfRange when there
-                // are more country totals than income rows.
-                SbmxList[i].Ybtse=sbjkList[i].Bqybjse;
+                // Each country's total becomes the payable amount of that country's first income
+                // row; its other rows carry 0, so the totals count each country once.
+                mx.Ybtse = SbmxList.First(it => it.SdlygdqDm == mx.SdlygdqDm) != mx ? 0
+                    : sbjkList.Where(it => it.GbdqDm == mx.SdlygdqDm).Sum(it => it.Bqybjse);
             }
         }
 
