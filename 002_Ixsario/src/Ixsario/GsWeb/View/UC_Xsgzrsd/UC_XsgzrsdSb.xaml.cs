@@ -87,7 +87,7 @@ namespace Ixsario.GsWeb.View.UC_Xsgzrsd
         }
 
         /// <summary>
-        /// 应纳税所得额 = 转让收入额 - (限售股原值 + 合理税费)；应纳税额 = 应纳税所得额 × 20%；应补（退）税额 = 应纳税额 - 已扣缴税额
+        /// 应纳税所得额 = 转让收入额 - (限售股原值 + 合理税费)；应纳税额 = 应纳税所得额 × 20%（应纳税所得额不大于0时为0）；应补（退）税额 = 应纳税额 - 已扣缴税额
         /// </summary>
         private bool Compute()
         {
@@ -96,7 +96,7 @@ namespace Ixsario.GsWeb.View.UC_Xsgzrsd
                 return false;
             double xj = xsgyz + hlsf;
             double ynssde = sjzrsre - xj;
-            double ynse = Math.Round(ynssde * SL, 2, MidpointRounding.AwayFromZero);
+            double ynse = Math.Round(Math.Max(ynssde, 0) * SL, 2, MidpointRounding.AwayFromZero);
             txtXsgyzhhlsfxj.Text = xj.ToString("0.00");
             txtYnssde.Text = ynssde.ToString("0.00");
             txtYnse.Text = ynse.ToString("0.00");
