@@ -226,6 +226,8 @@ namespace Ixsario.Tests
             Dictionary<string, string> filing = File(new ScjyCbGt3Service(), "BDA0610755", ywbw, vm.Skssqq, vm.Skssqz, vm.Head.AcceptingTaxOfficeCode);
             Assert.Equal("0.3", Filed(filing, "Sl"));
             Assert.Equal("911101087000000002", Returns.CUnits(Returns.Doc(filing))[1].Element("InvestedEntityTaxpayerId").Value);
+            // the form was built by 重填, which sets each unit's share to the 100 the investor-type rule requires
+            Assert.Equal("100", Returns.CUnits(Returns.Doc(filing))[1].Element("InvoiceRatio").Value);
             Assert.Equal("10000", filing["Sbsk"]);
         }
 

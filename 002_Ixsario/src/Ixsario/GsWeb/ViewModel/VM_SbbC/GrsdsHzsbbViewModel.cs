@@ -970,6 +970,8 @@ namespace Ixsario.GsWeb.ViewModel.VM_SbbC
             vo2.IsTotalRow = "N";
             vo2.IsBtnVisible = "Visible";
             BtzdwList.Add(vo2);
+            // The same investor-type rules Loaded_Action applies to its freshly built rows.
+            IsChecked_Action("1");
 
             //合计栏重填
             Body.TaxRate = 0;
