@@ -267,7 +267,10 @@ namespace Ixsario.Tests
         {
             var vm = new GrsdsSewViewModel();
             typeof(GrsdsSewViewModel).GetField("userInfo", BindingFlags.NonPublic | BindingFlags.Instance).SetValue(vm, Gt3GsFunction.CurrentUserInfo);
+            // opened from the filing query with a return filed for 2017, which keeps its year
+            vm.Parlist = new List<Ixsario.GsWeb.Model.Sbxxzf.SewPrint> { new Ixsario.GsWeb.Model.Sbxxzf.SewPrint { sdnf = "2017", gzdwssxy_dm = "" } };
             Call(vm, "grsdsSewRequest_DoServiceSyncCompleted", Init(typeof(Ixsario.GsWeb.View.UC_GrsdsSew.VO.Request.GrsdsSewIniRequest)));
+            Assert.Equal("2017", vm.Head.Sdnf);
             Assert.Equal("201", vm.Head.SfzjlxDm);
             Assert.Equal("true", vm.ZhtsIsReadOnly);
         }

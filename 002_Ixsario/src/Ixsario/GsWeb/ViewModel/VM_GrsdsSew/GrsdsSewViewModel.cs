@@ -266,9 +266,9 @@ namespace Ixsario.GsWeb.ViewModel.VM_GrsdsSew
                             ZhtsIsReadOnly = "true";
                         }
 
-                        // SetHeadAndBody runs before IniNsrxx. Name, document type, document
-                        // number and income year loaded from Parlist are then overwritten with the
-                        // current user's data and the previous year.
+                        // SetHeadAndBody runs before IniNsrxx. Name, document type and document
+                        // number loaded from Parlist are then overwritten with the current user's
+                        // data; the income year stays the filed return's own.
                         if (Parlist != null)
                         {
                             SetHeadAndBody(Parlist);
@@ -315,9 +315,12 @@ namespace Ixsario.GsWeb.ViewModel.VM_GrsdsSew
             Head.Nsrxm = userInfo.UserData.Xtsbm1;
             Head.SfzjlxDm = userInfo.UserData.Xtsbm2;
             Head.Sfzjhm = userInfo.UserData.Xtsbm3;
-            // The income year is always the year before the server's current year: server year N
-            // gives "N-1".
-            Head.Sdnf = (RuntimeEnvironment.Current.ServerDateTime.Year - 1).ToString();
+            // A new return's income year is the year before the server's current year: server
+            // year N gives "N-1". A filed return (Parlist) keeps its own year.
+            if (Parlist == null)
+            {
+                Head.Sdnf = (RuntimeEnvironment.Current.ServerDateTime.Year - 1).ToString();
+            }
             Head.Jbrxm = userInfo.UserData.Xtsbm1;
             if (!string.IsNullOrEmpty(Head.GjDm))
             {
