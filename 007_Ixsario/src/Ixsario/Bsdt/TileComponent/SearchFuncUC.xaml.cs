@@ -53,11 +53,12 @@ namespace Ixsario.Bsdt.TileComponent
         {
             try
             {
-                // A blank box stops the search and clears the results but keeps _oldValue.
+                // A blank box stops the search, clears the results and forgets the last search.
                 if (string.IsNullOrEmpty(txtSearchContent.Text.Trim()))
                 {
                     _bkWorker.CancelAsync();
                     pnlBody.Children.Clear();
+                    _oldValue = string.Empty;
                     return;
                 }
                 if (txtSearchContent.Text.Trim() == _oldValue)
