@@ -77,8 +77,10 @@ namespace Ixsario.Bsdt.TileComponent
                 newTile.TileClick += new TileClickHandler(functionTile_TileClick);
                 newTile.RemoveShortCut += new RemoveTileShortcutHandler(tile_RemoveShortCut);
                 newTile.IsInShortcutCategory = true;
-                // Marks the source tile too, so it reflects that a shortcut for it now exists.
+                // Marks the source tile and its info too, so neither it nor a search result built
+                // from the info offers the shortcut again.
                 tile.IsInShortcutCategory = true;
+                tileInfo.IsInShortcutCategory = true;
 
                 _shortcutPanel.AddTile(newTile);
 
@@ -147,6 +149,12 @@ namespace Ixsario.Bsdt.TileComponent
 
                 TileInfo tileInfo = ((FrameworkElement)sender).Tag as TileInfo;
                 (_shortcutPanel.Tag as TilePanelInfo).TileInfos.Remove(tileInfo.FullName);
+
+                // The source function, named without the "ST_" prefix, offers the shortcut again.
+                foreach (ModuleInfo module in TileConfigHelper.ActualModules.Values)
+                    foreach (TileInfo source in module.GetAllTiles())
+                        if (source.FullName == tileInfo.FullName.Replace("ST_", ""))
+                            source.IsInShortcutCategory = false;
             }
             catch (Exception ex) {
                 Console.WriteLine("tile_RemoveShortCut error:" + ex.Message);

@@ -87,7 +87,10 @@ namespace Jalbeza.CustomControls.WPF.Metro
         {
             get
             {
-                return base.IsInShortcutCategory;
+                // A tile built from a TileInfo follows its info's mark, which MainBodyUC sets when
+                // a shortcut is added and clears when it is removed.
+                TileInfo info = Tag as TileInfo;
+                return info != null ? info.IsInShortcutCategory : base.IsInShortcutCategory;
             }
             set
             {
