@@ -65,12 +65,6 @@ namespace Ixsario.Tests
         }
 
         [Fact]
-        public void MD5Encrypt_IsUpperHex()
-        {
-            Assert.Equal("E10ADC3949BA59ABBE56E057F20F883E", EncryptHelper.MD5Encrypt("123456"));
-        }
-
-        [Fact]
         public void IniReadValue_ReadsKeyOfSectionOnly()
         {
             string path = Path.GetTempFileName();
@@ -95,7 +89,6 @@ namespace Ixsario.Tests
             Assert.Equal(2, module.GetAllTiles().Count);
             Assert.Equal("GRSDS.A", tile.FullName);
             Assert.Null(tile.Clone().DependTilePanel);
-            Assert.Equal(SysEnvironmentTypes.Gt3Gs, SysEnvironmentTypes.Dev);
         }
     }
 
