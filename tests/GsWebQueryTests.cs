@@ -13,6 +13,7 @@ using Ixsario.GsWeb.Model.ZxnssbAb;
 using Ixsario.GsWeb.View.UC_GrnsxxCx.VO.Request;
 using Ixsario.GsWeb.View.UC_GrnsxxCx.VO.Response;
 using Ixsario.GsWeb.View.UC_RegisterInfo.VO.Request;
+using Ixsario.GsWeb.View.UC_RegisterInfo.VO.Response;
 using Ixsario.GsWeb.View.UC_SbcxZf.VO.Request;
 using Ixsario.GsWeb.View.UC_SbcxZf.VO.Response;
 using Ixsario.GsWeb.View.UC_Wszmcx.VO.Request;
@@ -106,16 +107,26 @@ namespace Ixsario.Tests
         public void Registration_ThenTheGateFindsThePerson_AndPrintReadsItBack()
         {
             Login("李四", "110101198002021234");
-            // QueryZrrGt3Service.QuerySync sends this query through SbcxzfGt3Service
+            var yhxx = new gs_jl_yhxx { Xm = "李四", Sfzjlx_dm = "201", Sfzjhm = "110101198002021234", Gj_dm = "156", Sbmm = EncryptHelper.MD5Encrypt("123456") };
+            string djxh = Send<Response_RegisterInfo_Register>(new Request_RegisterInfo_Register { Yhxx = yhxx }).Zrrxx.Djxh;
+
+            // QueryZrrGt3Service.QuerySync: this query through SbcxzfGt3Service, its own completion handler keeps the
+            // answer for the screens (ZrrdjxxList[0]), true when the list is not empty
             var query = new NaturalPersonInfoQueryRequest { Zjhm = "110101198002021234", ZjzlDm = "201", Xm = "李四" };
-            Assert.Empty(Send<NaturalPersonInfoQueryResponse>(new SbcxzfGt3Service(), query).ZrrxxGrid);
+            Func<bool> querySync = () =>
+            {
+                typeof(QueryZrrGt3Service).GetMethod("Service_DoGt3ServiceSyncCompleted", BindingFlags.NonPublic | BindingFlags.Static)
+                    .Invoke(null, new object[] { Send<NaturalPersonInfoQueryResponse>(new SbcxzfGt3Service(), query) });
+                return QueryZrrGt3Service.ZrrdjxxList.Count > 0;
+            };
+            // registered with 注册 alone: the filing tiles' QuerySync("A") refuses, the registration tile opens
+            Assert.False(querySync());
 
             NaturalPersonList registered = Register("李四", "110101198002021234");
-            Assert.False(string.IsNullOrEmpty(registered.TaxpayerId));
+            Assert.Equal(djxh, registered.RegistrationId);
 
-            // the gate's own completion handler keeps the answer for the screens (ZrrdjxxList[0])
-            typeof(QueryZrrGt3Service).GetMethod("Service_DoGt3ServiceSyncCompleted", BindingFlags.NonPublic | BindingFlags.Static)
-                .Invoke(null, new object[] { Send<NaturalPersonInfoQueryResponse>(new SbcxzfGt3Service(), query) });
+            // after the registration: QuerySync("B") is true, so the registration tile refuses and the filing tiles open
+            Assert.True(querySync());
             NaturalPersonInfoItem found = Assert.Single(QueryZrrGt3Service.ZrrdjxxList);
             Assert.Equal(registered.RegistrationId, found.Djxh);
             Assert.Equal("156", found.GjDm);
@@ -203,7 +214,7 @@ namespace Ixsario.Tests
             Send<MessageResponseBase>(new Request_RegisterInfo_Register { Yhxx = yhxx });
             Assert.Equal("Y", Send<Response_IsCheck>(new Request_IsCheck { IdDocumentType = "201", IdDocumentNumber = "110101198005051234" }).Remark);
 
-            string djxh = QueryPersonDjxh("钱七", "110101198005051234");
+            string djxh = Register("钱七", "110101198005051234").RegistrationId;
             string yzpzxh = FileFormA(djxh, 80);
             var query = new Request_QueryData { IdType = "201", IdNumber = "110101198005051234", RegistrationNo = djxh, DeclarationFormType = "",
                 TaxPeriodStart = new DateTime(2016, 1, 1), TaxPeriodEnd = new DateTime(2016, 12, 31) };
@@ -215,9 +226,6 @@ namespace Ixsario.Tests
             Assert.Equal(80, Assert.Single(mx.Zxsb_aList).PaidOrRefundTax);
             Assert.Equal(80, Assert.Single(mx.Zxsb_aHjList).Ybtse);
         }
-
-        private static string QueryPersonDjxh(string xm, string sfzjhm) =>
-            Send<NaturalPersonInfoQueryResponse>(new SbcxzfGt3Service(), new NaturalPersonInfoQueryRequest { Zjhm = sfzjhm, ZjzlDm = "201", Xm = xm }).ZrrxxGrid[0].Djxh;
 
         [Fact]
         public void Certificate_ShowsTheFiledTax_AndNothingForAnotherTaxpayer()

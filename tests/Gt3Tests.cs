@@ -1,11 +1,8 @@
 using System;
-using System.Collections.Generic;
 using System.Xml;
 using Ixsario.Core;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GrsdssbbCb;
-using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.MessageBase;
-using Ixsario.Gt3MessageService.Gt3ServiceClient.Service;
 using Ixsario.GsWeb;
 using Ixsario.GsWeb.Model.Sbxxzf;
 using Ixsario.GsWeb.View.UC_SbcxZf.VO.Request;
@@ -38,30 +35,6 @@ namespace Ixsario.Tests
             Assert.Equal("", body.SelectSingleNode("Tzzxx").InnerXml);
             Assert.Equal("甲公司", body.SelectSingleNode("Btzdwlb/dfpjfrmxLb/Btzdwmc").InnerText);
             Assert.Equal("0", body.SelectSingleNode("Btzdwlb/hjje").InnerText);
-        }
-
-        [Fact]
-        public void Gt3CallQueriesARegisteredNaturalPerson()
-        {
-            lock (_server.Server.Store.Lock)
-                _server.Server.Store.RegisterPerson("李四", "201", "110101198803150017", "156", "1990-01-01", "1");
-            RuntimeEnvironment.Current.ServerDateTime = DateTime.Now;
-
-            // as Gt3ServiceBase.DoRealService builds the message
-            var request = new NaturalPersonInfoQueryRequest { Zjhm = "110101198803150017", Xm = "李四" };
-            request.DoNewTaxXml();
-            request.field2Document();
-            var postMsg = new ServiceMessage { TranId = request.TranId, Body = request.doTaxXmlDocument().InnerXml };
-            postMsg.ExpandDic = new Dictionary<string, string> { { "sjry", "21100WSBS00.IXSARIO" } };
-            ServiceMessage responseMsg = new Gt3ServiceHandle().DoHandle(postMsg, _server.BaseUrl + "Gt3Gszxnssb", "com.jalbeza.grsds.application.sb.grjcxxbb.handler.GrjcxxbbHandler");
-
-            var response = new NaturalPersonInfoQueryResponse();
-            response.RtnCode = responseMsg.RtnCode + responseMsg.Code;
-            Assert.Equal(Res_RtnCode.SUCCESS, response.RtnCode);
-            response.setTaxXmlDocument(responseMsg.Body);
-            NaturalPersonInfoItem person = Assert.Single(response.ZrrxxGrid);
-            Assert.Equal("李四", person.Xm);
-            Assert.False(string.IsNullOrEmpty(person.Djxh));
         }
 
         [Fact]

@@ -86,7 +86,7 @@ namespace StandInServer
             answer.Add(child);
         }
 
-        /// <summary>自然人登记信息查询：by Djxh, Nsrsbh, ID (type and number) and name, each if given.</summary>
+        /// <summary>自然人登记信息查询：persons whose B-table registration was filed (Jcxx), by Djxh, Nsrsbh, ID (type and number) and name, each if given.</summary>
         private static string QueryPersons(Store store, XElement tax, XElement answer)
         {
             string djxh = Wire.Val("Djxh|RegistrationNumber", tax), nsrsbh = Wire.Val("Nsrsbh|TaxpayerId", tax), xm = Wire.Val("Xm|FullName", tax),
@@ -94,7 +94,7 @@ namespace StandInServer
             var grid = new XElement("ZrrxxGrid");
             if (djxh + nsrsbh + zjhm != "")
                 foreach (Dictionary<string, string> p in store.Persons)
-                    if ((djxh == "" || p.Get("Djxh") == djxh) && (nsrsbh == "" || string.Equals(p.Get("Nsrsbh"), nsrsbh, StringComparison.OrdinalIgnoreCase))
+                    if (p.Get("Jcxx") != "" && (djxh == "" || p.Get("Djxh") == djxh) && (nsrsbh == "" || string.Equals(p.Get("Nsrsbh"), nsrsbh, StringComparison.OrdinalIgnoreCase))
                         && (zjhm == "" || string.Equals(p.Get("Sfzjhm"), zjhm, StringComparison.OrdinalIgnoreCase) && (zjlx == "" || p.Get("Sfzjlx_dm") == zjlx))
                         && (xm == "" || p.Get("Xm") == xm))
                         grid.Add(Wire.Shape("zrrxxlb", Zrrxx, p));
