@@ -17,7 +17,6 @@ using Ixsario.Uc.XCNsrxx;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GrsdsSew;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GrsdssbbCb;
-using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Xsgzrsd;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Common.Taxpayer.Registration;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_DJ_00004;
@@ -266,19 +265,6 @@ namespace Ixsario.Tests
             Call(vm, "grsdsSewRequest_DoServiceSyncCompleted", Init(typeof(Ixsario.GsWeb.View.UC_GrsdsSew.VO.Request.GrsdsSewIniRequest)));
             Assert.Equal("201", vm.Head.SfzjlxDm);
             Assert.Equal("true", vm.ZhtsIsReadOnly);
-        }
-
-        [Fact]
-        public void RestrictedShareReturnIsFiled()
-        {
-            var detail = new RestrictedShareIncomeDetail { GpDm = "600000", Gpmc = "示例股份", Zrgs = 10000, Sjzrsre = 150000, Xsgyz = 100000, Hlsf = 500, Xsgyzhhlsfxj = 100500, Ynssde = 49500, Sl1 = 0.2, Ynse = 9900, Ykjse = 9000, Ytbse = 900 };
-            var ywbw = new RestrictedShareBusinessMessage { XsgzrsdgrsdsqssbbBzds = new SalaryReturnDocument() };
-            ywbw.XsgzrsdgrsdsqssbbBzds.XsgzrsdgrsdsqssbbHead = new RestrictedShareReturnHead { Nsrsbh = _person["Nsrsbh"], Djxh = _person["Djxh"], Skssqq = "2017-06-01", Skssqz = "2017-06-30", SlswjgDm = "11101050000" };
-            ywbw.XsgzrsdgrsdsqssbbBzds.XsgzrsdgrsdsqssbbBody = new SalaryReturnBody { TaxpayerInfo = new TaxpayerBasicInfo { TaxpayerName = "王五" }, AccountingAgentInfo = new AccountingAgentInfo(), SalaryIncomeDetails = detail };
-
-            Dictionary<string, string> filing = File(new Ixsario.GsWeb.Model.Xsgzrsd.XsgzrsdGt3Service(), "BDA0610094", ywbw, "2017-06-01", "2017-06-30", "11101050000");
-            Assert.Equal("600000", Filed(filing, "GpDm"));
-            Assert.Equal("9900", Filed(filing, "Ynse"));
         }
     }
 }

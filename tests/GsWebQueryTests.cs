@@ -183,8 +183,13 @@ namespace Ixsario.Tests
 
             // DeclarationVoidViewModel and PersonalTaxQueryViewModel both show XsgList[0] in WageTaxAccountingControl
             Response_Cxsbmx detail = Send<Response_Cxsbmx>(new Request_Cxsbmx { yzpzxh = yzpzxh, yzpzzlDm = "BDA0610094", djxh = djxh });
-            Assert.Equal("600000", Assert.Single(detail.XsgList).Gpdm);
-            var mx = Send<Response_MxQueryData>(new Request_MxQueryData { DeclarationNo = yzpzxh, DeclarationFormType = "5", IdType = "201", IdNumber = "110101198008081234" });
+            var xsg = Assert.Single(detail.XsgList);
+            Assert.Equal(("600000", 9900m), (xsg.Gpdm, xsg.Ynse));
+            // the tax-information list: the amount due, the income and its item (0900 财产转让所得)
+            var row = Assert.Single(Send<Response_QueryData>(new Request_QueryData { IdType = "201", IdNumber = "110101198008081234", RegistrationNo = djxh,
+                DeclarationFormType = "5", TaxPeriodStart = new DateTime(2016, 1, 1), TaxPeriodEnd = new DateTime(2016, 12, 31) }).NsxxList);
+            Assert.Equal((900m, 150000m, "0900"), (row.WithheldTax, row.Sre, row.ItemCode));
+            var mx = Send<Response_MxQueryData>(new Request_MxQueryData { DeclarationNo = row.Sbxh, DeclarationFormType = row.Sbblx, IdType = "201", IdNumber = "110101198008081234" });
             Assert.Equal(900, Assert.Single(mx.XsgList).Ybtse);
         }
 

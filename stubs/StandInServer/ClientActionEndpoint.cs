@@ -224,9 +224,9 @@ namespace StandInServer
                 if (Date(f.Get("Sssqz"), DateTime.MaxValue) < from || Date(f.Get("Sssqq"), DateTime.MinValue) > to) continue;
                 XElement doc = Returns.Doc(f);
                 list.Add(new XElement("QueryResultEntity", new XElement("Xh", list.Elements().Count() + 1),
-                    new XElement("ItemCode", Wire.Val("SdxmDm", doc)), new XElement("ItemCodeName", Wire.Val("GrsdssdxmMc|Sdxmmc", doc)),
+                    new XElement("ItemCode", Wire.Val("SdxmDm", doc, form)), new XElement("ItemCodeName", Wire.Val("GrsdssdxmMc|Sdxmmc", doc)),
                     new XElement("ReportFormName", form.Element("Mc").Value), new XElement("Skssq", f.Get("Sssqq")), new XElement("Skssz", f.Get("Sssqz")),
-                    new XElement("Sre", Returns.Num(Wire.Val("SreHj|Sre|Btzdwynssdehj", doc)).ToString(CultureInfo.InvariantCulture)),
+                    new XElement("Sre", Returns.Num(Wire.Val("SreHj|Sre|Btzdwynssdehj|Sjzrsre", doc)).ToString(CultureInfo.InvariantCulture)),
                     new XElement("WithheldTax", f.Get("Sbsk")), new XElement("TaxCollectionCode", Wire.Val("ZspmDm", doc)),
                     new XElement("DeclarationDate", f.Get("Sbrq")), new XElement("Sbxh", f.Get("Yzpzxh")), new XElement("Sbblx", form.Element("Sbblx").Value)));
             }
@@ -291,7 +291,7 @@ namespace StandInServer
             if (f != null && f.Get("Zfbz") != "Y" && person != null && string.Equals(person.Get("Nsrsbh"), nsrsbh, StringComparison.OrdinalIgnoreCase))
             {
                 XElement doc = Returns.Doc(f);
-                string sdxm = Wire.Val("SdxmDm", doc);
+                string sdxm = Wire.Val("SdxmDm", doc, Form(store, f.Get("YzpzzlDm")));
                 string zspm = Wire.Val("ZspmDm", doc);
                 if (zspm == "") zspm = store.Table("SdxmZspm").FirstOrDefault(m => m.Element("grsdssdxm_dm").Value == sdxm)?.Element("zspm_dm").Value ?? "";
                 string tpr = f.Get("LrrDm");

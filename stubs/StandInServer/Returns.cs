@@ -51,7 +51,7 @@ namespace StandInServer
         public static XElement Doc(Dictionary<string, string> filing) => XElement.Parse(filing.Get("Ywbw"));
 
         /// <summary>Tax due or refundable, as the form's totals give it.</summary>
-        public static double Sbsk(XElement doc) => Num(Wire.Val("YbtseHj|Ybtse|Ybsehj|SummaryDueTax", doc));
+        public static double Sbsk(XElement doc) => Num(Wire.Val("YbtseHj|Ybtse|Ybsehj|SummaryDueTax|Ytbse", doc));
 
         public static double Num(string text) =>
             double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out double d) ? d : 0;
