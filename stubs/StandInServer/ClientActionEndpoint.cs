@@ -55,13 +55,14 @@ namespace StandInServer
         /// <summary>Fills the reply; returns null, or the reason of a business failure.</summary>
         private static string Dispatch(Store store, string target, string method, XElement req, XElement reply)
         {
-            // Init handlers: code tables as codes.xml lists them
+            // Init handlers: code tables as codes.xml lists them, the tax years up to this year
             XElement init = store.Codes.Elements("handler").FirstOrDefault(h => (string)h.Attribute("target") == target && (string)h.Attribute("method") == method);
             if (init != null)
             {
                 foreach (XElement item in init.Elements())
                     reply.Add(item.Name == "now" ? new XElement((string)item.Attribute("name"), DateTime.Now.ToString(Wire.DateTimeFormat))
-                        : Wire.List((string)item.Attribute("name"), store.Table((string)item.Attribute("table"))));
+                        : Wire.List((string)item.Attribute("name"), item.Name == "years" ? Years((int)item.Attribute("from"))
+                            : store.Table((string)item.Attribute("table"))));
                 return null;
             }
             string handler = target.Substring(target.LastIndexOf('.') + 1);
@@ -84,6 +85,10 @@ namespace StandInServer
                 default: return "未知的处理方法：" + target + "." + method;
             }
         }
+
+        /// <summary>Tax years (SystemCodeItem, Dm = Dmmc = the year) from the first one up to the current year.</summary>
+        private static IEnumerable<XElement> Years(int from) =>
+            Enumerable.Range(from, DateTime.Now.Year - from + 1).Select(y => new XElement("SystemCodeItem", new XElement("Dm", y), new XElement("Dmmc", y)));
 
         #region CA登录（ClientInitHandler）、签名报文
 
