@@ -306,7 +306,7 @@ namespace StandInServer
                     new XElement("nsxm", dyfs == "1" ? zspm : sdxm), new XElement("skssqq", f.Get("Sssqq")), new XElement("skssqz", f.Get("Sssqz")),
                     new XElement("rkqr", f.Get("Sbrq")), new XElement("sjse", Returns.Num(f.Get("Sbsk")).ToString("0.00", CultureInfo.InvariantCulture))));
             }
-            reply.Add(list, Wire.List("sdxmdmList", store.Table("Sdxm")), Wire.List("zspmList", store.Table("ZspmSscks")),
+            reply.Add(list, Wire.List("sdxmdmList", store.Table("Sdxm")), Wire.List("zspmList", store.Table("Zspm")),
                 Wire.List("swjgList", store.Table("Swjg")), Wire.List("swryList", store.Table("Swry")));
             return null;
         }

@@ -15,16 +15,16 @@ namespace StandInServer
         public const string FormA = "BDA0610350", FormB = "BDA0610351", FormC = "BDA0610755", FormSew = "BDA0610009", FormXsg = "BDA0610094";
 
         // 自行纳税申报表A表 → ZxnssbAbEntity / ZxnssbAbHjEntity
-        private const string ARow = "Skssqq Skssqz ReliefStartDate=Sdqq ReliefEndDate=Sdqz Zgswjgdm=SlswjgDm Gjdqdm=GjDm Zxsbqx=ZxsbqxMc " +
+        private const string ARow = "Skssqq Skssqz ReliefStartDate=Sdqq ReliefEndDate=Sdqz Zgswjgdm=SlswjgDm Gjdqdm=GjDm Zxsbqx=ZxsbqxDm " +
             "Rzsgdwmc=Kjywrmc Gzdwsw_dm=Kjywrsbh Sdxmdm=SdxmDm Sdxmmc=GrsdssdxmMc IncomeAmount=Sre ExemptIncome=Mssdje Jbylbxf=Ylbxje " +
             "Jbyilbxf=Yilbxje UnemploymentInsurance=Sybx HousingFund=Zfgjj Ccyz Yxkcdsf=Yxkcse OtherDeduction=Qtkce Subtotal=SqkcxmHj Jcfy " +
             "TaxableAmount=Zykcjze Ynssde TaxRate=Sl1 Sskcs Ynse Jmse Yjse PaidOrRefundTax=Ybtse";
         private const string AHj = "Sre=SreHj Ynssde=YnssdeHj Ynse=YnseHj Jmse=JmseHj Ybtse=YbtseHj";
         // 自行纳税申报表B表 → ZxnssbBbEntity / ZxnssbBbMxEntity
         private const string BRow = "Skssqq=Skssqq|TaxPeriodStart Skssqz=Skssqz|TaxPeriodEnd Zgswjgdm=SlswjgDm|AcceptingOfficeCode Gjdqdm=SdlygdqDm " +
-            "Sdly=SdlygdqMc Sdxmdm=SdxmDm Sre PensionInsurance=Ylbxje MedicalInsurance=Yilbxje Sybxf=Sybx Zfgjj Ccyz Yxkcdsf=Yxkcse Qt=Qtkce " +
+            "Sdly=SdlygdqDm Sdxmdm=SdxmDm Sre PensionInsurance=Ylbxje MedicalInsurance=Yilbxje Sybxf=Sybx Zfgjj Ccyz Yxkcdsf=Yxkcse Qt=Qtkce " +
             "Hj=SqkcxmHj Jcfy Jze=Zykcjze Ynssde SalaryPayableTaxableAmount=Gzxjyynssde Sl=Sl1 Sskcs Ynse";
-        private const string BMx = "CountryOrRegion=GbdqMc|RegionName DeductionLimit=Kcxe|DeductionAmount Jwynse UncreditedBalance=Wnbkye|RemainingBalance " +
+        private const string BMx = "CountryOrRegion=GbdqDm|RegionCode DeductionLimit=Kcxe|DeductionAmount Jwynse UncreditedBalance=Wnbkye|RemainingBalance " +
             "CurrentPeriodTaxPaid=Bqybjse|CurrentPeriodTaxDue UnusedCreditBalance=Wkcye|UndeductedAmount";
         // 生产经营所得C表 → ScjyCbEntity / ScjyCbTzxxEntity
         private const string CRow = "TaxPeriodStart=Skssqq TaxPeriodEnd=Skssqz ResponsibleTaxAuthorityCode=SlswjgDm CountryRegionCode=Gjdqdm TaxpayerId=Nsrsbh " +
@@ -34,7 +34,7 @@ namespace StandInServer
         private const string CTz = "InvestedEntityName=Btzdwmc InvestedEntityTaxpayerId=Btzdwnsrsbh InvoiceRatio=Fpbl Ynssde=Je IsConsolidated=Sfhjd";
         // 限售股转让所得个人所得税清算申报表 → XsgEntity
         private const string XsgRow = "FillDate=Tbrq1 TaxPeriodStart=Skssqq TaxPeriodEnd=Skssqz Zgswjgdm=SlswjgDm Zjzhh=BrokerAccountNumber Gjdqdm=CountryCode " +
-            "Lxdh=ContactPhone Khyhmc=BankName Kjyhzh=BankAccountNumber Jnyxlxdz=ContactAddress Khmc=Name Khkjywrbh=AccountingAgentCode Khdz=Address " +
+            "Lxdh=ContactPhone Khyhmc=BankName Kjyhzh=BankAccountNumber Jnyxlxdz=ContactAddress Jnyxyb=PostalCode Khmc=Name Khkjywrbh=AccountingAgentCode Khdz=Address " +
             "Gpdm=GpDm Gpmc Zrgs ActualTransferIncome=Sjzrsre RestrictedShareCost=Xsgyz Hlsf Ynssde TaxRate=Sl1 Ynse Ykjse Ybtse=Ytbse";
         // 年所得12万元以上申报表 → SewPrint (one row per income item)
         private const string SewHead = "sdnf=Sdnf|DeclarationYear tbrq_1=Tbrq1|Lrrq|EntryDate slswjg_dm=SlswjgDm xm=Nsrxm|TaxpayerName gjhdqsz_dm=GjDm " +
