@@ -55,13 +55,14 @@ namespace StandInServer
         /// <summary>Fills the reply; returns null, or the reason of a business failure.</summary>
         private static string Dispatch(Store store, string target, string method, XElement req, XElement reply)
         {
-            // Init handlers: code tables as codes.xml lists them
+            // Init handlers: code tables as codes.xml lists them, the tax years up to this year
             XElement init = store.Codes.Elements("handler").FirstOrDefault(h => (string)h.Attribute("target") == target && (string)h.Attribute("method") == method);
             if (init != null)
             {
                 foreach (XElement item in init.Elements())
                     reply.Add(item.Name == "now" ? new XElement((string)item.Attribute("name"), DateTime.Now.ToString(Wire.DateTimeFormat))
-                        : Wire.List((string)item.Attribute("name"), store.Table((string)item.Attribute("table"))));
+                        : Wire.List((string)item.Attribute("name"), item.Name == "years" ? Years((int)item.Attribute("from"))
+                            : store.Table((string)item.Attribute("table"))));
                 return null;
             }
             string handler = target.Substring(target.LastIndexOf('.') + 1);
@@ -84,6 +85,10 @@ namespace StandInServer
                 default: return "未知的处理方法：" + target + "." + method;
             }
         }
+
+        /// <summary>Tax years (SystemCodeItem, Dm = Dmmc = the year) from the first one up to the current year.</summary>
+        private static IEnumerable<XElement> Years(int from) =>
+            Enumerable.Range(from, DateTime.Now.Year - from + 1).Select(y => new XElement("SystemCodeItem", new XElement("Dm", y), new XElement("Dmmc", y)));
 
         #region CA登录（ClientInitHandler）、签名报文
 
@@ -224,9 +229,9 @@ namespace StandInServer
                 if (Date(f.Get("Sssqz"), DateTime.MaxValue) < from || Date(f.Get("Sssqq"), DateTime.MinValue) > to) continue;
                 XElement doc = Returns.Doc(f);
                 list.Add(new XElement("QueryResultEntity", new XElement("Xh", list.Elements().Count() + 1),
-                    new XElement("ItemCode", Wire.Val("SdxmDm", doc)), new XElement("ItemCodeName", Wire.Val("GrsdssdxmMc|Sdxmmc", doc)),
+                    new XElement("ItemCode", Wire.Val("SdxmDm", doc, form)), new XElement("ItemCodeName", Wire.Val("GrsdssdxmMc|Sdxmmc", doc)),
                     new XElement("ReportFormName", form.Element("Mc").Value), new XElement("Skssq", f.Get("Sssqq")), new XElement("Skssz", f.Get("Sssqz")),
-                    new XElement("Sre", Returns.Num(Wire.Val("SreHj|Sre|Btzdwynssdehj", doc)).ToString(CultureInfo.InvariantCulture)),
+                    new XElement("Sre", Returns.Num(Wire.Val("SreHj|Sre|Btzdwynssdehj|Sjzrsre", doc)).ToString(CultureInfo.InvariantCulture)),
                     new XElement("WithheldTax", f.Get("Sbsk")), new XElement("TaxCollectionCode", Wire.Val("ZspmDm", doc)),
                     new XElement("DeclarationDate", f.Get("Sbrq")), new XElement("Sbxh", f.Get("Yzpzxh")), new XElement("Sbblx", form.Element("Sbblx").Value)));
             }
@@ -291,7 +296,7 @@ namespace StandInServer
             if (f != null && f.Get("Zfbz") != "Y" && person != null && string.Equals(person.Get("Nsrsbh"), nsrsbh, StringComparison.OrdinalIgnoreCase))
             {
                 XElement doc = Returns.Doc(f);
-                string sdxm = Wire.Val("SdxmDm", doc);
+                string sdxm = Wire.Val("SdxmDm", doc, Form(store, f.Get("YzpzzlDm")));
                 string zspm = Wire.Val("ZspmDm", doc);
                 if (zspm == "") zspm = store.Table("SdxmZspm").FirstOrDefault(m => m.Element("grsdssdxm_dm").Value == sdxm)?.Element("zspm_dm").Value ?? "";
                 string tpr = f.Get("LrrDm");
@@ -301,7 +306,7 @@ namespace StandInServer
                     new XElement("nsxm", dyfs == "1" ? zspm : sdxm), new XElement("skssqq", f.Get("Sssqq")), new XElement("skssqz", f.Get("Sssqz")),
                     new XElement("rkqr", f.Get("Sbrq")), new XElement("sjse", Returns.Num(f.Get("Sbsk")).ToString("0.00", CultureInfo.InvariantCulture))));
             }
-            reply.Add(list, Wire.List("sdxmdmList", store.Table("Sdxm")), Wire.List("zspmList", store.Table("ZspmSscks")),
+            reply.Add(list, Wire.List("sdxmdmList", store.Table("Sdxm")), Wire.List("zspmList", store.Table("Zspm")),
                 Wire.List("swjgList", store.Table("Swjg")), Wire.List("swryList", store.Table("Swry")));
             return null;
         }
