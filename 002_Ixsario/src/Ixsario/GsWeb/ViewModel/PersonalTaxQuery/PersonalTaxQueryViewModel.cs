@@ -1181,7 +1181,7 @@ namespace Ixsario.GsWeb.ViewModel.PersonalTaxQuery
                     }
 
                     //写后面部分
-                    int firstrow1 = firstrow + ZxsbAbDataList.Count;
+                    int firstrow1 = firstrow;
                     sheet.GetRow(firstrow1 + 1).GetCell(9).SetCellValue(ScjyCbEntity1.TotalTaxableIncome.ToString("0.00"));
                     sheet.GetRow(firstrow1 + 2).GetCell(9).SetCellValue(ScjyCbEntity1.InvestmentCostExpense.ToString("0.00"));
                     sheet.GetRow(firstrow1 + 3).GetCell(9).SetCellValue(ScjyCbEntity1.InvestmentTaxableIncome.ToString("0.00"));
