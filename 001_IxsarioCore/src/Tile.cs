@@ -463,7 +463,7 @@ namespace Ixsario.Core
         /// <returns></returns> 
         public TilePanelInfo CloneBaseInfo()
         {
-            // Copies layout, style and text fields only; tiles, DependModule, GroupRowCount,
+            // Copies layout, style and text fields only; tiles, DependModule,
             // AllowMove, CanMoveChild and HasShowInPanel take their defaults.
             TilePanelInfo ret = new TilePanelInfo();
             ret.TileMargin = this.TileMargin;
@@ -475,6 +475,7 @@ namespace Ixsario.Core
             ret.Title = this.Title;
             ret.TopMargin = this.TopMargin;
             ret.GroupColumnCount = this.GroupColumnCount;
+            ret.GroupRowCount = this.GroupRowCount;
             return ret;
         }
     }
