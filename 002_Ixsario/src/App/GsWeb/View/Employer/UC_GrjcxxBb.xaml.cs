@@ -816,8 +816,8 @@ namespace App.GsWeb.View.Employer
         }
 
         /// <summary>
-        /// Deletes the row whose xh is in the button's Tag. xh is not renumbered after a delete, so
-        /// an index past the end is clamped to the last row.
+        /// Deletes the row whose xh is in the button's Tag. xh is renumbered after a delete so it
+        /// matches the list position; an index past the end is clamped to the last row.
         /// </summary>
         private void btnDel_Click(object sender, RoutedEventArgs e)
         {
@@ -832,6 +832,10 @@ namespace App.GsWeb.View.Employer
                 // Any parse or index exception is swallowed; on failure the list and the display
                 // stay unchanged.
                 _rzsgdwList.Remove(_rzsgdwList[index]);
+                for (int i = 0; i < _rzsgdwList.Count; i++)
+                {
+                    _rzsgdwList[i].xh = i;
+                }
                 lb_rzsgdw.ItemsSource = null;
                 lb_rzsgdw.ItemsSource = _rzsgdwList;
             }
