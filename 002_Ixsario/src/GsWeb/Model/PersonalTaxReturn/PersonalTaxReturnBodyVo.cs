@@ -71,7 +71,7 @@ namespace GsWeb.Model.PersonalTaxReturn
             set
             {
                 lgys = value;
-                if (value == true && this.IsLaborIncome)
+                if (value == true && this.IsReductionEnabled)
                 {
                     this.PeriodTaxDue = Math.Round(this.Ynse * (this.ReductionRate) / 100, 2, MidpointRounding.AwayFromZero);
                     this.ActualTaxPayable = this.PeriodTaxDue - this.Jmse;
