@@ -122,6 +122,9 @@ namespace Ixsario.Tests
             // registered with 注册 alone: the filing tiles' QuerySync("A") refuses, the registration tile opens
             Assert.False(querySync());
 
+            // btnCommit_Click's phone check: an 11-digit mobile number, nothing longer
+            Assert.True(CommonValidate.IsMobileNumber("13800000000", ""));
+            Assert.False(CommonValidate.IsMobileNumber("138000000001", ""));
             NaturalPersonList registered = Register("李四", "110101198002021234");
             Assert.Equal(djxh, registered.RegistrationId);
 

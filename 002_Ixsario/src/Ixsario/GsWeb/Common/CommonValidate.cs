@@ -450,7 +450,7 @@ namespace Ixsario.GsWeb.Common
                 {
                     valiRes = false;
                 }
-                else if (amount.LastIndexOf(",") > amount.IndexOf("."))
+                else if (amount.IndexOf(".") >= 0 && amount.LastIndexOf(",") > amount.IndexOf("."))
                 {
                     valiRes = false;
                 }
@@ -473,7 +473,7 @@ namespace Ixsario.GsWeb.Common
         public static Boolean IsYear(String year)
         {
             Boolean valiRes = false;
-            string regexTest = @"[\d]{4}";
+            string regexTest = @"^[\d]{4}$";
 
             //空值正确
             if ("".Equals(year))
@@ -554,13 +554,13 @@ namespace Ixsario.GsWeb.Common
             bool chkResult = false;
             if (!String.IsNullOrEmpty(inputString))
             {
-                chkResult = Regex.IsMatch(inputString.ToUpper(),  @"^[1]+[3,5,7,8]+\d{9}");
+                chkResult = Regex.IsMatch(inputString.ToUpper(),  @"^[1][3578]\d{9}$");
                 if (!chkResult && !String.IsNullOrEmpty(message) || inputString.Length > inputString.Replace(" ", "").Length)
                 {
                    CMessageBox.ShowInfoMessage(message);
                     return false;
                 }
-                return true;
+                return chkResult;
             }
             else
             {
@@ -584,7 +584,7 @@ namespace Ixsario.GsWeb.Common
                    CMessageBox.ShowInfoMessage(message);
                     return false;
                 }
-                return true;
+                return chkResult;
             }
             else
             {
