@@ -1,6 +1,7 @@
 using System;
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Input;
 using System.Windows.Media;
 
 namespace Ixsario.GsWeb.Styles
@@ -30,7 +31,7 @@ namespace Ixsario.GsWeb.Styles
                     control.Focus();
                     // A CheckBox toggles on the same click, so one click changes its value: true
                     // becomes false, and false or null become true.
-                    if (control.GetType() == typeof(CheckBox))
+                    if (control.GetType() == typeof(CheckBox) && Mouse.LeftButton == MouseButtonState.Pressed)
                     {
                         CheckBox cb = control as CheckBox;
                         if (cb.IsChecked == true && cb.IsChecked != null)
