@@ -1,5 +1,6 @@
 using System.Windows;
 using System.Windows.Controls;
+using System.Windows.Input;
 using System.Windows.Media;
 
 namespace Ixsario.GsWeb.Styles
@@ -26,7 +27,7 @@ namespace Ixsario.GsWeb.Styles
                 {
                     control.Focus();
                     // One click flips the checkbox; an unchecked or null value becomes checked.
-                    if (control.GetType() == typeof(CheckBox))
+                    if (control.GetType() == typeof(CheckBox) && Mouse.LeftButton == MouseButtonState.Pressed)
                     {
                         CheckBox cb = control as CheckBox;
                         if (cb.IsChecked == true && cb.IsChecked != null)
