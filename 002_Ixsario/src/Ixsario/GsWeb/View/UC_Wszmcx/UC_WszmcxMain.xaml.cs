@@ -106,8 +106,8 @@ namespace Ixsario.GsWeb.View.UC_Wszmcx
             {
                 if (response.Success)
                 {
-                    // When the business code is not Success, nothing is shown and the previous
-                    // result stays on screen.
+                    // When the business code is not Success, the result area is hidden and a
+                    // message is shown.
                     if (response.RtnBizCode == eResponseResult.Success)
                     {
                         Response_Wszm _repsonse = response as Response_Wszm;
@@ -131,11 +131,12 @@ namespace Ixsario.GsWeb.View.UC_Wszmcx
                             this.lb_tfrq.Content = DateTime.Parse(reqList[0].tfrq).ToString("yyyy年MM月dd日");
                             if (Dyfs == "1")
                             {
-                                // Find returns null when no staff code matches, and reading swryxm
-                                // then throws.
+                                // Find returns null when no staff code matches, and the filler
+                                // name is then left empty.
                                 if (!string.IsNullOrEmpty(reqList[0].tpr) && swryList != null && swryList.Count > 0)
                                 {
-                                    this.lb_tpr.Content = swryList.Find(p => p.swry_dm == reqList[0].tpr).swryxm;
+                                    var swry = swryList.Find(p => p.swry_dm == reqList[0].tpr);
+                                    this.lb_tpr.Content = swry != null ? swry.swryxm : string.Empty;
                                 }
                                 else
                                 {
@@ -205,6 +206,12 @@ namespace Ixsario.GsWeb.View.UC_Wszmcx
                             bd_cxjg.Visibility = Visibility.Collapsed;
                             CMessageBox.ShowInfoMessage("未查询到数据。");
                         }
+                    }
+                    else
+                    {
+                        this.wp_panel.Children.Clear();
+                        bd_cxjg.Visibility = Visibility.Collapsed;
+                        CMessageBox.ShowInfoMessage(response.RtnBizMessage);
                     }
                 }
                 else
