@@ -228,6 +228,15 @@ namespace Ixsario.Tests
             // the form was built by 重填, which sets each unit's share to the 100 the investor-type rule requires
             Assert.Equal("100", Returns.CUnits(Returns.Doc(filing))[1].Element("InvoiceRatio").Value);
             Assert.Equal("10000", filing["Sbsk"]);
+
+            // 否 makes the shares editable; adding a unit keeps the shares typed in and starts the new one at 100
+            vm.IsQygsYes = false;
+            vm.IsQygsNo = true;
+            vm.IsChecked_Command.Execute("1");
+            vm.BtzdwList[1].ShareRatio = 40;
+            vm.SbAdd_Command.Execute(vm.BtzdwList[1]);
+            Assert.Equal(40, vm.BtzdwList[1].ShareRatio);
+            Assert.Equal(100, vm.BtzdwList[2].ShareRatio);
         }
 
         [Fact]

@@ -676,6 +676,7 @@ namespace Ixsario.GsWeb.ViewModel.VM_SbbC
                 item.Btzdwbh = (BtzdwList.Count + 1) + "、其他";
                 item.IsTotalRow = "N";
                 item.IsBtnVisible = "Visible";
+                item.ShareRatio = 100;
                 BtzdwList.Add(item);
                 // Re-running the check logic applies the current share-ratio rules (fixed 100 and
                 // read-only, or editable) to the new row as well.
@@ -802,10 +803,14 @@ namespace Ixsario.GsWeb.ViewModel.VM_SbbC
                     }
                     else
                     {
+                        bool keepFpbl = Nsrxx.InvestorType == "0";
                         Nsrxx.InvestorType = "0";
                         foreach (InvestmentUnitListVo vo in BtzdwList)
                         {
-                            vo.ShareRatio = 100;
+                            if (!keepFpbl)
+                            {
+                                vo.ShareRatio = 100;
+                            }
                             vo.IsFpblReadonly = false;
                         }
                         Body.IsLaborIncome = false;
