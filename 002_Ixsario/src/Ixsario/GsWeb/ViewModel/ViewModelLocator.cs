@@ -59,7 +59,7 @@ namespace Ixsario.GsWeb.ViewModel
         public GrsdsHzsbbViewModel IncomeTaxSummary
         {
             get { return grsdsHzsbbVM ?? (grsdsHzsbbVM = new GrsdsHzsbbViewModel()); }
-            set { grsdsHzsbbVM = null; }
+            set { grsdsHzsbbVM = value; }
         }
 
         private ZxnssbAbViewModel _ZxnssbAbVM;
