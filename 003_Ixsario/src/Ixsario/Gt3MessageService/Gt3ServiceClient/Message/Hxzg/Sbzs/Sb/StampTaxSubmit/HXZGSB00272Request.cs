@@ -62,9 +62,8 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.StampT
         [XmlIgnore]
         public override Type BindGt3Response
         {
-            // Replies are parsed as a registration response type from another namespace, not as
-            // HXZGSB00272Response.
-            get { return typeof(Nsrgl.Dj.HXZG_DJ_00001.HXZGDJ00001Response); }
+            // Replies are parsed as HXZGSB00272Response.
+            get { return typeof(HXZGSB00272Response); }
         }
 
         public override void field2Document()
