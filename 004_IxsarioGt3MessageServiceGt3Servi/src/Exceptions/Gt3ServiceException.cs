@@ -60,11 +60,11 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Exceptions
         {
             get
             {
-                // With no stored reason this reads InnerException.Message, so only the
+                // With no stored reason this reads InnerException.Message when one is set, so only the
                 // constructors that set an inner exception give a usable value here.
                 if (string.IsNullOrEmpty(_errorReason))
                 {
-                    return InnerException.Message;
+                    return InnerException == null ? null : InnerException.Message;
                 }
 
                 return _errorReason;
