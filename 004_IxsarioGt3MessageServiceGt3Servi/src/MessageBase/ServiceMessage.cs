@@ -384,9 +384,9 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.MessageBase
                 XmlNode xmlHead = xmlDocument.DocumentElement.SelectSingleNode("head");
                 XmlNode xmlBody = xmlDocument.DocumentElement.SelectSingleNode("body");
 
-                // This reads tran_Id with a capital I, while the response parser and ToXmlDocument
+                // This reads tran_id, as the response parser and ToXmlDocument
                 // use tran_id.
-                this._tranId = XmlDocTools.GetXmlNodeValue(xmlHead, "tran_Id");
+                this._tranId = XmlDocTools.GetXmlNodeValue(xmlHead, "tran_id");
                 this._channelId = XmlDocTools.GetXmlNodeValue(xmlHead, "channel_id");
                 this._tranSeq = XmlDocTools.GetXmlNodeValue(xmlHead, "tran_seq");
                 this._tranDateTime = DateTime.ParseExact(XmlDocTools.GetXmlNodeValue(xmlHead, "tran_date") + XmlDocTools.GetXmlNodeValue(xmlHead, "tran_time"), "yyyyMMddHHmmssfff", System.Globalization.CultureInfo.CurrentCulture);
