@@ -470,6 +470,7 @@ namespace Ixsario.Bsdt.TileComponent
                     return;
 
                 if (element.Equals(this._firstPage)) {
+                    DisposeElement(_curElement);
                     _viewElements.Remove(_curElement);
                     _firstPage.Visibility = Visibility.Visible;
                     _curElement = null;
