@@ -741,6 +741,12 @@ namespace JALBEZA.Util
                 sRightStr = StrRight(sResult, ".");
                 sResult = StrLeft(sResult, ".");
             }
+            string sSign = "";
+            if (sResult.StartsWith("-"))
+            {
+                sSign = "-";
+                sResult = sResult.Substring(1);
+            }
             char oChar = ',';
             // Digits are walked from the right and a comma is put before every third one, except
             // at the front. For example "1234567" becomes "1,234,567".
@@ -750,12 +756,13 @@ namespace JALBEZA.Util
 
                 oChar = sResult[iIndex];
                 sResult2 = oChar + sResult2;
-                // A leading '-' counts as a character, so "-123456" becomes "-,123,456".
+                // A leading '-' is taken off before the walk, so "-123456" becomes "-123,456".
                 if (i % 3 == 0 && i != sResult.Length)
                 {
                     sResult2 = "," + sResult2;
                 }
             }
+            sResult2 = sSign + sResult2;
             if (sRightStr != "")
             {
                 sResult2 = sResult2 + "." + sRightStr;
@@ -895,14 +902,13 @@ namespace JALBEZA.Util
                     i = sTemp.Length;
                     while (i > 0)
                     {
-                        // This scans the text after a dot using indexes taken from the segment
-                        // before it. The check only stops the scan from reading past the end of
-                        // sExp.
-                        if (i - 1 > sExp.Length)
+                        // This scans the segment between two dots from its end back. The check
+                        // only stops the scan from reading past the end of sTemp.
+                        if (i - 1 >= sTemp.Length)
                         {
                             break;
                         }
-                        sTemp1 = sExp.Substring(i - 1, 1);
+                        sTemp1 = sTemp.Substring(i - 1, 1);
                         if (!(CanToDouble(sTemp1)))
                         {
                             break;
@@ -1099,7 +1105,7 @@ namespace JALBEZA.Util
                 while (j > i)
                 {
                     scharaccter = sTemp1.Substring(i - 1, 1);
-                    if (CanToDouble(scharaccter))
+                    if (CanToDouble(scharaccter) || (i == 1 && scharaccter == "-"))
                     {
                         i++;
                     }
@@ -1176,7 +1182,7 @@ namespace JALBEZA.Util
                 while (j < (sTemp1.Length + 1))
                 {
                     scharaccter = sTemp1.Substring(j - 1, 1);
-                    if (CanToDouble(scharaccter))
+                    if (CanToDouble(scharaccter) || (j == 1 && scharaccter == "-"))
                     {
                         j++;
                     }
@@ -1192,8 +1198,8 @@ namespace JALBEZA.Util
                         }
                     }
                 }
-                // The right operand is the longest run of digits and dots after the operator, and
-                // the text after it becomes the remainder.
+                // The right operand is the longest run of digits and dots after the operator, with a
+                // leading '-' as its sign, and the text after it becomes the remainder.
                 text = sTemp1.Substring(j - 1, sTemp1.Length + 1 - j);
                 sTemp1 = sTemp1.Substring(0, j - 1);
                 j = sTemp.Length;
@@ -1250,15 +1256,15 @@ namespace JALBEZA.Util
                     double iMod = Convert.ToDouble(sTemp) % Convert.ToDouble(sTemp1);
                     sTemp = iMod.ToString();
                 }
-                // A negative intermediate result puts a '-' into the text, so the add/subtract
-                // loop below then sees it as an operator.
+                // A negative intermediate result puts a '-' into the text, and the add/subtract
+                // loop below reads a '-' at the start or after another operator as a sign.
                 text = scharaccter + sTemp + text;
                 i = text.IndexOf("*");
                 j = text.IndexOf("/");
                 iPosMod = text.IndexOf("%");
             }
             i = text.IndexOf("+");
-            j = text.IndexOf("-");
+            j = IndexOfMinus(text);
             //3.加减
             while (i > 0 || j > 0)
             {
@@ -1281,7 +1287,7 @@ namespace JALBEZA.Util
                 while (j < (sTemp1.Length + 1))
                 {
                     scharaccter = sTemp1.Substring(j - 1, 1);
-                    if (CanToDouble(scharaccter))
+                    if (CanToDouble(scharaccter) || (j == 1 && scharaccter == "-"))
                     {
                         j++;
                     }
@@ -1319,6 +1325,10 @@ namespace JALBEZA.Util
                         }
                     }
                 }
+                if (j == 1 && sTemp.StartsWith("-"))
+                {
+                    j = 0;
+                }
                 scharaccter = sTemp.Substring(0, j);
                 sTemp = sTemp.Substring(j, sTemp.Length - j);
                 if (stype == ((int)(CommandType.ADD)))
@@ -1333,9 +1343,23 @@ namespace JALBEZA.Util
                 }
                 text = scharaccter + sTemp + text;
                 i = text.IndexOf("+");
-                j = text.IndexOf("-");
+                j = IndexOfMinus(text);
             }
             return text;
+        }
+
+        /// <summary>
+        /// Position of the first '-' used as an operator; a '-' at the start or after another
+        /// operator is a sign and is skipped.
+        /// </summary>
+        private static int IndexOfMinus(string text)
+        {
+            int i = text.IndexOf("-");
+            while (i == 0 || (i > 0 && "+-*/%^".IndexOf(text[i - 1]) != -1))
+            {
+                i = text.IndexOf("-", i + 1);
+            }
+            return i;
         }
 
 
