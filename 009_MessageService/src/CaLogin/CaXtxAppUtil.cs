@@ -95,6 +95,7 @@ namespace MessageService.CaLogin
         {
             // A fresh control and dialog are built per call, so the handlers attached below belong
             // to this login only.
+            retFlag = false;
             caLoginUc = new UC.CaLoginUc();
             // ActiveServerUrl is set before the dialog opens because requests built during the
             // login read their server address from it.
