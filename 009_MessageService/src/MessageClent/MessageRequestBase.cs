@@ -336,6 +336,8 @@ namespace MessageService.MessageClent
         private void ConvertVoToXml(object obj, XmlNode node)
         {
             // Only public properties are written, in the order reflection returns them.
+            if (obj == null)
+                return;
             PropertyInfo[] properties = obj.GetType().GetProperties();
             foreach (PropertyInfo property in properties)
             {
