@@ -33,7 +33,7 @@ using Xunit;
 namespace Ixsario.Tests
 {
     /// <summary>
-    /// The filing screens (jobs 8–12): Init code tables, the view models' tax computations, and each
+    /// The filing screens: Init code tables, the view models' tax computations, and each
     /// return submitted as sbxxbcrequest (SWZJ.GSGL.SB.JSWWXTSBXX) with its business message through
     /// the screen's Gt3 service, kept by the stand-in and answered with a voucher number.
     /// </summary>
