@@ -798,10 +798,10 @@ namespace App.GsWeb.View.Employer
         private void btnAdd_Click(object sender, RoutedEventArgs e)
         {
 
-            Grjcxx_Rzspdw tmp = new Grjcxx_Rzspdw();
+            Grjcxx_Rzspdw rzsgdw = new Grjcxx_Rzspdw();
             // xh is the position at the time of adding; the delete button's Tag is bound to it.
-            tmp.xh = _rzsgdwList.Count();
-            _rzsgdwList.Add(tmp);
+            rzsgdw.xh = _rzsgdwList.Count();
+            _rzsgdwList.Add(rzsgdw);
             if (_rzsgdwList.Count > 3)
             {
                 _rzsgdwList.Remove(_rzsgdwList[3]);
@@ -1101,13 +1101,13 @@ namespace App.GsWeb.View.Employer
             {
                 foreach (Zrrrzqk rzsgdw in vo.zrrrzqkList)
                 {
-                    Grjcxx_Rzspdw tmp = new Grjcxx_Rzspdw();
-                    tmp.rzsgdwmc = rzsgdw.dwmc;
-                    tmp.rzsgdwnsrbh = rzsgdw.dwnsrsbh;
+                    Grjcxx_Rzspdw dwxx = new Grjcxx_Rzspdw();
+                    dwxx.rzsgdwmc = rzsgdw.dwmc;
+                    dwxx.rzsgdwnsrbh = rzsgdw.dwnsrsbh;
                     // Rows are appended to the existing list, so loading twice would duplicate
                     // employers; xh keeps counting from the current list length.
-                    tmp.xh = _rzsgdwList.Count();
-                    _rzsgdwList.Add(tmp);
+                    dwxx.xh = _rzsgdwList.Count();
+                    _rzsgdwList.Add(dwxx);
                 }
                 lb_rzsgdw.ItemsSource = _rzsgdwList;
             }
@@ -1371,39 +1371,39 @@ namespace App.GsWeb.View.Employer
             List<SomeHierarchyViewModel> lvl2 = new List<SomeHierarchyViewModel>();
             List<SomeHierarchyViewModel> lvl3 = new List<SomeHierarchyViewModel>();
             List<SomeHierarchyViewModel> lvl4 = new List<SomeHierarchyViewModel>();
-            foreach (Codes.dm_gy_hy tmp in hyList)
+            foreach (Codes.dm_gy_hy hy in hyList)
             {
-                if (string.IsNullOrEmpty(tmp.sjhy_dm))
+                if (string.IsNullOrEmpty(hy.sjhy_dm))
                 {
-                    SomeHierarchyViewModel temp = new SomeHierarchyViewModel();
-                    temp.Title = tmp.hymc;
-                    temp.Titlebs = tmp.hy_dm;
-                    temp.ParentNodeDm = tmp.sjhy_dm;
-                    lvl1.Add(temp);
+                    SomeHierarchyViewModel node = new SomeHierarchyViewModel();
+                    node.Title = hy.hymc;
+                    node.Titlebs = hy.hy_dm;
+                    node.ParentNodeDm = hy.sjhy_dm;
+                    lvl1.Add(node);
                 }
-                else if (tmp.sjhy_dm.Length == 1)
+                else if (hy.sjhy_dm.Length == 1)
                 {
-                    SomeHierarchyViewModel temp = new SomeHierarchyViewModel();
-                    temp.Title = tmp.hymc;
-                    temp.Titlebs = tmp.hy_dm;
-                    temp.ParentNodeDm = tmp.sjhy_dm;
-                    lvl2.Add(temp);
+                    SomeHierarchyViewModel node = new SomeHierarchyViewModel();
+                    node.Title = hy.hymc;
+                    node.Titlebs = hy.hy_dm;
+                    node.ParentNodeDm = hy.sjhy_dm;
+                    lvl2.Add(node);
                 }
-                else if (tmp.sjhy_dm.Length == 2)
+                else if (hy.sjhy_dm.Length == 2)
                 {
-                    SomeHierarchyViewModel temp = new SomeHierarchyViewModel();
-                    temp.Title = tmp.hymc;
-                    temp.Titlebs = tmp.hy_dm;
-                    temp.ParentNodeDm = tmp.sjhy_dm;
-                    lvl3.Add(temp);
+                    SomeHierarchyViewModel node = new SomeHierarchyViewModel();
+                    node.Title = hy.hymc;
+                    node.Titlebs = hy.hy_dm;
+                    node.ParentNodeDm = hy.sjhy_dm;
+                    lvl3.Add(node);
                 }
-                else if (tmp.sjhy_dm.Length == 3)
+                else if (hy.sjhy_dm.Length == 3)
                 {
-                    SomeHierarchyViewModel temp = new SomeHierarchyViewModel();
-                    temp.Title = tmp.hymc;
-                    temp.Titlebs = tmp.hy_dm;
-                    temp.ParentNodeDm = tmp.sjhy_dm;
-                    lvl4.Add(temp);
+                    SomeHierarchyViewModel node = new SomeHierarchyViewModel();
+                    node.Title = hy.hymc;
+                    node.Titlebs = hy.hy_dm;
+                    node.ParentNodeDm = hy.sjhy_dm;
+                    lvl4.Add(node);
                 }
             }
 
@@ -1461,28 +1461,28 @@ namespace App.GsWeb.View.Employer
             List<SomeHierarchyViewModel> lvl1 = new List<SomeHierarchyViewModel>();
             List<SomeHierarchyViewModel> lvl2 = new List<SomeHierarchyViewModel>();
             List<SomeHierarchyViewModel> lvl3 = new List<SomeHierarchyViewModel>();
-            foreach (Codes.dm_gy_zy tmp in zyList)
+            foreach (Codes.dm_gy_zy zy in zyList)
             {
-                if (tmp.dlbz == "Y")
+                if (zy.dlbz == "Y")
                 {
-                    SomeHierarchyViewModel temp = new SomeHierarchyViewModel();
-                    temp.Title = tmp.zymc;
-                    temp.Titlebs = tmp.zy_dm;
-                    lvl1.Add(temp);
+                    SomeHierarchyViewModel node = new SomeHierarchyViewModel();
+                    node.Title = zy.zymc;
+                    node.Titlebs = zy.zy_dm;
+                    lvl1.Add(node);
                 }
-                else if (tmp.zlbz == "Y")
+                else if (zy.zlbz == "Y")
                 {
-                    SomeHierarchyViewModel temp = new SomeHierarchyViewModel();
-                    temp.Title = tmp.zymc;
-                    temp.Titlebs = tmp.zy_dm;
-                    lvl2.Add(temp);
+                    SomeHierarchyViewModel node = new SomeHierarchyViewModel();
+                    node.Title = zy.zymc;
+                    node.Titlebs = zy.zy_dm;
+                    lvl2.Add(node);
                 }
-                else if (tmp.xlbz == "Y")
+                else if (zy.xlbz == "Y")
                 {
-                    SomeHierarchyViewModel temp = new SomeHierarchyViewModel();
-                    temp.Title = tmp.zymc;
-                    temp.Titlebs = tmp.zy_dm;
-                    lvl3.Add(temp);
+                    SomeHierarchyViewModel node = new SomeHierarchyViewModel();
+                    node.Title = zy.zymc;
+                    node.Titlebs = zy.zy_dm;
+                    lvl3.Add(node);
                 }
             }
 
@@ -2150,8 +2150,8 @@ namespace App.GsWeb.View.Employer
 
         private void btnInputExplain_Click(object sender, RoutedEventArgs e)
         {
-            UC_HelpFile tmp = new UC_HelpFile(FileType.Grxxdj_Scjy);
-            ShowDialog sd = new ShowDialog(tmp);
+            UC_HelpFile helpfile = new UC_HelpFile(FileType.Grxxdj_Scjy);
+            ShowDialog sd = new ShowDialog(helpfile);
             sd.ShowDialog();
         }
 
