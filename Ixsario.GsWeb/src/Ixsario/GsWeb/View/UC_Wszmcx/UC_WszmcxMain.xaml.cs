@@ -113,7 +113,7 @@ namespace Ixsario.GsWeb.View.UC_Wszmcx
                         Response_Wszm _repsonse = response as Response_Wszm;
                         if (_repsonse != null && _repsonse.resList != null && _repsonse.resList.Count > 0)
                         {
-                            var reqList = _repsonse.resList;
+                            var resList = _repsonse.resList;
                             // The code lists are stored in fields because GetSdxmmc, GetZspmmc and
                             // GetSsdwmc read them. They must be assigned before those lookups run.
                             sdxmList = _repsonse.sdxmdmList;
@@ -122,20 +122,20 @@ namespace Ixsario.GsWeb.View.UC_Wszmcx
                             swryList = _repsonse.swryList;
                             // The header fields come from the first line only. Later lines are
                             // assumed to share them.
-                            this.lb_nsrsbh.Content = reqList[0].nsrsbh;
+                            this.lb_nsrsbh.Content = resList[0].nsrsbh;
                             wp_panel.Children.Clear();
-                            this.lb_swjg.Content = GetSsdwmc(reqList[0].kjswjg);
-                            this.lb_nsrxm.Content = reqList[0].nsrmc;
+                            this.lb_swjg.Content = GetSsdwmc(resList[0].kjswjg);
+                            this.lb_nsrxm.Content = resList[0].nsrmc;
                             // DateTime.Parse uses the current culture and throws on text it cannot
                             // read. The catch below reports that.
-                            this.lb_tfrq.Content = DateTime.Parse(reqList[0].tfrq).ToString("yyyy年MM月dd日");
+                            this.lb_tfrq.Content = DateTime.Parse(resList[0].tfrq).ToString("yyyy年MM月dd日");
                             if (Dyfs == "1")
                             {
                                 // Find returns null when no staff code matches, and the filler
                                 // name is then left empty.
-                                if (!string.IsNullOrEmpty(reqList[0].tpr) && swryList != null && swryList.Count > 0)
+                                if (!string.IsNullOrEmpty(resList[0].tpr) && swryList != null && swryList.Count > 0)
                                 {
-                                    var swry = swryList.Find(p => p.swry_dm == reqList[0].tpr);
+                                    var swry = swryList.Find(p => p.swry_dm == resList[0].tpr);
                                     this.lb_tpr.Content = swry != null ? swry.swryxm : string.Empty;
                                 }
                                 else
@@ -145,12 +145,12 @@ namespace Ixsario.GsWeb.View.UC_Wszmcx
                             }
                             else
                             {
-                                this.lb_tpr.Content = reqList[0].tpr;
+                                this.lb_tpr.Content = resList[0].tpr;
                             }
                             // A double sum of decimal strings can carry binary rounding. For
                             // example, 0.1 + 0.2 gives 0.30000000000000004 before conversion.
                             double jehj = 0;
-                            for (int i = 0; i < reqList.Count; i++)
+                            for (int i = 0; i < resList.Count; i++)
                             {
                                 // Only the first row shows the tax name. Following rows leave that
                                 // column blank, so the rows read as one group.
@@ -162,30 +162,30 @@ namespace Ixsario.GsWeb.View.UC_Wszmcx
                                         // Tax-office certificates map the item through the
                                         // tax-preference codes and show the period as start/end
                                         // months, for example "2023-01/2023-03".
-                                        row1.SetData("个人所得税", GetZspmmc(reqList[i].nsxm), DateTime.Parse(reqList[i].skssqq).ToString("yyyy-MM") + "/" + DateTime.Parse(reqList[i].skssqz).ToString("yyyy-MM"), DateTime.Parse(reqList[i].rkqr).ToString("yyyy-MM-dd"), reqList[i].sjse);
+                                        row1.SetData("个人所得税", GetZspmmc(resList[i].nsxm), DateTime.Parse(resList[i].skssqq).ToString("yyyy-MM") + "/" + DateTime.Parse(resList[i].skssqz).ToString("yyyy-MM"), DateTime.Parse(resList[i].rkqr).ToString("yyyy-MM-dd"), resList[i].sjse);
                                     }
                                     else
                                     {
                                         // Terminal prints map the item through the income-item
                                         // codes and show the period start exactly as received.
-                                        row1.SetData("个人所得税", GetSdxmmc(reqList[i].nsxm), reqList[i].skssqq, DateTime.Parse(reqList[i].rkqr).ToString("yyyy-MM-dd"), reqList[i].sjse);
+                                        row1.SetData("个人所得税", GetSdxmmc(resList[i].nsxm), resList[i].skssqq, DateTime.Parse(resList[i].rkqr).ToString("yyyy-MM-dd"), resList[i].sjse);
                                     }
                                     wp_panel.Children.Add(row1);
-                                    jehj = jehj + double.Parse(reqList[i].sjse);
+                                    jehj = jehj + double.Parse(resList[i].sjse);
                                 }
                                 else
                                 {
                                     UC_Row row = new UC_Row();
                                     if (Dyfs == "1")
                                     {
-                                        row.SetData("", GetZspmmc(reqList[i].nsxm), DateTime.Parse(reqList[i].skssqq).ToString("yyyy-MM") + "/" + DateTime.Parse(reqList[i].skssqz).ToString("yyyy-MM"), DateTime.Parse(reqList[i].rkqr).ToString("yyyy-MM-dd"), reqList[i].sjse);
+                                        row.SetData("", GetZspmmc(resList[i].nsxm), DateTime.Parse(resList[i].skssqq).ToString("yyyy-MM") + "/" + DateTime.Parse(resList[i].skssqz).ToString("yyyy-MM"), DateTime.Parse(resList[i].rkqr).ToString("yyyy-MM-dd"), resList[i].sjse);
                                     }
                                     else
                                     {
-                                        row.SetData("", GetSdxmmc(reqList[i].nsxm), reqList[i].skssqq, DateTime.Parse(reqList[i].rkqr).ToString("yyyy-MM-dd"), reqList[i].sjse);
+                                        row.SetData("", GetSdxmmc(resList[i].nsxm), resList[i].skssqq, DateTime.Parse(resList[i].rkqr).ToString("yyyy-MM-dd"), resList[i].sjse);
                                     }
                                     wp_panel.Children.Add(row);
-                                    jehj = jehj + double.Parse(reqList[i].sjse);
+                                    jehj = jehj + double.Parse(resList[i].sjse);
                                 }
                             }
                             this.Lb_JehjDx.Content = NumberHelper.ConvertToChineseMoney(jehj);
