@@ -968,7 +968,7 @@ namespace App.GsWeb.View.Employer
                 Console.WriteLine("查询自然人登记请求结束时间" + _serverTime.ToString("yyyy-MM-dd HH:mm:ss"));
                 // "0000" marks a successful call; any other code shows the service message and
                 // reason.
-                if (response.RtnCode.Equals("0000"))
+                if (response.RtnCode.Equals(Res_RtnCode.SUCCESS))
                 {
                     zrrxxcxresponse res = response as zrrxxcxresponse;
 
@@ -1003,7 +1003,7 @@ namespace App.GsWeb.View.Employer
         {
             try
             {
-                if (response.RtnCode.Equals("0000"))
+                if (response.RtnCode.Equals(Res_RtnCode.SUCCESS))
                 {
                     zrrjcxxbbdjResponse res = response as zrrjcxxbbdjResponse;
 

@@ -227,7 +227,7 @@ namespace Ixsario.GsWeb.View.UC_Xsgzrsd
 
         private void service_DoGt3ServiceSyncCompleted(Gt3ResponseBase response)
         {
-            if (response.RtnCode.Equals("0000"))
+            if (response.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 CMessageBox.ShowInfoMessage("应征凭证序号为：" + (response as DeclarationSubmitResponse).Yzpzxh, "提交成功");
                 btnSubmit.IsEnabled = false;

@@ -28,7 +28,7 @@ namespace Ixsario.GsWeb.View.UC_SbcxZf.VO.Response
         public override void document2Field()
         {
             XmlNode parent = this.taxXml.DocumentElement;
-            if (this.RtnCode.Equals("0000"))
+            if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 this.xmlVoConverter.convertXmlNodeToVo(parent, this);
             }
