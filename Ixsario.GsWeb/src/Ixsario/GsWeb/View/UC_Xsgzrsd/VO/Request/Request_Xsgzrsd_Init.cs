@@ -7,8 +7,8 @@ using Ixsario.GsWeb.Model.Sbxxzf;
 namespace Ixsario.GsWeb.View.UC_Xsgzrsd.VO.Request
 {
     /// <summary>
-    /// Requests the code tables for the salary-income screen from the Init method of its handler.
-    /// It sends no fields of its own.
+    /// Requests the code tables for the restricted-share transfer income screen from the Init method
+    /// of its handler. It sends no fields of its own.
     /// </summary>
     class Request_Xsgzrsd_Init : MessageRequestBase
     {
