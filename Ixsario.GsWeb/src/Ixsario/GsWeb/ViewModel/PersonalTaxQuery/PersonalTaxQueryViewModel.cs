@@ -1370,23 +1370,20 @@ namespace Ixsario.GsWeb.ViewModel.PersonalTaxQuery
                     {
                         var cell = sheet.GetRow(4).GetCell(2);
                         string cellstring = cell.ToString();
-                        string s1 = cellstring.Replace("□", "☑");
-                        cell.SetCellValue(s1);
+                        cell.SetCellValue(cellstring.Replace("□", "☑"));
                     }
                     else if (ZxsbAbDataList[0].Zxsbqx == "1")
                     {
                         var cell = sheet.GetRow(4).GetCell(11);
                        string cellstring = cell.ToString();
-                       string s1 = cellstring.Replace("□", "☑");
-                       cell.SetCellValue(s1);
+                       cell.SetCellValue(cellstring.Replace("□", "☑"));
 
                     }
                     else if (ZxsbAbDataList[0].Zxsbqx == "2")
                     {
                         var cell = sheet.GetRow(4).GetCell(16);
                         string cellstring = cell.ToString();
-                        string s1 = cellstring.Replace("□", "☑");
-                        cell.SetCellValue(s1);
+                        cell.SetCellValue(cellstring.Replace("□", "☑"));
                     }
                     //汇总行
                     if (ZxsbAbHjEntity != null)
