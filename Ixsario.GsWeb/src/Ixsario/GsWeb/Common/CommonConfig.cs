@@ -36,10 +36,7 @@ namespace Ixsario.GsWeb.Common
         /// </summary>
         private static string getDefaultServerName()
         {
-            string serverName = null;
-            serverName = DEFAULT_SERVER_NAME_WS;
-
-            return serverName;
+            return DEFAULT_SERVER_NAME_WS;
         }
 
         public static string Gt3ActiveServer
