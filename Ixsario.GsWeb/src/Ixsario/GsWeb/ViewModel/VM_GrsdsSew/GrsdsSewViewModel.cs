@@ -1236,13 +1236,13 @@ namespace Ixsario.GsWeb.ViewModel.VM_GrsdsSew
             if (!string.IsNullOrWhiteSpace(nsrsbh))
             {
                 Gt3NsrxxService gt3 = new Gt3NsrxxService(CommonConfig.Gt3ActiveServer, "com.jalbeza.grsds.application.sb.scjysdnssb.handler.ScjysdnssbHandler");
-                gt3.GetNsrxxComplete += NsrxxGt3_DoGt3ServiceSyncCompleted2;
+                gt3.GetNsrxxComplete += JydwNsrxxGt3_DoGt3ServiceSyncCompleted;
                 TextBoxJyIsEnable = "true";
                 Head.JydwNsrmc = string.Empty;
                 gt3.GetNsrxxByNsrsbh(nsrsbh);
             }
         }
-        private void NsrxxGt3_DoGt3ServiceSyncCompleted2(TaxRegistrationVO obj)
+        private void JydwNsrxxGt3_DoGt3ServiceSyncCompleted(TaxRegistrationVO obj)
         {
             if (null != obj)
             {
