@@ -68,8 +68,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.AdValo
          */
         public Gt3ValidateResult validate()
         {
-            Gt3ValidateResult vResult = null;
-            return vResult;
+            return null;
         }
         
 		#endregion

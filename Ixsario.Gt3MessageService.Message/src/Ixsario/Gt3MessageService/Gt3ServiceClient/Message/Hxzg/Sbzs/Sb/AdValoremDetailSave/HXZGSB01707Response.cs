@@ -42,8 +42,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.AdValo
         
         public Gt3ValidateResult validate() //客户端的校验必须实现
         {
-            Gt3ValidateResult vResult = null;
-            return vResult;
+            return null;
         }
 		#endregion			
 	}

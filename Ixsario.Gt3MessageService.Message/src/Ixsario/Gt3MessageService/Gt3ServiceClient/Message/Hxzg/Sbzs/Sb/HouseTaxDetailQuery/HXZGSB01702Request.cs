@@ -59,8 +59,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HouseT
          */
         public Gt3ValidateResult validate()
         {
-            Gt3ValidateResult vResult = null;
-            return vResult;
+            return null;
         }
         
 		#endregion

@@ -65,8 +65,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.Rental
          */
         public Gt3ValidateResult validate()
         {
-            Gt3ValidateResult vResult = null;
-            return vResult;
+            return null;
         }
         
 		#endregion

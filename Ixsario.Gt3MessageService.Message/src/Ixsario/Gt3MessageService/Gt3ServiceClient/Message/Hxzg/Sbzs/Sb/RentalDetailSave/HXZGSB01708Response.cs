@@ -41,8 +41,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.Rental
         
         public Gt3ValidateResult validate() //客户端的校验必须实现
         {
-            Gt3ValidateResult vResult = null;
-            return vResult;
+            return null;
         }
 		#endregion			
 	}
