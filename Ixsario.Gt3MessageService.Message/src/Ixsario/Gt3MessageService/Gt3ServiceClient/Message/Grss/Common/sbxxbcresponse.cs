@@ -121,7 +121,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common
         public override void document2Field()
         {
             XmlNode rootNode = this.taxXml.DocumentElement;
-            if(this.RtnCode.Equals("0000"))
+            if(this.RtnCode.Equals(Res_RtnCode.SUCCESS))
             this.xmlVoConverter.convertXmlNodeToVo(rootNode, this);
         }
 

@@ -48,7 +48,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GSGL_RD_00001
             XmlNode root = taxXml.DocumentElement;
             // Only a "0000" return code fills the fields; any other code leaves Items as its
             // initial empty list and the caller must read RtnCode and its message instead.
-            if (this.RtnCode.Equals("0000"))
+            if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {                
                  // Field mapping is done by the shared converter, so property names and types here
                  // must line up with the reply's XML elements.

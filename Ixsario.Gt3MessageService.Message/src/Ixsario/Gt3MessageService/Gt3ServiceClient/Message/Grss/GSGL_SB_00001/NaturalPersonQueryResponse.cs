@@ -48,7 +48,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GSGL_SB_00001
         public override void document2Field()
         {
             XmlNode root = taxXml.DocumentElement;
-            if (this.RtnCode.Equals("0000"))
+            if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 xmlVoConverter.convertXmlNodeToVo(root, this);
             }

@@ -46,7 +46,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GSGL_SB_00088
         {
             XmlNode root = taxXml.DocumentElement;
             // Only a "0000" code fills Info; otherwise its defaults remain.
-            if (this.RtnCode.Equals("0000"))
+            if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 xmlVoConverter.convertXmlNodeToVo(root, this);
             }

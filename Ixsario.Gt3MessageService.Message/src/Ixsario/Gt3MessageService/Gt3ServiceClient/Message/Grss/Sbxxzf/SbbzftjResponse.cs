@@ -48,7 +48,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Sbxxzf
         {
             XmlNode root = taxXml.DocumentElement;
             // Result fields are filled only on a "0000" code, otherwise they stay null.
-            if (this.RtnCode.Equals("0000"))
+            if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 xmlVoConverter.convertXmlNodeToVo(root, this);
             }

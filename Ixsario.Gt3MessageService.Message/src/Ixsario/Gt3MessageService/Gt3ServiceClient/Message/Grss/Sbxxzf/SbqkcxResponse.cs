@@ -36,7 +36,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Sbxxzf
         {
             XmlNode root = taxXml.DocumentElement;
             // Items are filled only when the return code is "0000".
-            if (this.RtnCode.Equals("0000"))
+            if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 xmlVoConverter.convertXmlNodeToVo(root, this);
             }

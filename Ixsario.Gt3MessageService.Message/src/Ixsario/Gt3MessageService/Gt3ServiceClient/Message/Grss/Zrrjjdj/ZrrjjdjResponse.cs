@@ -35,7 +35,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrjjdj
 
             // The list is filled only when the return code is "0000"; for any other code it stays
             // empty. Equals throws if RtnCode is null.
-            if (RtnCode.Equals("0000"))
+            if (RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 xmlVoConverter.convertXmlNodeToVo(node, this);
             }

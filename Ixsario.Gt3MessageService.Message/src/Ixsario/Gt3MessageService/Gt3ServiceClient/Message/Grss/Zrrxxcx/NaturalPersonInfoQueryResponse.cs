@@ -37,7 +37,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx
 
             // Any return code other than "0000" leaves ZrrxxGrid empty without raising an error.
             // Callers must check RtnCode to tell a failure from a search with no match.
-            if (RtnCode.Equals("0000"))
+            if (RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 xmlVoConverter.convertXmlNodeToVo(node, this);
             }

@@ -38,7 +38,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GSGL_DJ_00006.
         public override void document2Field()
         {
             XmlNode rootNode = taxXml.DocumentElement;
-            if (RtnCode.Equals("0000"))
+            if (RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 xmlVoConverter.convertXmlNodeToVo(rootNode, this);
             }

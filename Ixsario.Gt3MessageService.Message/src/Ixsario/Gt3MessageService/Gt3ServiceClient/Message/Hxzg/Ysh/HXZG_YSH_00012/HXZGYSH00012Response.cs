@@ -56,7 +56,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Ysh.HXZG_YSH_0
         {
             XmlNode rootNode = this.taxXml.DocumentElement;
 
-            if (this.RtnCode.Equals("0000"))
+            if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 this.xmlVoConverter.convertXmlNodeToVo(rootNode, this);
             }

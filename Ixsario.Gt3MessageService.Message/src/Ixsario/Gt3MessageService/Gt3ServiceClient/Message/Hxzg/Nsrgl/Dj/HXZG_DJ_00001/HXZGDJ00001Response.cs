@@ -40,7 +40,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_
             System.Xml.XmlNode parentNode = this.taxXml.DocumentElement;
             // Fields are filled only when RtnCode is "0000"; any other code leaves the grid empty.
             // If RtnCode is null, Equals throws a NullReferenceException.
-            if (this.RtnCode.Equals("0000"))
+            if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 this.xmlVoConverter.convertXmlNodeToVo(parentNode, this);
 

@@ -39,7 +39,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_
             System.Xml.XmlNode parentNode = this.taxXml.DocumentElement;
             // Parsing happens only when RtnCode is "0000"; otherwise the grid stays empty. A null
             // RtnCode makes Equals throw.
-            if (this.RtnCode.Equals("0000"))
+            if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 this.xmlVoConverter.convertXmlNodeToVo(parentNode, this);
             }

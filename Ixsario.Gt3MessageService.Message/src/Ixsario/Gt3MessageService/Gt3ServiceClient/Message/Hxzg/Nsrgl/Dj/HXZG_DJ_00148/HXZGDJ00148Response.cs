@@ -51,7 +51,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_
         public override void document2Field()
         {
 			XmlNode bodyNode = this.taxXml.DocumentElement;
-			if (this.RtnCode.Equals("0000"))
+			if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
 			{
            		 this.xmlVoConverter.convertXmlNodeToVo(bodyNode,this);
 			}

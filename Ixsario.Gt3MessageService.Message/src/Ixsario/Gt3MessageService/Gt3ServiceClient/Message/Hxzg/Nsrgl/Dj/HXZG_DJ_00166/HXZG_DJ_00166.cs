@@ -137,7 +137,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_
 			XmlNode bodyNode = this.taxXml.DocumentElement;
 			// On any code other than "0000" LandStatusGrid stays the empty list, which cannot be
 			// told apart from "no land found" without RtnCode.
-			if (this.RtnCode.Equals("0000"))
+			if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
 			{
            		 this.xmlVoConverter.convertXmlNodeToVo(bodyNode,this);
 			}

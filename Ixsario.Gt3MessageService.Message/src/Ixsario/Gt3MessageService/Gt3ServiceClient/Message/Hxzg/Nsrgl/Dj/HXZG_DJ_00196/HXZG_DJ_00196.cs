@@ -165,7 +165,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_
         {
 			XmlNode bodyNode = this.taxXml.DocumentElement;
 			// The result is carried only by RtnCode; nothing is mapped unless it is "0000".
-			if (this.RtnCode.Equals("0000"))
+			if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
 			{
            		 this.xmlVoConverter.convertXmlNodeToVo(bodyNode,this);
 			}

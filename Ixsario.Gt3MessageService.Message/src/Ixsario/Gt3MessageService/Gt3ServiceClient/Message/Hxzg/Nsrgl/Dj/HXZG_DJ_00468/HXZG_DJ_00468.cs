@@ -166,7 +166,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_
         {
 			XmlNode bodyNode = this.taxXml.DocumentElement;
 			// Callers must test RtnCode and each list for null before use.
-			if (this.RtnCode.Equals("0000"))
+			if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
 			{
            		 this.xmlVoConverter.convertXmlNodeToVo(bodyNode,this);
 			}

@@ -229,7 +229,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Rd.HXZG_
         {
 			XmlNode bodyNode = this.taxXml.DocumentElement;
 			// On a non-"0000" code the grid stays empty, the same as a query with no matches.
-			if (this.RtnCode.Equals("0000"))
+			if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
 			{
            		 this.xmlVoConverter.convertXmlNodeToVo(bodyNode,this);
 			}

@@ -227,7 +227,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Yh.HXZG_
         {
 			XmlNode bodyNode = this.taxXml.DocumentElement;
 			// The check result is carried in RtnCode; nothing is mapped unless it is "0000".
-			if (this.RtnCode.Equals("0000"))
+			if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
 			{
            		 this.xmlVoConverter.convertXmlNodeToVo(bodyNode,this);
 			}

@@ -424,7 +424,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Yh.HXZG_
 		/// </summary>
 		public override void document2Field(){
 			System.Xml.XmlNode dataElement = this.taxXml.DocumentElement;
-			if(RtnCode.Equals("0000"))
+			if(RtnCode.Equals(Res_RtnCode.SUCCESS))
 			this.xmlVoConverter.convertXmlNodeToVo(dataElement,this);
 		}
 
@@ -1110,7 +1110,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Yh.HXZG_
 		/// </summary>
 		public override void document2Field(){
 			System.Xml.XmlNode dataElement = this.taxXml.DocumentElement;
-			if(RtnCode.Equals("0000"))
+			if(RtnCode.Equals(Res_RtnCode.SUCCESS))
 			this.xmlVoConverter.convertXmlNodeToVo(dataElement,this);
 		}
 
@@ -1714,7 +1714,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_
 		/// </summary>
 		public override void document2Field(){
 			System.Xml.XmlNode dataElement = this.taxXml.DocumentElement;
-			if(RtnCode.Equals("0000"))
+			if(RtnCode.Equals(Res_RtnCode.SUCCESS))
 			this.xmlVoConverter.convertXmlNodeToVo(dataElement,this);
 		}
 

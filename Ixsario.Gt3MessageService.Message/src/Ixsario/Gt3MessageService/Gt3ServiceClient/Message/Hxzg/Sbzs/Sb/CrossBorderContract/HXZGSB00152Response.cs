@@ -29,7 +29,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.CrossB
             XmlNode dataNode = taxXml.DocumentElement;
             // Cgbz is set only on "0000" and stays null otherwise, so a null Cgbz means the body
             // was not read.
-            if (RtnCode.Equals("0000"))
+            if (RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 xmlVoConverter.convertXmlNodeToVo(dataNode, this);
             }

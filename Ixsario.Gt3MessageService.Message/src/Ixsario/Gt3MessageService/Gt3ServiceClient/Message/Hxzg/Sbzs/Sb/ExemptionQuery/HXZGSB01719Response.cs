@@ -35,7 +35,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.Exempt
         {
             //本段代码结构是固定的
             XmlNode rootNode = taxXml.DocumentElement;
-            if(this.RtnCode.Equals("0000")){
+            if(this.RtnCode.Equals(Res_RtnCode.SUCCESS)){
 			    xmlVoConverter.convertXmlNodeToVo(rootNode, this);
             }
         }

@@ -73,7 +73,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_S
             XmlNode tmpTaxXmlNode = base.taxXml.DocumentElement;
             // Any code other than "0000" skips conversion. All fields then keep their defaults:
             // empty lists and a null wrapper.
-            if (base.RtnCode.Equals("0000"))
+            if (base.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
 				base.xmlVoConverter.convertXmlNodeToVo(tmpTaxXmlNode, this);
             }

@@ -59,7 +59,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_S
         {
             XmlNode tmpTaxXmlNode = base.taxXml.DocumentElement;
             // Conversion runs only on "0000". Otherwise all three lists stay empty.
-            if (base.RtnCode.Equals("0000"))
+            if (base.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
 				base.xmlVoConverter.convertXmlNodeToVo(tmpTaxXmlNode, this);
             }

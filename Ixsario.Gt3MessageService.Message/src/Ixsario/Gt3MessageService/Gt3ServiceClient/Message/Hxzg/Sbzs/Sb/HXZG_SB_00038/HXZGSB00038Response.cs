@@ -43,7 +43,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_S
             XmlNode tmpTaxXmlNode = base.taxXml.DocumentElement;
             // Any code other than "0000" leaves SBSaveReturnVO null. Read the base return code
             // before using it.
-            if (base.RtnCode.Equals("0000"))
+            if (base.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
 				base.xmlVoConverter.convertXmlNodeToVo(tmpTaxXmlNode, this);
             }

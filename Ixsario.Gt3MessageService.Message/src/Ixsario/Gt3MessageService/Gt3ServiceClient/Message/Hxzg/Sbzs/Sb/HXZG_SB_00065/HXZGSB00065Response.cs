@@ -36,7 +36,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_S
         {
             XmlNode dataNode = taxXml.DocumentElement;
             // Equals on RtnCode throws if no return code was set before this runs.
-            if (RtnCode.Equals("0000"))
+            if (RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 xmlVoConverter.convertXmlNodeToVo(dataNode, this);
             }

@@ -32,7 +32,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_S
             XmlNode dataNode = taxXml.DocumentElement;
             // Read only on "0000"; otherwise SBSaveReturnVO keeps its default contents, so check
             // RtnCode before using it.
-            if (RtnCode.Equals("0000"))
+            if (RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 xmlVoConverter.convertXmlNodeToVo(dataNode, this);
             }

@@ -32,7 +32,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_S
         {
             XmlNode dataNode = taxXml.DocumentElement;
             // Filled only on return code "0000"; on any other code SbxxGrid stays empty.
-            if (RtnCode.Equals("0000"))
+            if (RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 xmlVoConverter.convertXmlNodeToVo(dataNode, this);
             }

@@ -37,7 +37,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_S
         {
             XmlNode dataNode = taxXml.DocumentElement;
             // Filled only on "0000"; the list stays empty on any other code.
-            if (RtnCode.Equals("0000"))
+            if (RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 xmlVoConverter.convertXmlNodeToVo(dataNode, this);
             }

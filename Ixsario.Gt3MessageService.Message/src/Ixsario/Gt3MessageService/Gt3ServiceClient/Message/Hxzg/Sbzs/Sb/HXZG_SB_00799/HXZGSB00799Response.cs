@@ -36,7 +36,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_S
 			XmlNode xmlBody = this.taxXml.DocumentElement;
 			// Fields are filled only when RtnCode is "0000"; with any other code the list stays
 			// empty. A null RtnCode makes Equals throw a NullReferenceException.
-			if(base.RtnCode.Equals("0000")){
+			if(base.RtnCode.Equals(Res_RtnCode.SUCCESS)){
 				this.xmlVoConverter.convertXmlNodeToVo (xmlBody, this);
 			}
 		}

@@ -77,7 +77,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_S
 			// Fields are populated only when the return code is exactly "0000". On any other code,
 			// the grids keep their previous contents. RtnCode must be non-null here, or Equals
 			// throws.
-			if (this.RtnCode.Equals("0000"))
+			if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
 			{
 				this.xmlVoConverter.convertXmlNodeToVo(taxXmlDataNode, this);
 			}

@@ -44,7 +44,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_S
       System.Xml.XmlNode root = this.taxXml.DocumentElement;
       // The fields are filled only when RtnCode equals "0000". Otherwise they keep their starting
       // values. If RtnCode is null, the Equals call throws a NullReferenceException.
-      if (this.RtnCode.Equals("0000"))
+      if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
       {
          this.xmlVoConverter.convertXmlNodeToVo(root, this);
       }

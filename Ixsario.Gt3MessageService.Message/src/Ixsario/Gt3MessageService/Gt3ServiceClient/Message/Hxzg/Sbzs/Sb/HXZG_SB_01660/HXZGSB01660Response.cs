@@ -50,7 +50,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_S
       System.Xml.XmlNode root = this.taxXml.DocumentElement;
       // On any return code other than "0000", both values stay null. A null RtnCode makes the
       // Equals call throw a NullReferenceException.
-      if (this.RtnCode.Equals("0000"))
+      if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
       {
          this.xmlVoConverter.convertXmlNodeToVo(root, this);
       }

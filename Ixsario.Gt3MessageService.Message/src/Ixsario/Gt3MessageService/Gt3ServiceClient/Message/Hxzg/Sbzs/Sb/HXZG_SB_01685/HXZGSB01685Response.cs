@@ -42,7 +42,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_S
         {
             XmlNode root = this.taxXml.DocumentElement; 
             // Fields are only populated on success code "0000".
-            if (this.RtnCode.Equals("0000"))
+            if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 this.xmlVoConverter.convertXmlNodeToVo(root,this);
             }

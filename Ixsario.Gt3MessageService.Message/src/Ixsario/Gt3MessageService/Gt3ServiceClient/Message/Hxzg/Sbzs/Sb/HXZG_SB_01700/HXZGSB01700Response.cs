@@ -37,7 +37,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_S
             XmlNode root = taxXml.DocumentElement;
             // Fields are filled only on return code "0000"; on any other code FyxxForm stays the
             // empty row created below, so callers must check RtnCode before trusting it.
-            if (RtnCode.Equals("0000"))
+            if (RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 xmlVoConverter.convertXmlNodeToVo(root, this);
             }

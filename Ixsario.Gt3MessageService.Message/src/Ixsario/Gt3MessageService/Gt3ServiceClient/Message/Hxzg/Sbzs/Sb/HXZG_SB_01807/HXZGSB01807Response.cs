@@ -36,7 +36,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.HXZG_S
 		public override void document2Field()
 		{
             XmlNode rootNode = this.taxXml.DocumentElement;
-            if (RtnCode.Equals("0000"))
+            if (RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 this.xmlVoConverter.convertXmlNodeToVo(rootNode, this);
             }

@@ -25,7 +25,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.Prepay
         public override void document2Field()
         {
             XmlNode dataNode = base.taxXml.DocumentElement;
-            if (base.RtnCode.Equals("0000"))
+            if (base.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 base.xmlVoConverter.convertXmlNodeToVo(dataNode, this);
             }

@@ -43,7 +43,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.Proper
 
             XmlNode rootNode = this.taxXml.DocumentElement;
 
-            if (base.RtnCode.Equals("0000"))
+            if (base.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 this.xmlVoConverter.convertXmlNodeToVo(rootNode, this);
             }

@@ -436,7 +436,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.Quarte
             XmlNode documentElemet = this.taxXml.DocumentElement;
             // On any return code other than "0000" no fields are filled: the lists stay empty and
             // the objects stay null. Equals throws if RtnCode is null.
-            if (this.RtnCode.Equals("0000"))
+            if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 // The converter fills this object's public properties from matching nodes under
                 // the root element.

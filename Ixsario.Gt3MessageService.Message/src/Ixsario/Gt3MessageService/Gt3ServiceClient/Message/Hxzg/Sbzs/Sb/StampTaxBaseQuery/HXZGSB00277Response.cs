@@ -56,7 +56,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.StampT
         {
             XmlNode rootNode = taxXml.DocumentElement;
             // Only the success code "0000" fills the grids.
-            if (RtnCode.Equals("0000"))
+            if (RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 xmlVoConverter.convertXmlNodeToVo(rootNode, this);
             }

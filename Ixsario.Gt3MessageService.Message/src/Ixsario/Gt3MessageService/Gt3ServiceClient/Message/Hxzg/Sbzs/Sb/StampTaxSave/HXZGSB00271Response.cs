@@ -88,7 +88,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.StampT
             XmlNode rootNode = taxXml.DocumentElement;
             // Only code "0000" fills the grids; on any other code they stay null. RtnCode itself
             // must not be null or this call throws.
-            if (RtnCode.Equals("0000"))
+            if (RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 xmlVoConverter.convertXmlNodeToVo(rootNode, this);
             }

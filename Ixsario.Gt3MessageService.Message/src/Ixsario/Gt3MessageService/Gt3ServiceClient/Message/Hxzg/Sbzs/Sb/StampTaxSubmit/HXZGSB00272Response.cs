@@ -36,7 +36,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.StampT
         {
             XmlNode rootNode = taxXml.DocumentElement;
             // On any other code SBSaveReturnVO stays null.
-            if (RtnCode.Equals("0000"))
+            if (RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 xmlVoConverter.convertXmlNodeToVo(rootNode, this);
             }

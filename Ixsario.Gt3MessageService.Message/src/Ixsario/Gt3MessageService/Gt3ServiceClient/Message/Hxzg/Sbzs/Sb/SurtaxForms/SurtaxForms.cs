@@ -149,7 +149,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.Surtax
             XmlNode rootNode = this.taxXml.DocumentElement;
             // Equals is called on RtnCode. A null code throws here instead of skipping the
             // conversion.
-            if (this.RtnCode.Equals("0000"))
+            if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 this.xmlVoConverter.convertXmlNodeToVo(rootNode, this);
             }

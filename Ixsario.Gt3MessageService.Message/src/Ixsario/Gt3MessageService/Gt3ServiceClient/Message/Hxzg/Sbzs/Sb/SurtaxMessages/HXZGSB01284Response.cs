@@ -105,7 +105,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Sb.Surtax
             // Fields are filled only for return code "0000". Any other code leaves every property
             // at its default, so callers should check RtnCode before reading the data. RtnCode
             // must be non-null here or Equals throws.
-            if (RtnCode.Equals("0000"))
+            if (RtnCode.Equals(Res_RtnCode.SUCCESS))
                 xmlVoConverter.convertXmlNodeToVo(root, this);
         }
 

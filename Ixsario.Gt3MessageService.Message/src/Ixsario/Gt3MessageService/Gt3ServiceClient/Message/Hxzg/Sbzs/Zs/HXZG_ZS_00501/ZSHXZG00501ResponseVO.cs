@@ -35,7 +35,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Zs.HXZG_Z
             XmlNode rootNode = this.taxXml.DocumentElement;
             // Only return code "0000" fills the fields. Any other code leaves the empty list, so
             // callers must check RtnCode. If RtnCode is null, Equals throws.
-            if (this.RtnCode.Equals("0000"))
+            if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 xmlVoConverter.convertXmlNodeToVo(rootNode, this);
             }

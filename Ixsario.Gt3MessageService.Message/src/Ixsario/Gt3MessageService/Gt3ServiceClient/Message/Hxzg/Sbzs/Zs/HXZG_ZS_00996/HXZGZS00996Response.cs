@@ -31,7 +31,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Zs.HXZG_Z
             XmlNode rootNode = this.taxXml.DocumentElement;
             // Rows are read only on "0000", so on any other code SfxyxxGrid stays empty, and an
             // empty list does not prove that no agreements exist.
-            if (this.RtnCode.Equals("0000"))
+            if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 xmlVoConverter.convertXmlNodeToVo(rootNode, this);
             }

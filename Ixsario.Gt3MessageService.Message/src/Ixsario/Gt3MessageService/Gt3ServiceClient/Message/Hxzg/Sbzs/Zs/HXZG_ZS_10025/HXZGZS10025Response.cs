@@ -30,7 +30,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Zs.HXZG_Z
             XmlNode rootNode = this.taxXml.DocumentElement;
             // Voucher data is filled only on "0000". On failure YzxxGrid stays empty, which cannot
             // be told apart from a success with no vouchers.
-            if (this.RtnCode.Equals("0000"))
+            if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 xmlVoConverter.convertXmlNodeToVo(rootNode, this);
             }

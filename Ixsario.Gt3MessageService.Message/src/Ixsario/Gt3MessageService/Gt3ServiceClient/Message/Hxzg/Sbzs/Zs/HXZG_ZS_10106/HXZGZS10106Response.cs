@@ -31,7 +31,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Sbzs.Zs.HXZG_Z
         {
             XmlNode rootNode = this.taxXml.DocumentElement;
             // Rows are filled only on "0000", so on any other code JksGridVo stays an empty list.
-            if (this.RtnCode.Equals("0000"))
+            if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 xmlVoConverter.convertXmlNodeToVo(rootNode, this);
             }
