@@ -59,8 +59,7 @@ namespace Gt3MessageService.Gt3ServiceClient.Message.CorporateTaxPrepayment
         /// </summary>
         public Gt3ValidateResult validate()
         {
-            Gt3ValidateResult ret = null;
-            return ret;
+            return null;
         }
         #endregion
     }
