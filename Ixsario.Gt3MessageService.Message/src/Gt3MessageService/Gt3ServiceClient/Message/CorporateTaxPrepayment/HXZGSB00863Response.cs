@@ -47,7 +47,7 @@ namespace Gt3MessageService.Gt3ServiceClient.Message.CorporateTaxPrepayment
         	// null, so check RtnCode before reading it. If RtnCode is null, the Equals call throws
         	// a NullReferenceException.
         	XmlNode root = this.taxXml.DocumentElement; 
-        	if(this.RtnCode.Equals("0000")) 
+        	if(this.RtnCode.Equals(Res_RtnCode.SUCCESS)) 
         	{
         	xmlVoConverter.convertXmlNodeToVo(root,this);
         	} 

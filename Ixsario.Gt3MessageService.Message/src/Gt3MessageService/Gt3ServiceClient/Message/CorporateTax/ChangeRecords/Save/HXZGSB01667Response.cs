@@ -39,7 +39,7 @@ namespace Gt3MessageService.Gt3ServiceClient.Message.CorporateTax.ChangeRecords.
             XmlNode root = this.taxXml.DocumentElement; 
             // Fields are filled only when the return code is "0000"; on any other code
             // SBSaveReturnVO stays null.
-            if (this.RtnCode.Equals("0000"))
+            if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
             {
                 this.xmlVoConverter.convertXmlNodeToVo(root,this);
             }

@@ -74,7 +74,7 @@ namespace Gt3MessageService.Gt3ServiceClient.Message.CorporateTax.DeemedIncome.S
       System.Xml.XmlNode root = this.taxXml.DocumentElement;
       // The reply is only read into fields when RtnCode equals "0000". On any other code, all four
       // fields stay null. A null RtnCode makes the Equals call throw a NullReferenceException.
-      if (this.RtnCode.Equals("0000"))
+      if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
       {
          this.xmlVoConverter.convertXmlNodeToVo(root, this);
       }

@@ -50,7 +50,7 @@ namespace Tax.Gt3MessageService.Gt3ServiceClient.Message.Registration.ChangeQuer
 			XmlNode body = this.taxXml.DocumentElement;
 			// Only "0000" fills the fields. Any other code leaves them unset, so check RtnCode
 			// before reading ChangeRegistration. If RtnCode is null, Equals throws.
-			if (this.RtnCode.Equals("0000"))
+			if (this.RtnCode.Equals(Res_RtnCode.SUCCESS))
 			{
 				this.xmlVoConverter.convertXmlNodeToVo(body, this);
 			}
