@@ -258,8 +258,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Service
                     {
                         // Only the first line of Reason becomes the message; the full text stays
                         // in Reason.
-                        string[] allLine = responseMsg.Reason.Split('\n');
-                        string rtnMsg = allLine[0];
+                        string rtnMsg = responseMsg.Reason.Split('\n')[0];
                         //出现异常原因情况
                         if (rtnMsg.Contains("异常原因："))
                         {

@@ -35,8 +35,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Service
                 // The service XML is compressed, then Base64-encoded so it can sit as text inside
                 // the body element.
                 var byteData = BZipUtil.compress(Msg.ToXmlDocument().InnerXml);
-                var compressedBodyStr = BZipUtil.compressTobase64(byteData);
-                messageStr.Append(compressedBodyStr);
+                messageStr.Append(BZipUtil.compressTobase64(byteData));
                 messageStr.Append("</body>");
                 messageStr.Append("</ClientMsg>");
 
