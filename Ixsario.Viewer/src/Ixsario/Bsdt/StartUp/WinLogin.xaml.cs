@@ -174,12 +174,12 @@ namespace Ixsario.Bsdt.StartUp
         private void txtZzhm_LostFocus(object sender, RoutedEventArgs e)
         {
             TextBox txt = sender as TextBox;
-            string int_Drvr = txt.Text.ToString();
-            if (int_Drvr != null && int_Drvr != string.Empty && int_Drvr.Length > 0)
+            string text = txt.Text.ToString();
+            if (text != null && text != string.Empty && text.Length > 0)
             {
-                int_Drvr = int_Drvr.ToUpper();
+                text = text.ToUpper();
             }
-            txt.Text = int_Drvr;
+            txt.Text = text;
         }
         /// <summary>
         /// 取消登录
@@ -347,8 +347,8 @@ namespace Ixsario.Bsdt.StartUp
                 // One worker per subsystem runs all logins in parallel; their completions are
                 // serialized on the UI thread, so the shared list needs no lock.
                 worker = new BackgroundWorker();
-                worker.DoWork += new DoWorkEventHandler(tmpWorker_DoWork);
-                worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(tmpWorker_RunWorkerCompleted);
+                worker.DoWork += new DoWorkEventHandler(subSystemWorker_DoWork);
+                worker.RunWorkerCompleted += new RunWorkerCompletedEventHandler(subSystemWorker_RunWorkerCompleted);
                 worker.RunWorkerAsync(arg);
             }
         }
@@ -357,7 +357,7 @@ namespace Ixsario.Bsdt.StartUp
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        void tmpWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        void subSystemWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             try
             {
@@ -372,10 +372,10 @@ namespace Ixsario.Bsdt.StartUp
                     {
                         bool isHxerror = false;
                         string hxlogResult = string.Empty;
-                        string tmp = "问题子系统：\n";
+                        string message = "问题子系统：\n";
                         foreach (SubSystemLoginResult r in results)
                         {
-                            tmp += string.Format("{0}： 问题描述  {1}\n", r.SubSystemInfo.DcName, r.Error == null ? r.ResultInfo.ResultMessage : r.Error.Message);
+                            message += string.Format("{0}： 问题描述  {1}\n", r.SubSystemInfo.DcName, r.Error == null ? r.ResultInfo.ResultMessage : r.Error.Message);
                             // A failure of the HXWW subsystem is fatal: the user is not offered to
                             // continue, unlike for other subsystems.
                             if ("HXWW" == r.SubSystemInfo.DC.ToUpper())
@@ -384,17 +384,17 @@ namespace Ixsario.Bsdt.StartUp
                                 hxlogResult = r.Error == null ? r.ResultInfo.ResultMessage : r.Error.Message;
                             }
                         }
-                        tmp += "请问，是否继续？";
+                        message += "请问，是否继续？";
 
                         if (isHxerror)
                         {
-                            tmp = "未能成功登录系统，原因是：" + hxlogResult;
-                            CMessageBox.ShowInfoMessage(tmp, "登录失败");
+                            message = "未能成功登录系统，原因是：" + hxlogResult;
+                            CMessageBox.ShowInfoMessage(message, "登录失败");
                             this.Relogin();
                             return;
                         }
 
-                        MessageBoxResult selected = CMessageBox.ShowQuestionMessage(tmp);
+                        MessageBoxResult selected = CMessageBox.ShowQuestionMessage(message);
                         if (selected == MessageBoxResult.No)
                         {
                             this.Relogin();
@@ -425,7 +425,7 @@ namespace Ixsario.Bsdt.StartUp
         /// </summary>
         /// <param name="sender"></param>
         /// <param name="e"></param>
-        void tmpWorker_DoWork(object sender, DoWorkEventArgs e)
+        void subSystemWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             var arg = e.Argument as SubSystemLoginArg;
 
