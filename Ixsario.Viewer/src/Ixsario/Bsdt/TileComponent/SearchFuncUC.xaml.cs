@@ -130,16 +130,16 @@ namespace Ixsario.Bsdt.TileComponent
                     _prevPanelInfo = panelInfo;
                     pnlBody.Children.Add(_prevGroupUC);
                 }
-                ListStyleTile tempTile = new ListStyleTile();
-                TileHelper.SetTileStyle(tempTile, tileInfo);
-                tempTile.Margin = new Thickness(10, 0, 10, 5);
-                tempTile.Width = 200;
-                tempTile.Height = 60;
-                tempTile.DependFuncton = tileInfo.DependFuncton;
-                tempTile.CanChangeSize = false;
-                tempTile.TileClick += new TileClickHandler(tempTile_TileClick);
-                tempTile.CreateShortcut += new CreateTileShortcutHandler(tempTile_CreateShortcut);
-                pnlBody.Children.Add(tempTile);
+                ListStyleTile resultTile = new ListStyleTile();
+                TileHelper.SetTileStyle(resultTile, tileInfo);
+                resultTile.Margin = new Thickness(10, 0, 10, 5);
+                resultTile.Width = 200;
+                resultTile.Height = 60;
+                resultTile.DependFuncton = tileInfo.DependFuncton;
+                resultTile.CanChangeSize = false;
+                resultTile.TileClick += new TileClickHandler(resultTile_TileClick);
+                resultTile.CreateShortcut += new CreateTileShortcutHandler(resultTile_CreateShortcut);
+                pnlBody.Children.Add(resultTile);
             }
             catch (Exception ex)
             {
@@ -147,13 +147,13 @@ namespace Ixsario.Bsdt.TileComponent
             }
         }
 
-        void tempTile_CreateShortcut(Tile sender)
+        void resultTile_CreateShortcut(Tile sender)
         {
             if (CreateShortcut != null)
                 CreateShortcut(sender);
         }
 
-        void tempTile_TileClick(object sender, MouseButtonEventArgs e)
+        void resultTile_TileClick(object sender, MouseButtonEventArgs e)
         {
             // Handlers receive the tile with null event arguments.
             if (TileClick != null)
