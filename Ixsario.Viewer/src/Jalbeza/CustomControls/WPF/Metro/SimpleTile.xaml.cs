@@ -312,16 +312,16 @@ namespace Jalbeza.CustomControls.WPF.Metro
             // description, fonts, text and border brushes are not. The title goes through the
             // Title getter, so a two-line title comes out as one line with its spaces removed.
             // Assigning Ico shows the icon area on the copy even when the source has no icon.
-            SimpleTile tempTile = new SimpleTile();
-            tempTile.RowSpan = base.RowSpan;
-            tempTile.ColumnSpan = base.ColumnSpan;
-            tempTile.Title = this.Title;
-            tempTile.Ico = this.Ico;
-            tempTile.Width = this.Width;
-            tempTile.Height = this.Height;
-            tempTile.Background = this.Background;
-            tempTile.DependFuncton = this.DependFuncton;
-            return tempTile;
+            SimpleTile copy = new SimpleTile();
+            copy.RowSpan = base.RowSpan;
+            copy.ColumnSpan = base.ColumnSpan;
+            copy.Title = this.Title;
+            copy.Ico = this.Ico;
+            copy.Width = this.Width;
+            copy.Height = this.Height;
+            copy.Background = this.Background;
+            copy.DependFuncton = this.DependFuncton;
+            return copy;
         }
 
 
