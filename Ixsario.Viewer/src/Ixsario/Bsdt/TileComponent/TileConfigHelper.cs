@@ -318,14 +318,14 @@ namespace Ixsario.Bsdt.TileComponent
         {
             Dictionary<string, TileInfo> shortcutTiles = new Dictionary<string, TileInfo>();
             ModuleInfo systemSoftwareFunction = new ModuleInfo();
-            ModuleInfo shortcutModule = new ModuleInfo();
+            ModuleInfo functionModule = new ModuleInfo();
             TilePanelInfo systemSoftwareFunctionPanel = null;
             TileInfo newTile = null;
 
             if (SystemConfigModules.ContainsKey(FUNCTION_BLOCK_MODULE_NAME))
             {
                 systemSoftwareFunction = SystemConfigModules[FUNCTION_BLOCK_MODULE_NAME];
-                shortcutModule = systemSoftwareFunction.CloneBaseInfo();
+                functionModule = systemSoftwareFunction.CloneBaseInfo();
                 foreach (KeyValuePair<string, TilePanelInfo> infos in systemSoftwareFunction.TilePanels)
                 {
                     systemSoftwareFunctionPanel = infos.Value.CloneBaseInfo();
@@ -355,12 +355,12 @@ namespace Ixsario.Bsdt.TileComponent
                         }
                     }
 
-                    shortcutModule.TilePanels.Add(infos.Key, systemSoftwareFunctionPanel);
+                    functionModule.TilePanels.Add(infos.Key, systemSoftwareFunctionPanel);
                     // Only the first panel of the function module is used; all offered modules go
                     // into it.
                     break;
                 }
-                ActualModules.Add(shortcutModule.Name, shortcutModule);
+                ActualModules.Add(functionModule.Name, functionModule);
             }
         }
 
