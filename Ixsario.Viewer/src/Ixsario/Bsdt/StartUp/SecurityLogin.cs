@@ -50,12 +50,12 @@ namespace Ixsario.Bsdt.StartUp
 
         #region private
         //读取注册表指定项、值的信息
-        private string read_reg(Microsoft.Win32.RegistryKey obj, string str_sub_key, string key)
+        private string read_reg(Microsoft.Win32.RegistryKey rootKey, string str_sub_key, string key)
         {
             try
             {
                 //注册表项
-                RegistryKey rkl = obj.OpenSubKey(str_sub_key);
+                RegistryKey rkl = rootKey.OpenSubKey(str_sub_key);
                 if (rkl == null)
                     return string.Empty;
                 //读取指定值
