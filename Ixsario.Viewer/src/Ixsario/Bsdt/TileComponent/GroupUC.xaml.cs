@@ -4,7 +4,7 @@ using System.Windows.Controls;
 namespace Ixsario.Bsdt.TileComponent
 {
     /// <summary>
-    /// WinDisplay.xaml 的交互逻辑
+    /// GroupUC.xaml 的交互逻辑
     /// </summary>
     public partial class GroupUC : UserControl
     {
