@@ -68,7 +68,7 @@ namespace Ixsario.Bsdt.TileComponent
         /// <param name="sender"></param>
         private void tile_CreateShortcut(Tile sender) {
             try {
-                Tile tile = sender as Tile;
+                Tile tile = sender;
                 
                 TileInfo tileInfo = tile.Tag as TileInfo;
                 SimpleTile newTile = TileHelper.CreateSimpleTile(tileInfo);
@@ -205,7 +205,7 @@ namespace Ixsario.Bsdt.TileComponent
                     if (!string.IsNullOrEmpty(panelInfo.Value.Title)) {
                         funcPanel.InitTitle(panelInfo.Value.Title, funcPanel.Description);
                     }
-                    funcPanel.TileMargin = Convert.ToInt32(10);
+                    funcPanel.TileMargin = 10;
 
                     foreach (KeyValuePair<string, TileInfo> kI in panelInfo.Value.TileInfos) {
                         funcTile = CreateTile(kI,false);
@@ -308,7 +308,7 @@ namespace Ixsario.Bsdt.TileComponent
                 if (!string.IsNullOrEmpty(panelInfo.Value.Title)) {
                     funcPanel.InitTitle(panelInfo.Value.Title, funcPanel.Description);
                 }
-                funcPanel.TileMargin = Convert.ToInt32(10);
+                funcPanel.TileMargin = 10;
 
                 foreach (KeyValuePair<string, TileInfo> kI in panelInfo.Value.TileInfos) {
                     funcTile = CreateTile(kI, true);
