@@ -180,7 +180,7 @@ namespace Ixsario.Bsdt.TileComponent
             if (TileConfigHelper.ActualModules.ContainsKey("SHORTCUTMODULE")) {
                 ModuleInfo module = TileConfigHelper.ActualModules["SHORTCUTMODULE"];
                 foreach (KeyValuePair<string, TilePanelInfo> panelInfo in module.TilePanels){
-                    shortCutPanel = TileHelper.CreateTilePanel(panelInfo.Value,this,0, 10);
+                    shortCutPanel = TileHelper.CreateTilePanel(panelInfo.Value,this,0, TileConfigHelper.FIRST_PAGE_MAX_ROWCOUNT);
                     // If the module holds several panels, the last one created becomes the target
                     // for new shortcuts.
                     _shortcutPanel = shortCutPanel;
@@ -201,7 +201,7 @@ namespace Ixsario.Bsdt.TileComponent
             if (TileConfigHelper.ActualModules.ContainsKey("GONGNENG")) {
                 ModuleInfo module = TileConfigHelper.ActualModules["GONGNENG"];
                 foreach (KeyValuePair<string, TilePanelInfo> panelInfo in module.TilePanels) {
-                    funcPanel = TileHelper.CreateTilePanel(panelInfo.Value, this, 0, 10);
+                    funcPanel = TileHelper.CreateTilePanel(panelInfo.Value, this, 0, TileConfigHelper.FIRST_PAGE_MAX_ROWCOUNT);
                     if (!string.IsNullOrEmpty(panelInfo.Value.Title)) {
                         funcPanel.InitTitle(panelInfo.Value.Title, funcPanel.Description);
                     }
