@@ -36,8 +36,7 @@ namespace Ixsario.SSO
                 Padding = PaddingMode.PKCS7
             };
             ICryptoTransform cTransform = rDel.CreateDecryptor();
-            byte[] resultArray = cTransform.TransformFinalBlock(toDecrypt, 0, toDecrypt.Length);
-            return resultArray;
+            return cTransform.TransformFinalBlock(toDecrypt, 0, toDecrypt.Length);
         }
 
         /// <summary>
@@ -58,8 +57,7 @@ namespace Ixsario.SSO
             };
             ICryptoTransform cTransform = rDel.CreateEncryptor();
             byte[] toEncryptArray = Encoding.UTF8.GetBytes(plainText);
-            byte[] resultArray = cTransform.TransformFinalBlock(toEncryptArray, 0, toEncryptArray.Length);
-            return resultArray;
+            return cTransform.TransformFinalBlock(toEncryptArray, 0, toEncryptArray.Length);
         }
 
         /// <summary>
@@ -70,8 +68,7 @@ namespace Ixsario.SSO
         public static string GetEncryptString(string str)
         {
             EncryptHelper helper = new EncryptHelper();
-            string s = Convert.ToBase64String(helper.AESEncrypt(str, key, iv));
-            return s;
+            return Convert.ToBase64String(helper.AESEncrypt(str, key, iv));
         }
     }
 }

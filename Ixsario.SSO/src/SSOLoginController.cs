@@ -163,8 +163,7 @@ namespace Ixsario.SSO
                 server = server + @"Gt3Platform";
                 UserLoginFilter filter = new UserLoginFilter();
                 filter.ActiveServerUrl = server;
-                object result = filter.GetHxzgUserInfo();
-                return result;
+                return filter.GetHxzgUserInfo();
             }
             catch (Exception e)
             {

@@ -270,8 +270,7 @@ namespace Ixsario.Bsdt.TileComponent
                 if (sender is Tile) {
                     TileInfo tileInfo = (sender as Tile).Tag as TileInfo;
                     if (tileInfo != null) {
-                        string moduleName = tileInfo.ModuleName;
-                        this.ShowSecondPage(moduleName);
+                        this.ShowSecondPage(tileInfo.ModuleName);
                     }
                 }
             }
