@@ -68,7 +68,7 @@ namespace Ixsario.Bsdt.TileComponent
         /// <param name="sender"></param>
         private void tile_CreateShortcut(Tile sender) {
             try {
-                Tile tile = sender as Tile;
+                Tile tile = sender;
                 
                 TileInfo tileInfo = tile.Tag as TileInfo;
                 SimpleTile newTile = TileHelper.CreateSimpleTile(tileInfo);
@@ -180,7 +180,7 @@ namespace Ixsario.Bsdt.TileComponent
             if (TileConfigHelper.ActualModules.ContainsKey("SHORTCUTMODULE")) {
                 ModuleInfo module = TileConfigHelper.ActualModules["SHORTCUTMODULE"];
                 foreach (KeyValuePair<string, TilePanelInfo> panelInfo in module.TilePanels){
-                    shortCutPanel = TileHelper.CreateTilePanel(panelInfo.Value,this,0, 10);
+                    shortCutPanel = TileHelper.CreateTilePanel(panelInfo.Value,this,0, TileConfigHelper.FIRST_PAGE_MAX_ROWCOUNT);
                     // If the module holds several panels, the last one created becomes the target
                     // for new shortcuts.
                     _shortcutPanel = shortCutPanel;
@@ -201,11 +201,11 @@ namespace Ixsario.Bsdt.TileComponent
             if (TileConfigHelper.ActualModules.ContainsKey("GONGNENG")) {
                 ModuleInfo module = TileConfigHelper.ActualModules["GONGNENG"];
                 foreach (KeyValuePair<string, TilePanelInfo> panelInfo in module.TilePanels) {
-                    funcPanel = TileHelper.CreateTilePanel(panelInfo.Value, this, 0, 10);
+                    funcPanel = TileHelper.CreateTilePanel(panelInfo.Value, this, 0, TileConfigHelper.FIRST_PAGE_MAX_ROWCOUNT);
                     if (!string.IsNullOrEmpty(panelInfo.Value.Title)) {
                         funcPanel.InitTitle(panelInfo.Value.Title, funcPanel.Description);
                     }
-                    funcPanel.TileMargin = Convert.ToInt32(10);
+                    funcPanel.TileMargin = 10;
 
                     foreach (KeyValuePair<string, TileInfo> kI in panelInfo.Value.TileInfos) {
                         funcTile = CreateTile(kI,false);
@@ -270,8 +270,7 @@ namespace Ixsario.Bsdt.TileComponent
                 if (sender is Tile) {
                     TileInfo tileInfo = (sender as Tile).Tag as TileInfo;
                     if (tileInfo != null) {
-                        string moduleName = tileInfo.ModuleName;
-                        this.ShowSecondPage(moduleName);
+                        this.ShowSecondPage(tileInfo.ModuleName);
                     }
                 }
             }
@@ -308,7 +307,7 @@ namespace Ixsario.Bsdt.TileComponent
                 if (!string.IsNullOrEmpty(panelInfo.Value.Title)) {
                     funcPanel.InitTitle(panelInfo.Value.Title, funcPanel.Description);
                 }
-                funcPanel.TileMargin = Convert.ToInt32(10);
+                funcPanel.TileMargin = 10;
 
                 foreach (KeyValuePair<string, TileInfo> kI in panelInfo.Value.TileInfos) {
                     funcTile = CreateTile(kI, true);
