@@ -784,10 +784,10 @@ namespace JALBEZA.Util
             int j = 0;
             // Full-width characters are folded to ASCII first, so the checks below only need to
             // handle ASCII operators and brackets.
-            text = ToSBC(text);
+            text = ToHalfWidth(text);
             text = text.Trim();
             //1.检测格式合法性
-            if (!(CheckNumberexpression_r(text)))
+            if (!(CheckNumberExpression(text)))
             {
                 return "";
             }
@@ -1028,7 +1028,7 @@ namespace JALBEZA.Util
         /// </summary>
         /// <param name="text"></param>
         /// <returns></returns>
-        private static bool CheckNumberexpression_r(string text)
+        private static bool CheckNumberExpression(string text)
         {
             string sTempStr;
             string sTempStr1;
@@ -1046,7 +1046,7 @@ namespace JALBEZA.Util
                     return false;
                 }
                 sTempStr1 = text.Substring(0, iPos);
-                if (!CheckNumberexpression_r(sTempStr1))
+                if (!CheckNumberExpression(sTempStr1))
                 {
                     return false;
                 }
@@ -1067,7 +1067,7 @@ namespace JALBEZA.Util
                     return false;
                 }
                 sTempStr1 = text.Substring(0, iPos);
-                if (!CheckNumberexpression_r(sTempStr1))
+                if (!CheckNumberExpression(sTempStr1))
                 {
                     return false;
                 }
@@ -1160,21 +1160,21 @@ namespace JALBEZA.Util
             // right, taking the leftmost of the three each round. 8/2*3 evaluates to 12.
             while (i > 0 || j > 0 || iPosMod > 0)
             {
-                if (i == GetType(i, j, iPosMod))
+                if (i == LeftmostPosition(i, j, iPosMod))
                 {
                     stype = ((int)(CommandType.MULTIPLY));
                 }
-                if (j == GetType(i, j, iPosMod))
+                if (j == LeftmostPosition(i, j, iPosMod))
                 {
                     stype = ((int)(CommandType.DIVISION));
                 }
-                if (iPosMod == GetType(i, j, iPosMod))
+                if (iPosMod == LeftmostPosition(i, j, iPosMod))
                 {
                     stype = ((int)(CommandType.MOD));
                 }
-                // GetType returns the position of the leftmost operator that is present, with -1
+                // LeftmostPosition returns the position of the leftmost operator that is present, with -1
                 // standing for absent.
-                i = GetType(i, j, iPosMod);
+                i = LeftmostPosition(i, j, iPosMod);
                 j = i;
                 sTemp = text.Substring(0, i);
                 sTemp1 = text.Substring(i + 1, text.Length - i - 1);
@@ -1268,18 +1268,18 @@ namespace JALBEZA.Util
             //3.加减
             while (i > 0 || j > 0)
             {
-                if (i == GetType(i, j))
+                if (i == LeftmostPosition(i, j))
                 {
                     stype = ((int)(CommandType.ADD));
                 }
-                if (j == GetType(i, j))
+                if (j == LeftmostPosition(i, j))
                 {
                     // Subtraction reuses the DIVISION code. Only ADD is tested below, and every
                     // other value takes the subtract branch.
                     stype = ((int)(CommandType.DIVISION));
                 }
 
-                i = GetType(i, j);
+                i = LeftmostPosition(i, j);
                 j = i;
                 sTemp = text.Substring(0, i);
                 sTemp1 = text.Substring(i + 1, text.Length - i - 1);
@@ -1367,7 +1367,7 @@ namespace JALBEZA.Util
         /// The result is the smallest of the positions that are not -1. With only two arguments, k
         /// defaults to -1.
         /// </summary>
-        private static int GetType(int i, int j, int k = -1)
+        private static int LeftmostPosition(int i, int j, int k = -1)
         {
             if (i == -1 && j == -1)
             {
@@ -1408,7 +1408,7 @@ namespace JALBEZA.Util
         /// <summary>
         /// 全角转为半角
         /// </summary>
-        private static string ToSBC(string input)
+        private static string ToHalfWidth(string input)
         {
             char[] c = input.ToCharArray();
             for (int i = 0; i < c.Length; i++)
