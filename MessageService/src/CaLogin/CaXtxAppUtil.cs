@@ -53,7 +53,7 @@ namespace MessageService.CaLogin
         /// ca 验证标识
         /// </summary>
         /// <returns></returns>
-        public static bool caLoginVerify(string _activeServerUrl)
+        public static bool caLoginVerify(string serverUrl)
         {
             // A cached session is reused only when a COM instance exists, a container is chosen
             // and that container is still among the certificates the driver lists; otherwise the
@@ -63,17 +63,17 @@ namespace MessageService.CaLogin
                 && isCaUser())
             {
                 //登陆多个服务器
-                if (ActiveServerUrl != _activeServerUrl)
+                if (ActiveServerUrl != serverUrl)
                 {
                     //尝试虚拟登陆，存在该用户不需要登陆
-                    if (virtualLogin(_activeServerUrl))
+                    if (virtualLogin(serverUrl))
                     {
                         return true;
                     }
 
                     // Falls back to the full login dialog when the server does not answer the
                     // certificate-only login with "Success".
-                    return Login(_activeServerUrl);
+                    return Login(serverUrl);
                 }
                 else
                 {
@@ -84,14 +84,14 @@ namespace MessageService.CaLogin
             {
                 // Login stores the new URL in ActiveServerUrl, so a later call with the same URL
                 // takes the cached path.
-                return Login(_activeServerUrl);
+                return Login(serverUrl);
             }
         }
         /// <summary>
         /// ca登陆
         /// </summary>
         /// <returns></returns>
-        private static bool Login(string _activeServerUrl)
+        private static bool Login(string serverUrl)
         {
             // A fresh control and dialog are built per call, so the handlers attached below belong
             // to this login only.
@@ -99,8 +99,8 @@ namespace MessageService.CaLogin
             caLoginUc = new UC.CaLoginUc();
             // ActiveServerUrl is set before the dialog opens because requests built during the
             // login read their server address from it.
-            ActiveServerUrl = _activeServerUrl;
-            caLoginUc.ActiveServerUrl = _activeServerUrl;
+            ActiveServerUrl = serverUrl;
+            caLoginUc.ActiveServerUrl = serverUrl;
             caLoginUc.colse += new UC.CaLoginUc.ColseHandle(caLoginUc_colse);
             caLoginUc.cancelColse += new UC.CaLoginUc.CancelHandle(caLoginUc_cancelColse);
             dialog = new CaShowDialog(caLoginUc);
@@ -117,7 +117,7 @@ namespace MessageService.CaLogin
         /// ca虚拟登录，避免可能的二次数字证书认证
         /// </summary>
         /// <returns></returns>
-        private static bool virtualLogin(string _activeServerUrl)
+        private static bool virtualLogin(string serverUrl)
         {
             VirtuaCaLoginReq req = new VirtuaCaLoginReq();
             req.SecX_ContainerName = cAContainer;
@@ -127,7 +127,7 @@ namespace MessageService.CaLogin
             //xml消息发送
             string requestXML = req.ToXmlString();
             //http请求用的工具
-            MessageService.Http.CResponseResult result = CHttpUtil.HttpPostResult(_activeServerUrl, requestXML, Encoding.UTF8, false, false);
+            MessageService.Http.CResponseResult result = CHttpUtil.HttpPostResult(serverUrl, requestXML, Encoding.UTF8, false, false);
             // Success is judged by a substring search on the raw reply text, not by parsing the
             // reply XML.
             if (result.Message.Contains("Success"))

@@ -190,13 +190,13 @@ namespace MessageService.CaLogin.UC
                 bool blResult = _axXtxApp.SOF_Login(certInfo.CertID, password);
                 if (blResult)
                 {
-                     CertRandomVo verifyCaLoginRes = getCaRandom(); 
+                     CertRandomVo certRandom = getCaRandom(); 
                     string userCert = _axXtxApp.SOF_ExportUserCert(certInfo.CertID);//获取用户证书
-                    bool SOF_VerifySignedData_result = _axXtxApp.SOF_VerifySignedData(verifyCaLoginRes.ServerCert, verifyCaLoginRes.Random, verifyCaLoginRes.SignValue);//客户端验证服务端1签名
+                    bool SOF_VerifySignedData_result = _axXtxApp.SOF_VerifySignedData(certRandom.ServerCert, certRandom.Random, certRandom.SignValue);//客户端验证服务端1签名
                     if (SOF_VerifySignedData_result)
                     {
-                        _axXtxApp.SOF_SignData(certInfo.CertID, verifyCaLoginRes.Random);
-                        string sginData = _axXtxApp.SOF_SignData(certInfo.CertID, verifyCaLoginRes.Random);//客户端加签
+                        _axXtxApp.SOF_SignData(certInfo.CertID, certRandom.Random);
+                        string sginData = _axXtxApp.SOF_SignData(certInfo.CertID, certRandom.Random);//客户端加签
                         _verifyCaLoginRes.SecX_ContainerName = certInfo.CertID;
                         _verifyCaLoginRes.SecX_SignData = sginData;
                         _verifyCaLoginRes.SecX_UserCert = userCert;
