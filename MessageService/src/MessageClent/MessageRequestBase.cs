@@ -243,7 +243,7 @@ namespace MessageService.MessageClent
                     result = CHttpUtil.HttpPostResultTimeout(this.ServersUrl, this.ToXmlString(), Encoding.UTF8, OptionsTimeOut(), false);
                 }
                 // Any transport code other than "0" is mapped to the non-success value.
-                response.LocalCode = (eLocalCode)(result.Code == "0" ? 0 : 1);
+                response.LocalCode = result.Code == "0" ? eLocalCode.Success : eLocalCode.Fail;
 
                 if (response.LocalCode == eLocalCode.Success)
                 {
@@ -259,7 +259,7 @@ namespace MessageService.MessageClent
 
                     // A missing ReturnMsgCode node throws here, and the catch turns that into a
                     // failed response.
-                    response.RemoteCode = (eRemoteCode)(msg.DocumentElement.SelectSingleNode("ReturnMsgCode").InnerText == "0" ? 0 : 1);
+                    response.RemoteCode = msg.DocumentElement.SelectSingleNode("ReturnMsgCode").InnerText == "0" ? eRemoteCode.Success : eRemoteCode.Fail;
 
                     if (response.RemoteCode == eRemoteCode.Success)
                     {

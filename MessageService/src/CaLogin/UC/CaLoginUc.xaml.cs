@@ -97,7 +97,7 @@ namespace MessageService.CaLogin.UC
             try{
                 if (response.Success)
                 {
-                    if (response.RtnBizCode == 0)
+                    if (response.RtnBizCode == eResponseResult.Success)
                     {
                         MessageBox.Show("证书认证成功");
                         colse();
