@@ -60,12 +60,12 @@ namespace MessageService.CommmonUc
                 //宽度比较
                 if (sWidth < m_maxWidth)
                 {
-                    m_maxWidth = (double)sWidth * 0.9;
+                    m_maxWidth = sWidth * 0.9;
                     m_maxHeight = m_minHeight * m_maxWidth / m_minWidth;
                 }
                 if (sHeight < m_maxHeight)
                 {
-                    m_maxHeight = (double)sHeight * 0.9;
+                    m_maxHeight = sHeight * 0.9;
                     m_maxWidth = m_minWidth * m_maxHeight / m_minHeight;
                 }
 
