@@ -9,8 +9,7 @@ namespace JALBEZA.Util
         [Obsolete("该方法已废弃，请调用DateTimeHelper中的方法")]
         public static string GetNowYearStr()
         {
-            DateTime date = System.DateTime.Now;
-            return date.Year.ToString();
+            return System.DateTime.Now.Year.ToString();
         }
 
         [Obsolete("该方法已废弃，请调用DateTimeHelper中的方法")]

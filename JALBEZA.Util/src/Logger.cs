@@ -189,8 +189,7 @@ namespace JALBEZA.Util
         /// <returns>加密消息字符串</returns>
         private static string GetEncryptString(string msg)
         {
-            PubKeyEnRSA prk = new PubKeyEnRSA(false);
-            return prk.EncryptString(msg, false);
+            return new PubKeyEnRSA(false).EncryptString(msg, false);
         }
 
         /// <summary>
@@ -428,8 +427,7 @@ namespace JALBEZA.Util
                 // Example: with _saveDays = 10 on the 20th, files dated the 10th or earlier are
                 // deleted.
                 DateTime deadline = DateTime.Now.Date.AddDays(-_saveDays);
-                string[] files = Directory.GetFiles(_rootPath);
-                foreach (string file in files)
+                foreach (string file in Directory.GetFiles(_rootPath))
                 {
                     string[] fileInfo = file.Split('\\');
                     // The file name without ".log" must parse as a date; any other file in the Log

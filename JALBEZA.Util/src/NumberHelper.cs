@@ -104,8 +104,7 @@ namespace JALBEZA.Util
         /// <returns>转化后的数字</returns>
         public static double ToDouble(object value, int decimals)
         {
-            double iValue = NumberHelper.ToDouble(value);
-            return NumberHelper.Round(iValue, decimals);
+            return NumberHelper.Round(NumberHelper.ToDouble(value), decimals);
         }
 
         /// <summary>
@@ -153,8 +152,7 @@ namespace JALBEZA.Util
         public static decimal ToDecimal(object value, int decimals)
         {
             // Parsing throws for non-numeric input before any rounding happens.
-            decimal iValue = NumberHelper.ToDecimal(value);
-            return NumberHelper.Round(iValue, decimals);
+            return NumberHelper.Round(NumberHelper.ToDecimal(value), decimals);
         }
         #endregion
 
@@ -1137,8 +1135,7 @@ namespace JALBEZA.Util
                 scharaccter = sTemp.Substring(0, i);
                 sTemp = sTemp.Substring(i, sTemp.Length - i);
                 // A negative base with a fractional exponent gives NaN.
-                double iPow = Math.Pow(Convert.ToDouble(sTemp), Convert.ToDouble(sTemp1));
-                sTemp = iPow.ToString();
+                sTemp = Math.Pow(Convert.ToDouble(sTemp), Convert.ToDouble(sTemp1)).ToString();
                 // The comparison is against the NaN text of a zh-CN culture, so under other
                 // cultures a NaN result is spliced into the text and fails to parse later.
                 if (sTemp == "非数字")
@@ -1233,13 +1230,11 @@ namespace JALBEZA.Util
                     {
                         return "";
                     }
-                    double iDivde = Convert.ToDouble(sTemp) / Convert.ToDouble(sTemp1);
-                    sTemp = iDivde.ToString();
+                    sTemp = (Convert.ToDouble(sTemp) / Convert.ToDouble(sTemp1)).ToString();
                 }
                 if (stype == ((int)(CommandType.MULTIPLY)))
                 {
-                    double iMul = Convert.ToDouble(sTemp) * Convert.ToDouble(sTemp1);
-                    sTemp = iMul.ToString();
+                    sTemp = (Convert.ToDouble(sTemp) * Convert.ToDouble(sTemp1)).ToString();
                 }
                 if (stype == ((int)(CommandType.MOD)))
                 {
@@ -1253,8 +1248,7 @@ namespace JALBEZA.Util
                     {
                         return "";
                     }
-                    double iMod = Convert.ToDouble(sTemp) % Convert.ToDouble(sTemp1);
-                    sTemp = iMod.ToString();
+                    sTemp = (Convert.ToDouble(sTemp) % Convert.ToDouble(sTemp1)).ToString();
                 }
                 // A negative intermediate result puts a '-' into the text, and the add/subtract
                 // loop below reads a '-' at the start or after another operator as a sign.
@@ -1333,13 +1327,11 @@ namespace JALBEZA.Util
                 sTemp = sTemp.Substring(j, sTemp.Length - j);
                 if (stype == ((int)(CommandType.ADD)))
                 {
-                    double iAdd = Convert.ToDouble(sTemp) + Convert.ToDouble(sTemp1);
-                    sTemp = iAdd.ToString();
+                    sTemp = (Convert.ToDouble(sTemp) + Convert.ToDouble(sTemp1)).ToString();
                 }
                 else
                 {
-                    double iSub = Convert.ToDouble(sTemp) - Convert.ToDouble(sTemp1);
-                    sTemp = iSub.ToString();
+                    sTemp = (Convert.ToDouble(sTemp) - Convert.ToDouble(sTemp1)).ToString();
                 }
                 text = scharaccter + sTemp + text;
                 i = text.IndexOf("+");
