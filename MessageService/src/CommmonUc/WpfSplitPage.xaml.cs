@@ -95,8 +95,7 @@ namespace MessageService.CommmonUc
         {
             try
             {
-                int curretPageNum = PageInfo.CurPage;
-                page_go(curretPageNum - 1);
+                page_go(PageInfo.CurPage - 1);
             }
             catch (System.Exception ex)
             {
@@ -108,8 +107,7 @@ namespace MessageService.CommmonUc
         {
             try
             {
-                int curretPageNum = PageInfo.CurPage;
-                page_go(curretPageNum + 1);
+                page_go(PageInfo.CurPage + 1);
             }
             catch (System.Exception ex)
             {
@@ -121,8 +119,7 @@ namespace MessageService.CommmonUc
         {
             try
             {
-                int pageTotal = PageInfo.TotalPage;
-                page_go(pageTotal);
+                page_go(PageInfo.TotalPage);
             }
             catch (System.Exception ex)
             {

@@ -283,8 +283,7 @@ namespace MessageService.MessageClent
                     }
                     else
                     {
-                        string str = string.Format("{0}", msg.DocumentElement.SelectSingleNode("ReturnErrMsg").InnerText);
-                        response.ErrorMessage = str;
+                        response.ErrorMessage = string.Format("{0}", msg.DocumentElement.SelectSingleNode("ReturnErrMsg").InnerText);
                     }
                 }
                 else
