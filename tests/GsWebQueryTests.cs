@@ -37,7 +37,7 @@ using Xunit;
 namespace Ixsario.Tests
 {
     /// <summary>
-    /// GsWeb part 3 below its windows: the requests and services behind the filing query/void
+    /// GsWeb below its windows: the requests and services behind the filing query/void
     /// screen (SbcxZf), the tax information query (UC_GrnsxxQuery), the certificate check
     /// (UC_WszmcxMain) and the natural-person registration (UC_GrjcxxBb), against the stand-in
     /// server. Gt3 services are sent through Gt3ServiceBase.DoRealService, the step DoGt3ServiceSync
