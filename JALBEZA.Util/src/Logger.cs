@@ -79,11 +79,11 @@ namespace JALBEZA.Util
                         ShowDebugWindow();
                     }
 
-                    string tmp = INIHelper.IniReadValue("Log", "SaveDays", _iniPath);
-                    if (tmp != string.Empty)
+                    string saveDays = INIHelper.IniReadValue("Log", "SaveDays", _iniPath);
+                    if (saveDays != string.Empty)
                     {
                         // A non-numeric SaveDays value overwrites the default 10 with 0.
-                        int.TryParse(tmp, out _saveDays);
+                        int.TryParse(saveDays, out _saveDays);
                     }
 
                     // Runs after SaveDays is read so the purge uses the configured retention.
