@@ -198,11 +198,11 @@ namespace MessageService.CaLogin
                 // Every entry must contain "||" and then "&&&"; a missing separator makes IndexOf
                 // return -1 and Substring throw.
                 String certName = certNames.Substring(0, certNames.IndexOf("||"));
-                String temp = certNames.Substring(certNames.IndexOf("||") + 2);
-                String certID = temp.Substring(0, temp.IndexOf("&&&"));
+                String afterName = certNames.Substring(certNames.IndexOf("||") + 2);
+                String certID = afterName.Substring(0, afterName.IndexOf("&&&"));
                 // Example: "A||1&&&B||2&&&" yields (A,1) and then (B,2), leaving an empty string
                 // that ends the loop.
-                certNames = temp.Substring(temp.IndexOf("&&&") + 3);
+                certNames = afterName.Substring(afterName.IndexOf("&&&") + 3);
                 retList.Add(new CertInfo
                 {
                     CertID = certID,
