@@ -79,11 +79,11 @@ namespace JALBEZA.Util
                         ShowDebugWindow();
                     }
 
-                    string tmp = INIHelper.IniReadValue("Log", "SaveDays", _iniPath);
-                    if (tmp != string.Empty)
+                    string saveDays = INIHelper.IniReadValue("Log", "SaveDays", _iniPath);
+                    if (saveDays != string.Empty)
                     {
                         // A non-numeric SaveDays value overwrites the default 10 with 0.
-                        int.TryParse(tmp, out _saveDays);
+                        int.TryParse(saveDays, out _saveDays);
                     }
 
                     // Runs after SaveDays is read so the purge uses the configured retention.
@@ -189,8 +189,7 @@ namespace JALBEZA.Util
         /// <returns>加密消息字符串</returns>
         private static string GetEncryptString(string msg)
         {
-            PubKeyEnRSA prk = new PubKeyEnRSA(false);
-            return prk.EncryptString(msg, false);
+            return new PubKeyEnRSA(false).EncryptString(msg, false);
         }
 
         /// <summary>
@@ -428,8 +427,7 @@ namespace JALBEZA.Util
                 // Example: with _saveDays = 10 on the 20th, files dated the 10th or earlier are
                 // deleted.
                 DateTime deadline = DateTime.Now.Date.AddDays(-_saveDays);
-                string[] files = Directory.GetFiles(_rootPath);
-                foreach (string file in files)
+                foreach (string file in Directory.GetFiles(_rootPath))
                 {
                     string[] fileInfo = file.Split('\\');
                     // The file name without ".log" must parse as a date; any other file in the Log

@@ -104,8 +104,7 @@ namespace JALBEZA.Util
         /// <returns>转化后的数字</returns>
         public static double ToDouble(object value, int decimals)
         {
-            double iValue = NumberHelper.ToDouble(value);
-            return NumberHelper.Round(iValue, decimals);
+            return NumberHelper.Round(NumberHelper.ToDouble(value), decimals);
         }
 
         /// <summary>
@@ -153,8 +152,7 @@ namespace JALBEZA.Util
         public static decimal ToDecimal(object value, int decimals)
         {
             // Parsing throws for non-numeric input before any rounding happens.
-            decimal iValue = NumberHelper.ToDecimal(value);
-            return NumberHelper.Round(iValue, decimals);
+            return NumberHelper.Round(NumberHelper.ToDecimal(value), decimals);
         }
         #endregion
 
@@ -784,10 +782,10 @@ namespace JALBEZA.Util
             int j = 0;
             // Full-width characters are folded to ASCII first, so the checks below only need to
             // handle ASCII operators and brackets.
-            text = ToSBC(text);
+            text = ToHalfWidth(text);
             text = text.Trim();
             //1.检测格式合法性
-            if (!(CheckNumberexpression_r(text)))
+            if (!(CheckNumberExpression(text)))
             {
                 return "";
             }
@@ -1028,7 +1026,7 @@ namespace JALBEZA.Util
         /// </summary>
         /// <param name="text"></param>
         /// <returns></returns>
-        private static bool CheckNumberexpression_r(string text)
+        private static bool CheckNumberExpression(string text)
         {
             string sTempStr;
             string sTempStr1;
@@ -1046,7 +1044,7 @@ namespace JALBEZA.Util
                     return false;
                 }
                 sTempStr1 = text.Substring(0, iPos);
-                if (!CheckNumberexpression_r(sTempStr1))
+                if (!CheckNumberExpression(sTempStr1))
                 {
                     return false;
                 }
@@ -1067,7 +1065,7 @@ namespace JALBEZA.Util
                     return false;
                 }
                 sTempStr1 = text.Substring(0, iPos);
-                if (!CheckNumberexpression_r(sTempStr1))
+                if (!CheckNumberExpression(sTempStr1))
                 {
                     return false;
                 }
@@ -1137,8 +1135,7 @@ namespace JALBEZA.Util
                 scharaccter = sTemp.Substring(0, i);
                 sTemp = sTemp.Substring(i, sTemp.Length - i);
                 // A negative base with a fractional exponent gives NaN.
-                double iPow = Math.Pow(Convert.ToDouble(sTemp), Convert.ToDouble(sTemp1));
-                sTemp = iPow.ToString();
+                sTemp = Math.Pow(Convert.ToDouble(sTemp), Convert.ToDouble(sTemp1)).ToString();
                 // The comparison is against the NaN text of a zh-CN culture, so under other
                 // cultures a NaN result is spliced into the text and fails to parse later.
                 if (sTemp == "非数字")
@@ -1160,21 +1157,21 @@ namespace JALBEZA.Util
             // right, taking the leftmost of the three each round. 8/2*3 evaluates to 12.
             while (i > 0 || j > 0 || iPosMod > 0)
             {
-                if (i == GetType(i, j, iPosMod))
+                if (i == LeftmostPosition(i, j, iPosMod))
                 {
                     stype = ((int)(CommandType.MULTIPLY));
                 }
-                if (j == GetType(i, j, iPosMod))
+                if (j == LeftmostPosition(i, j, iPosMod))
                 {
                     stype = ((int)(CommandType.DIVISION));
                 }
-                if (iPosMod == GetType(i, j, iPosMod))
+                if (iPosMod == LeftmostPosition(i, j, iPosMod))
                 {
                     stype = ((int)(CommandType.MOD));
                 }
-                // GetType returns the position of the leftmost operator that is present, with -1
+                // LeftmostPosition returns the position of the leftmost operator that is present, with -1
                 // standing for absent.
-                i = GetType(i, j, iPosMod);
+                i = LeftmostPosition(i, j, iPosMod);
                 j = i;
                 sTemp = text.Substring(0, i);
                 sTemp1 = text.Substring(i + 1, text.Length - i - 1);
@@ -1233,13 +1230,11 @@ namespace JALBEZA.Util
                     {
                         return "";
                     }
-                    double iDivde = Convert.ToDouble(sTemp) / Convert.ToDouble(sTemp1);
-                    sTemp = iDivde.ToString();
+                    sTemp = (Convert.ToDouble(sTemp) / Convert.ToDouble(sTemp1)).ToString();
                 }
                 if (stype == ((int)(CommandType.MULTIPLY)))
                 {
-                    double iMul = Convert.ToDouble(sTemp) * Convert.ToDouble(sTemp1);
-                    sTemp = iMul.ToString();
+                    sTemp = (Convert.ToDouble(sTemp) * Convert.ToDouble(sTemp1)).ToString();
                 }
                 if (stype == ((int)(CommandType.MOD)))
                 {
@@ -1253,8 +1248,7 @@ namespace JALBEZA.Util
                     {
                         return "";
                     }
-                    double iMod = Convert.ToDouble(sTemp) % Convert.ToDouble(sTemp1);
-                    sTemp = iMod.ToString();
+                    sTemp = (Convert.ToDouble(sTemp) % Convert.ToDouble(sTemp1)).ToString();
                 }
                 // A negative intermediate result puts a '-' into the text, and the add/subtract
                 // loop below reads a '-' at the start or after another operator as a sign.
@@ -1268,18 +1262,18 @@ namespace JALBEZA.Util
             //3.加减
             while (i > 0 || j > 0)
             {
-                if (i == GetType(i, j))
+                if (i == LeftmostPosition(i, j))
                 {
                     stype = ((int)(CommandType.ADD));
                 }
-                if (j == GetType(i, j))
+                if (j == LeftmostPosition(i, j))
                 {
                     // Subtraction reuses the DIVISION code. Only ADD is tested below, and every
                     // other value takes the subtract branch.
                     stype = ((int)(CommandType.DIVISION));
                 }
 
-                i = GetType(i, j);
+                i = LeftmostPosition(i, j);
                 j = i;
                 sTemp = text.Substring(0, i);
                 sTemp1 = text.Substring(i + 1, text.Length - i - 1);
@@ -1333,13 +1327,11 @@ namespace JALBEZA.Util
                 sTemp = sTemp.Substring(j, sTemp.Length - j);
                 if (stype == ((int)(CommandType.ADD)))
                 {
-                    double iAdd = Convert.ToDouble(sTemp) + Convert.ToDouble(sTemp1);
-                    sTemp = iAdd.ToString();
+                    sTemp = (Convert.ToDouble(sTemp) + Convert.ToDouble(sTemp1)).ToString();
                 }
                 else
                 {
-                    double iSub = Convert.ToDouble(sTemp) - Convert.ToDouble(sTemp1);
-                    sTemp = iSub.ToString();
+                    sTemp = (Convert.ToDouble(sTemp) - Convert.ToDouble(sTemp1)).ToString();
                 }
                 text = scharaccter + sTemp + text;
                 i = text.IndexOf("+");
@@ -1367,7 +1359,7 @@ namespace JALBEZA.Util
         /// The result is the smallest of the positions that are not -1. With only two arguments, k
         /// defaults to -1.
         /// </summary>
-        private static int GetType(int i, int j, int k = -1)
+        private static int LeftmostPosition(int i, int j, int k = -1)
         {
             if (i == -1 && j == -1)
             {
@@ -1408,7 +1400,7 @@ namespace JALBEZA.Util
         /// <summary>
         /// 全角转为半角
         /// </summary>
-        private static string ToSBC(string input)
+        private static string ToHalfWidth(string input)
         {
             char[] c = input.ToCharArray();
             for (int i = 0; i < c.Length; i++)
