@@ -47,7 +47,7 @@ namespace Ixsario.GsWeb.Common
 
         private static void Service_DoGt3ServiceSyncCompleted(Gt3ResponseBase response)
         {
-            queried = response != null && response.RtnCode == "0000";
+            queried = response != null && response.RtnCode == Res_RtnCode.SUCCESS;
             if (queried)
                 ZrrdjxxList = (response as NaturalPersonInfoQueryResponse).ZrrxxGrid;
             else if (response != null)

@@ -14,6 +14,7 @@ using Ixsario.GsWeb.Message;
 using Ixsario.Uc.UC_Tools;
 using System.Windows;
 using MessageService.MessageClent;
+using Ixsario.Gt3MessageService.Gt3ServiceClient.MessageBase;
 using Ixsario.GsWeb.View.UC_GrnsxxCx.UC_DataMx;
 using System.Windows.Controls;
 using Ixsario.GsWeb.View.UC_SbcxZf.VO.Request;
@@ -423,7 +424,7 @@ namespace Ixsario.GsWeb.ViewModel.DeclarationVoid
         {
             try
             {
-                if (response.RtnCode.Equals("0000"))
+                if (response.RtnCode.Equals(Res_RtnCode.SUCCESS))
                 {
                     cxqkRes = response as sbqkcxresponse;
                     // A non-"0000" RtnCode also clears the list, so stale rows are never shown
@@ -528,7 +529,7 @@ namespace Ixsario.GsWeb.ViewModel.DeclarationVoid
         {
             try
             {
-                if (response.RtnCode.Equals("0000"))
+                if (response.RtnCode.Equals(Res_RtnCode.SUCCESS))
                 {
                     _searchGrxxResponse = response as Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx.NaturalPersonInfoQueryResponse;
                     // With an empty grid, zrrxx stays null, and a later search reports that no
@@ -868,7 +869,7 @@ namespace Ixsario.GsWeb.ViewModel.DeclarationVoid
         {
             try
             {
-                if (response.RtnCode.Equals("0000"))
+                if (response.RtnCode.Equals(Res_RtnCode.SUCCESS))
                 {
                     zfqkRes = response as sbbzftjresponse;
                     //作废成功，刷新列表

@@ -599,7 +599,7 @@ namespace Ixsario.GsWeb.ViewModel.VM_GrsdsSew
             {
                 // "0000" is the only return code treated as success. On success the voucher number
                 // is shown; any other code shows the backend message and reason.
-                if (response.RtnCode.Equals("0000"))
+                if (response.RtnCode.Equals(Res_RtnCode.SUCCESS))
                 {
                     DeclarationSubmitResponse message = response as DeclarationSubmitResponse;
                     CMessageBox.ShowInfoMessage("应征凭证序号为：" + message.Yzpzxh,"提交成功");

@@ -609,7 +609,7 @@ namespace Ixsario.GsWeb.ViewModel.VM_SbbC
         {
             try
             {
-                if (response.RtnCode.Equals("0000"))
+                if (response.RtnCode.Equals(Res_RtnCode.SUCCESS))
                 {
                     DeclarationSubmitResponse bean = response as DeclarationSubmitResponse;
                     CMessageBox.ShowInfoMessage("应征凭证序号为：" + bean.Yzpzxh, "提交成功");

@@ -769,7 +769,7 @@ namespace Ixsario.GsWeb.ViewModel.VM_ZxnssbAb
         {
             try
             {
-                if (response.RtnCode.Equals("0000"))
+                if (response.RtnCode.Equals(Res_RtnCode.SUCCESS))
                 {
                     DeclarationSubmitResponse lcquery = response as DeclarationSubmitResponse;
                     CMessageBox.ShowInfoMessage("应征凭证序号为：" + lcquery.Yzpzxh, "提交成功");

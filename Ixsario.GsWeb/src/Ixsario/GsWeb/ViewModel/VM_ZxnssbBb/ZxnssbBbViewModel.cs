@@ -20,6 +20,7 @@ using GrsdszxsbBbHead = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Perso
 using GrsdszxsbBbSbHj = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.PersonalTax.IncomeTaxFormB.DeclarationSummary;
 using JALBEZA.Util;
 using JALBEZA.Util.Http;
+using MessageService.MessageClent;
 
 namespace Ixsario.GsWeb.ViewModel.VM_ZxnssbBb
 {
@@ -232,7 +233,7 @@ namespace Ixsario.GsWeb.ViewModel.VM_ZxnssbBb
             {
                 if (response.Success)
                 {
-                    if (response.RtnBizCode == 0)
+                    if (response.RtnBizCode == eResponseResult.Success)
                     {
                         Response_InitData initData = response as Response_InitData;
                         SfzjlxList = initData.SfzjlxList;
@@ -725,7 +726,7 @@ namespace Ixsario.GsWeb.ViewModel.VM_ZxnssbBb
             {
                 // Only "0000" counts as success. After success, Submit is disabled so the same
                 // return cannot be sent twice from this screen.
-                if (response.RtnCode.Equals("0000"))
+                if (response.RtnCode.Equals(Res_RtnCode.SUCCESS))
                 {
                     Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common.sbxxbcresponse msg = response as Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Common.sbxxbcresponse;
                     CMessageBox.ShowInfoMessage("应征凭证序号为："+msg.Yzpzxh, "提交成功");
