@@ -1,6 +1,6 @@
 // Stand-in for the sign-in server (Gt3Platform) and the tax server (Gt3Gszxnssb): a plain HTTP
-// server on 127.0.0.1 that keeps one in-memory Store, so that the client's jobs meet. It is not
-// the real servers; it answers the calls the client makes, in the forms the client reads.
+// server on 127.0.0.1 that keeps one in-memory Store, so that what one call stores the next reads.
+// It is not the real servers; it answers the calls the client makes, in the forms the client reads.
 using System;
 using System.IO;
 using System.Net;
