@@ -63,6 +63,9 @@ namespace Ixsario.Tests
         [Fact]
         public void RegisteredUserLogsIn()
         {
+            // btnRegister_Click's name check, also without a message to show
+            Assert.True(CommonValidate.IsName("李四", ""));
+            Assert.False(CommonValidate.IsName("李四1", ""));
             Register("110101198001010101", "pw-1");
             Assert.Equal(SSOLoginResults.Success, Login("110101198001010101", "pw-1"));
         }

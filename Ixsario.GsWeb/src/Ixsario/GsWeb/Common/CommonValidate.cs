@@ -274,10 +274,9 @@ namespace Ixsario.GsWeb.Common
                 if (!chkResult && !String.IsNullOrEmpty(message))
                 {
                    CMessageBox.ShowInfoMessage(message);
-                    // An invalid name with an empty message falls through to return true.
                     return false;
                 }
-                return true;
+                return chkResult;
             }
             else
             {
