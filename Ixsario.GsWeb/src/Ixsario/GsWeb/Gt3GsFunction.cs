@@ -24,8 +24,7 @@ namespace Ixsario.GsWeb
         internal static UserDetailInfo CurrentUserDetailInfo;
 
         /// <summary>
-        /// Filled only by the password login path; LoginCA leaves it holding whatever an earlier
-        /// login stored.
+        /// Filled by both login paths from the logged-in user's data.
         /// </summary>
         internal static MessageService.CommonLogin.Gt3NsrDjxx userData;//纳税人的登记信息
         /// <summary>
@@ -321,6 +320,7 @@ namespace Ixsario.GsWeb
                 {
                     return new LoginResult(false, "未能获取到用户的详细信息");
                 }
+                userData = CurrentUserInfo.Gt3Nsrxx;
                 return LoginResult.DefaultSuccessResult;
             }
             catch (Exception ex)
