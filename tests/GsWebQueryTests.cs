@@ -148,6 +148,8 @@ namespace Ixsario.Tests
             sbqkxx row = Assert.Single(ListFilings(djxh));
             Assert.Equal(yzpzxh, row.Yzpzxh);
             Assert.Equal("21100WSBS00", row.LrrDm);
+            // the lookup's date range reaches the server: a range before the filing lists nothing
+            Assert.Empty(Send<sbqkcxresponse>(new SbcxzfGt3Service(), new SbqkcxRequest { Djxh = djxh, ReportDateFrom = "2000-01-01", ReportDateTo = "2000-12-31" }).Sbqkxx ?? new List<sbqkxx>());
 
             Response_Cxsbmx detail = Send<Response_Cxsbmx>(new Request_Cxsbmx { yzpzxh = row.Yzpzxh, yzpzzlDm = row.YzpzzlDm, djxh = djxh });
             Assert.Equal("BDA0610350", detail.YzpzzlDm);

@@ -150,7 +150,7 @@ namespace StandInServer
         /// <summary>申报情况查询：the person's returns not voided, filed between the two dates.</summary>
         private static string ListReturns(Store store, XElement tax, XElement answer)
         {
-            string djxh = Wire.Val("Djxh", tax), from = Wire.Val("Sbrqq|ReportDateFrom", tax), to = Wire.Val("Sbrqz|ReportDateTo", tax);
+            string djxh = Wire.Val("Djxh", tax), from = Wire.Val("Sbrqq", tax), to = Wire.Val("Sbrqz", tax);
             var list = new XElement("Sbqkxx");
             foreach (Dictionary<string, string> f in store.Filings)
                 if (f.Get("Djxh") == djxh && f.Get("Zfbz") != "Y" && (from == "" || string.CompareOrdinal(f.Get("Sbrq"), from) >= 0) && (to == "" || string.CompareOrdinal(f.Get("Sbrq"), to) <= 0))

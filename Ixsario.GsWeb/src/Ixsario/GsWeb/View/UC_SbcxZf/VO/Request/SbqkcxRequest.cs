@@ -25,15 +25,16 @@ namespace Ixsario.GsWeb.View.UC_SbcxZf.VO.Request
         }
 
         /// <summary>
-        /// The value is kept in the _sbrqq field. The property name, not the field name, is what
-        /// the converter sees.
+        /// The value is kept in the _sbrqq field and goes out as the element Sbrqq.
         /// </summary>
+        [XmlElement("Sbrqq")]
         public String ReportDateFrom
         {
             get { return _sbrqq; }
             set { _sbrqq = value; }
         }
 
+        [XmlElement("Sbrqz")]
         public String ReportDateTo
         {
             get { return _sbrqz; }

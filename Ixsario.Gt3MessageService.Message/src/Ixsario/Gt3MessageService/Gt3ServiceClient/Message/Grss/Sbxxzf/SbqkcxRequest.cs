@@ -18,6 +18,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Sbxxzf
 
         private string _djxh;
 
+        [XmlElement("Djxh")]
         public string RegistrationNumber
         {
             get { return _djxh; }
@@ -28,6 +29,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Sbxxzf
         /// </summary>
         private string _sbrqq;
 
+        [XmlElement("Sbrqq")]
         public string DeclarationDateStart
         {
             get { return _sbrqq; }
@@ -35,6 +37,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Sbxxzf
         }
         private string _sbrqz;
 
+        [XmlElement("Sbrqz")]
         public string DeclarationDateEnd
         {
             get { return _sbrqz; }
