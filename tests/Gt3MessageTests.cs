@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Xml;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.GSGL_DJ_00006.Request;
 using Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Grss.Zrrxxcx;
+using Dj00489 = Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_DJ_00489;
 using Ixsario.Util.XmlUtil;
 using Xunit;
 
@@ -56,6 +57,16 @@ namespace Ixsario.Tests
             var failed = new NaturalPersonInfoQueryResponse { RtnCode = "1999" };
             failed.setTaxXmlDocument(body);
             Assert.Empty(failed.ZrrxxGrid);
+
+            // the indirect registration (HXZG.DJ.ZRRJJDJ) names its grids and reply fields as Zrrjjdj does
+            Assert.Contains("<ZrrxxGrid>", new Dj00489.HXZGDJ00489Request { NaturalPersonGrid = { new Dj00489.NaturalPersonInfo { Xm = "张三" } } }.TaxXmlStr());
+            var registered = new Dj00489.HXZGDJ00489Response { RtnCode = "0000" };
+            registered.setTaxXmlDocument("<taxML xmlns=\"http://www.chinatax.gov.cn/dataspec/\"><ZrrxxResGrid>"
+                + "<ZrrResxx><Nsrsbh>110101199001011234</Nsrsbh><Djxh>10003</Djxh><Xm>张三</Xm></ZrrResxx></ZrrxxResGrid></taxML>");
+            Dj00489.NaturalPersonResult result = Assert.Single(registered.ZrrxxResGrid);
+            Assert.Equal("110101199001011234", result.TaxpayerId);
+            Assert.Equal("10003", result.RegistrationNo);
+            Assert.Equal("张三", result.FullName);
         }
     }
 }

@@ -29,6 +29,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_
         /// <summary>
         /// 自然人登记信息
         /// </summary>
+        [XmlElement("ZrrxxGrid")]
         public List<NaturalPersonInfo> NaturalPersonGrid
         {
             get
@@ -140,7 +141,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_
 
     /// <summary>
     /// One registered individual in the reply: the request fields under English names, plus
-    /// TaxpayerId and RegistrationNo.
+    /// TaxpayerId and RegistrationNo; each reads the reply element its XmlElement names.
     /// </summary>
     public class NaturalPersonResult
     {
@@ -177,6 +178,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_
     	/// <summary>
     	/// 纳税人识别号
     	/// </summary>
+        [XmlElement("Nsrsbh")]
         public string TaxpayerId
         {
             get
@@ -192,6 +194,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_
     	/// <summary>
     	/// 登记序号
     	/// </summary>
+        [XmlElement("Djxh")]
         public string RegistrationNo
         {
             get
@@ -207,6 +210,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_
     	/// <summary>
     	/// 身份证件类型代码
     	/// </summary>
+        [XmlElement("Sfzjlx_dm")]
         public string IdentityDocumentType
         {
             get
@@ -222,6 +226,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_
     	/// <summary>
     	/// 证件号码
     	/// </summary>
+        [XmlElement("Sfzjhm")]
         public string IdentityDocumentNo
         {
             get
@@ -237,6 +242,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_
     	/// <summary>
     	/// 姓名
     	/// </summary>
+        [XmlElement("Xm")]
         public string FullName
         {
             get
@@ -252,6 +258,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_
     	/// <summary>
     	/// 国籍代码
     	/// </summary>
+        [XmlElement("Gj_dm")]
         public string CountryCode
         {
             get
@@ -267,6 +274,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_
     	/// <summary>
     	/// 出生日期
     	/// </summary>
+        [XmlElement("Csrq")]
         public string BirthDate
         {
             get
@@ -282,6 +290,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_
     	/// <summary>
     	/// 性别
     	/// </summary>
+        [XmlElement("Xb")]
         public string Gender
         {
             get
@@ -297,6 +306,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_
     	/// <summary>
     	/// 受理人代码
     	/// </summary>
+        [XmlElement("SlrDm")]
         public string AcceptorCode
         {
             get
@@ -312,6 +322,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_
     	/// <summary>
     	/// 受理征收机关代码
     	/// </summary>
+        [XmlElement("SlswjgDm")]
         public string AcceptingTaxOfficeCode
         {
             get
@@ -327,6 +338,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_
     	/// <summary>
     	/// 受理税务所(科、分局)代码
     	/// </summary>
+        [XmlElement("SlswsxDm")]
         public string AcceptingTaxItemCode
         {
             get
@@ -342,6 +354,7 @@ namespace Ixsario.Gt3MessageService.Gt3ServiceClient.Message.Hxzg.Nsrgl.Dj.HXZG_
     	/// <summary>
     	/// 来源渠道代码
     	/// </summary>
+        [XmlElement("LyqdDm")]
         public string SourceChannelCode
         {
             get
