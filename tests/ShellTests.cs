@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using Ixsario.Bsdt.TileComponent;
 using Ixsario.Bsdt.TileComponent.Data;
@@ -61,6 +62,10 @@ namespace Ixsario.Tests
                 panel.TileInfos.Add(tile.FullName, tile);
                 configured.Add(tile.FullName, tile);
             }
+            // a tile that opens its own module as a second page
+            var self = new TileInfo { Name = "SELF", DependComponentName = "TEST", Text = "SELF", TileType = TileTypes.Nomal, ModuleName = "GONGNENG", DependTilePanel = panel };
+            panel.TileInfos.Add(self.FullName, self);
+            configured.Add(self.FullName, self);
             typeof(TileConfigHelper).GetField("SystemConfigTiles", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, configured);
             TileConfigHelper.SystemComponentList = new Dictionary<string, SystemComponentInfo>
             {
@@ -71,8 +76,9 @@ namespace Ixsario.Tests
             new TileConfigHelper().LoadActualData();
             new TileConfigHelper().LoadActualData();
 
-            TileInfo shown = Assert.Single(TileConfigHelper.ActualModules["GONGNENG"].GetAllTiles());
-            Assert.Equal("TEST.OFFERED", shown.FullName);
+            List<TileInfo> tiles = TileConfigHelper.ActualModules["GONGNENG"].GetAllTiles();
+            Assert.Equal(new[] { "TEST.OFFERED", "TEST.SELF" }, tiles.Select(t => t.FullName));
+            TileInfo shown = tiles[0];
             Assert.Equal("arg", shown.Arg);
             Assert.False(shown.HasPermission);
             Assert.NotNull(shown.DependFuncton);

@@ -905,12 +905,13 @@ namespace Ixsario.Bsdt.TileComponent
 
         /// <summary>
         /// Recursively collects Normal tiles whose ModuleName equals moduleName, then follows each
-        /// tile's owning module name. Two modules whose tiles refer to each other recurse without
-        /// end, and a tile can be collected more than once.
+        /// tile's owning module name. A tile already collected is not followed again, so modules
+        /// whose tiles refer to each other (or to themselves) end.
         /// </summary>
         private void GetSecondTiles(IEnumerable<TileInfo> baseTileInfo, ref IEnumerable<TileInfo> secondTiles, string moduleName)
         {
-            var secondTileInfos = baseTileInfo.Where(sys => sys.TileType == TileTypes.Nomal && sys.ModuleName == moduleName);
+            IEnumerable<TileInfo> collected = secondTiles;
+            var secondTileInfos = baseTileInfo.Where(sys => sys.TileType == TileTypes.Nomal && sys.ModuleName == moduleName && !collected.Contains(sys)).ToList();
             if (secondTileInfos.Count() > 0)
             {
                 secondTiles = secondTiles.Concat(secondTileInfos);
@@ -1040,6 +1041,8 @@ namespace Ixsario.Bsdt.TileComponent
             try
             {
                 Dictionary<string, TileStyle> tileStyles = new Dictionary<string, TileStyle>();
+                TileStyleList.Clear();
+                TileStyles.Clear();
                 DataSet ds = new DataSet();
                 ds.ReadXml(TileStyleConfigFile);
                 DataTable tileStyleTable = ds.Tables["TileStyles"];
@@ -1057,9 +1060,9 @@ namespace Ixsario.Bsdt.TileComponent
                         style.Name = d["Name"].ToString();
                         style.GradientMode = d["GradientMode"].ToString() == "V" ? GradientModes.Vertical : GradientModes.Horizontal;
                         TileStyleList.Add(style);
-                        // Adds into the static dictionary, which is never cleared, so loading
-                        // twice throws on the duplicate style name and is reported as a damaged
-                        // file.
+                        // Both static collections are cleared above, so a second load refills
+                        // them; a duplicate name within the file throws and is reported as a
+                        // damaged file.
                         TileStyles.Add(style.Name, style);
                     }
                 }
