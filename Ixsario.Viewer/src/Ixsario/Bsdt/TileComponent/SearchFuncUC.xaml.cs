@@ -74,7 +74,7 @@ namespace Ixsario.Bsdt.TileComponent
 
                 // After a 50 ms pause on a separate worker, the search starts back on the UI
                 // thread with whatever the box holds then. If the previous search is still busy,
-                // SearchFunction starts nothing for this text.
+                // it starts this text itself when it ends (_bkWorker_RunWorkerCompleted).
                 BackgroundWorker delayWorker = new BackgroundWorker();
                 delayWorker.DoWork += (s, args) =>
                 {
@@ -162,6 +162,13 @@ namespace Ixsario.Bsdt.TileComponent
 
         void _bkWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
+            // The text changed while this search ran, so its own start was refused: start it now.
+            if (_oldValue.Length > 0 && e.Error == null && (e.Cancelled || (string)e.Result != _oldValue))
+            {
+                _prevPanelInfo = null;
+                pnlBody.Children.Clear();
+                SearchFunction(_oldValue);
+            }
         }
 
         void _bkWorker_DoWork(object sender, DoWorkEventArgs e)
@@ -169,6 +176,7 @@ namespace Ixsario.Bsdt.TileComponent
             // Runs off the UI thread; tiles are handed to ProgressChanged to be built on the UI
             // thread. Matching is case-sensitive and ordinal.
             string text = e.Argument.ToString();
+            e.Result = text;
             Dictionary<string, ModuleInfo> modules = TileConfigHelper.ActualModules;
             List<TileInfo> tiles = null;
             foreach (KeyValuePair<string, ModuleInfo> module in modules)
@@ -200,7 +208,8 @@ namespace Ixsario.Bsdt.TileComponent
 
         internal void SearchFunction(string text)
         {
-            // A call made while a search is running is ignored, not queued.
+            // A call made while a search is running is ignored here; that search starts the last
+            // text when it ends.
             if (!_bkWorker.IsBusy)
                 _bkWorker.RunWorkerAsync(text);
         }
