@@ -274,7 +274,6 @@ namespace Ixsario.GsWeb.Common
                 if (!chkResult && !String.IsNullOrEmpty(message))
                 {
                    CMessageBox.ShowInfoMessage(message);
-                    return false;
                 }
                 return chkResult;
             }
